@@ -1,0 +1,71 @@
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    using Model = EvteTo.Bindings.Nsx.Policy.Model;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using System.Management.Automation.Runspaces;
+
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>Initialize an object of class type LBSnatAutoMap</summary>
+    [Cmdlet(VerbsCommon.Initialize, "LBSnatAutoMap")]
+    [OutputType(typeof(Model.LBSnatAutoMap))]
+    public partial class InitializeLBSnatAutoMap : PSCmdlet {
+
+        #region Private instance fields.
+
+        /// <summary>
+        /// Type is the discriminator shared by the LBSnatTranslation subclasses; it is mandatory at
+        /// binding.
+        /// </summary>
+        private Model.LBSnatTranslation.TypeEnum _Type;
+		private System.Boolean _TypeSpecified;
+        /// <summary>This is the per translation rule subclass name information. Its subclasses are:LBSnatTranslation,LBSnatAutoMap,LBSnatDisabled,LBSnatIpPool. These types are introduced in NSX version 2.5.0.</summary>
+        [Parameter(Mandatory = true)]
+        public Model.LBSnatTranslation.TypeEnum Type {
+            get {
+                return _Type;
+            }
+            set {
+                _Type = value;
+                _TypeSpecified = true;
+            }
+        }
+
+        #endregion
+
+        #region Cmdlet Processing Methods
+
+        /// <summary>
+        /// Emits one LBSnatAutoMap per call.
+        /// </summary>
+        protected override void ProcessRecord() {
+
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBSnatAutoMap");
+            var createdObject = new Model.LBSnatAutoMap();
+            // Type lives on the LBSnatTranslation base, so it is set through a cast.
+            if (_TypeSpecified) {
+                ((Model.LBSnatTranslation)createdObject).Type = this.Type;
+            }
+
+            // Validates using the base LBSnatTranslation rules after Type is set.
+            IEnumerable<IValidationResult> validationResult = ((Model.LBSnatTranslation)createdObject).Validate();
+            if (validationResult != null && validationResult.Any())
+            {
+                foreach (var result in validationResult)
+                {
+                    WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, result));
+                }
+                // No object is output once validation has failed.
+                throw new ArgumentException();
+            }
+
+            // output the modified object
+            WriteObject(createdObject);
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,187 @@
+#pragma warning disable 1591
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+	using System;
+	using System.Collections.Generic;
+	using System.Linq;
+	using System.Management.Automation;
+	using Newtonsoft.Json;
+	using EvteTo.Binding.OpenApi.Model.Validation;
+	using EvteTo.Sdk.Module;
+	using Bindings.Nsx.Policy.Model;
+
+
+	/// <summary>
+	/// Cmdlet that emits one new ChildRealTimeEthProfile record per call of ProcessRecord, after it
+	/// passes the model's own validation. ConfirmImpact.None means no confirmation prompt is ever
+	/// raised.
+	/// </summary>
+	[Cmdlet("Initialize", "ChildRealTimeEthProfile", ConfirmImpact = ConfirmImpact.None)]
+	[OutputType(typeof(ChildRealTimeEthProfile))]
+	public class InitializeChildRealTimeEthProfile : PSCmdlet
+	{
+		/// <summary>
+		/// Each optional parameter pairs with a Specified flag that the setter raises, so a value
+		/// left unbound can be told apart from one explicitly given as null, false or 0.
+		/// </summary>
+		[Parameter(Mandatory = false)]
+		public System.String Description {
+			get {
+				return _Description;
+			}
+			set {
+				_Description = value;
+				_DescriptionSpecified = true;
+			}
+		}
+		private System.String _Description;
+		private bool _DescriptionSpecified;
+		[Parameter(Mandatory = false)]
+		public System.Boolean MarkForOverride {
+			get {
+				return _MarkForOverride;
+			}
+			set {
+				_MarkForOverride = value;
+				_MarkForOverrideSpecified = true;
+			}
+		}
+		private System.Boolean _MarkForOverride;
+		private bool _MarkForOverrideSpecified;
+		[Parameter(Mandatory = false)]
+		public PolicyRequestParameter RequestParameter {
+			get {
+				return _RequestParameter;
+			}
+			set {
+				_RequestParameter = value;
+				_RequestParameterSpecified = true;
+			}
+		}
+		private PolicyRequestParameter _RequestParameter;
+		private bool _RequestParameterSpecified;
+		[Parameter(Mandatory = false)]
+		public System.String ResourceType {
+			get {
+				return _ResourceType;
+			}
+			set {
+				_ResourceType = value;
+				_ResourceTypeSpecified = true;
+			}
+		}
+		private System.String _ResourceType;
+		private bool _ResourceTypeSpecified;
+		[Parameter(Mandatory = false)]
+		public SelfResourceLink Self {
+			get {
+				return _Self;
+			}
+			set {
+				_Self = value;
+				_SelfSpecified = true;
+			}
+		}
+		private SelfResourceLink _Self;
+		private bool _SelfSpecified;
+		[Parameter(Mandatory = false)]
+		public System.Int32 Revision {
+			get {
+				return _Revision;
+			}
+			set {
+				_Revision = value;
+				_RevisionSpecified = true;
+			}
+		}
+		private System.Int32 _Revision;
+		private bool _RevisionSpecified;
+		[Parameter(Mandatory = false)]
+		public System.String DisplayName {
+			get {
+				return _DisplayName;
+			}
+			set {
+				_DisplayName = value;
+				_DisplayNameSpecified = true;
+			}
+		}
+		private System.String _DisplayName;
+		private bool _DisplayNameSpecified;
+		[Parameter(Mandatory = false)]
+		public System.String Id {
+			get {
+				return _Id;
+			}
+			set {
+				_Id = value;
+				_IdSpecified = true;
+			}
+		}
+		private System.String _Id;
+		private bool _IdSpecified;
+		[Parameter(Mandatory = false)]
+		public List<Tag> Tags {
+			get {
+				return _Tags;
+			}
+			set {
+				_Tags = value;
+				_TagsSpecified = true;
+			}
+		}
+		private List<Tag> _Tags;
+		private bool _TagsSpecified;
+		[Parameter(Mandatory = false)]
+		public System.Boolean MarkedForDelete {
+			get {
+				return _MarkedForDelete;
+			}
+			set {
+				_MarkedForDelete = value;
+				_MarkedForDeleteSpecified = true;
+			}
+		}
+		private System.Boolean _MarkedForDelete;
+		private bool _MarkedForDeleteSpecified;
+		/// <summary>
+		/// Mandatory, so PowerShell asks for or rejects a missing value during binding, before
+		/// ProcessRecord runs.
+		/// </summary>
+		[Parameter(Mandatory = true)]
+		public RealTimeEthProfile RealTimeEthProfile {
+			get {
+				return _RealTimeEthProfile;
+			}
+			set {
+				_RealTimeEthProfile = value;
+				_RealTimeEthProfileSpecified = true;
+			}
+		}
+		private RealTimeEthProfile _RealTimeEthProfile;
+		private bool _RealTimeEthProfileSpecified;
+		/// <summary>
+		/// A null result from Validate is treated like an empty one, and the record is emitted.
+		/// </summary>
+		protected override void ProcessRecord() {
+			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRealTimeEthProfile");
+			ChildRealTimeEthProfile result = new ChildRealTimeEthProfile();
+			var validations = result.Validate();
+			if (validations != null && validations.Any()) {
+				// one of more parameters set for the cmdlet failed validation.
+				// throw an error to exit without creating the intended object/model
+				foreach (var validation in validations) {
+					// Every failure is written before stopping, so the caller sees all of them at
+					// once. The failing validation object is the error's target.
+					WriteError(new ErrorRecord(new ArgumentException(validation.ErrorMessage), "", ErrorCategory.InvalidArgument, validation));
+				}
+
+				// This turns the written errors into a terminating failure, so WriteObject is
+				// never reached for an invalid record.
+				throw new ArgumentException();
+			}
+
+			WriteObject(result);
+		}
+	}
+}

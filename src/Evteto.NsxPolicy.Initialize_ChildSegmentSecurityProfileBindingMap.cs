@@ -1,0 +1,226 @@
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    
+    /// <summary>
+    /// Construct a EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfileBindingMap
+    /// </summary>
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfileBindingMap ))]
+    public class InitializeChildSegmentSecurityProfileBindingMap : PSCmdlet 
+    {
+
+        #region Fields
+        /// <summary>
+        /// Each value field is paired with a Specified flag that only its property setter sets. The
+        /// flag separates "bound by the caller" from the type default, such as false, 0 or null.
+        /// </summary>
+        private string _Description;
+
+        private bool _DescriptionSpecified;
+
+        /// <summary>
+        /// A switch-like bool cannot tell an explicit false from an omitted parameter without
+        /// _MarkForOverrideSpecified.
+        /// </summary>
+        private bool _MarkForOverride;
+
+        private bool _MarkForOverrideSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+
+        private bool _RequestParameterSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap _SegmentSecurityProfileBindingMap;
+
+        private bool _SegmentSecurityProfileBindingMapSpecified;
+
+        private string _ResourceType;
+
+        private bool _ResourceTypeSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+
+        private bool _SelfSpecified;
+
+        /// <summary>
+        /// Zero is both the int default and a legal revision, so only _RevisionSpecified shows
+        /// whether the caller passed 0.
+        /// </summary>
+        private int _Revision;
+
+        private bool _RevisionSpecified;
+
+        private string _DisplayName;
+
+        private bool _DisplayNameSpecified;
+
+        private string _Id;
+
+        private bool _IdSpecified;
+
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+
+        private bool _TagsSpecified;
+
+        private bool _MarkedForDelete;
+
+        private bool _MarkedForDeleteSpecified;
+        #endregion 
+        
+        #region Properties
+        /// <summary>
+        /// /// <summary> Description of this resource </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Description {
+            get { return _Description; }
+            set { _Description = value; _DescriptionSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Global objects can be overridden by changes at a local Manager/Site. Objects are not global by default.
+        ///  If an object is global, this property indicates if the object owner intend to allow override by local
+        ///  Manager/Site admin. This property is meaningful for global objects only. When MarkForOverride is True,
+        ///  local Manager/Cluster admin will be able to override properties instead of UI showing UI_OWNED. </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride {
+            get { return _MarkForOverride; }
+            set { _MarkForOverride = value; _MarkForOverrideSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Various request parameters can be passed to the PATCH API using this header property of the child
+        ///  object Currently these request parameters are supported preserve-user-intent - when set to true all
+        ///  the user defined configuration in nested children which are not specified in the hierarchical tree will
+        ///  be retained as is based on the "marked_for_delete" flag in children </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter RequestParameter {
+            get { return _RequestParameter; }
+            set { _RequestParameter = value; _RequestParameterSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Segment security profile binding map </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = true )]
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap SegmentSecurityProfileBindingMap {
+            // Mandatory, so PowerShell prompts for or rejects a missing value during binding,
+            // before ProcessRecord runs.
+            get { return _SegmentSecurityProfileBindingMap; }
+            // Setting the property, including to null, marks it as specified. The flag records the
+            // assignment, not a non-null value.
+            set { _SegmentSecurityProfileBindingMap = value; _SegmentSecurityProfileBindingMapSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Type of resource that should be included in the local object. If the PATCH API is invoked with
+        ///  a request body containing an object of a type different from the type specified in the URI, an error
+        ///  is returned. </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string ResourceType {
+            get { return _ResourceType; }
+            set { _ResourceType = value; _ResourceTypeSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Path of this resource </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self {
+            get { return _Self; }
+            set { _Self = value; _SelfSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Indicates current revision number of the object as seen by NSX-T API server. This attribute
+        ///  can be used for resource version checking when obtained by a previous GET operation. If the value
+        ///  matches with the intent, NSX-T API server will process the obtained update request otherwise skip it
+        ///  to save updating stale data. This attribute is ignored if passed in other API operations except PUT.
+        ///  </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public int Revision {
+            get { return _Revision; }
+            // Any int is accepted here. The cmdlet applies no range check to Revision.
+            set { _Revision = value; _RevisionSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Defaults to ID if not set </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string DisplayName {
+            get { return _DisplayName; }
+            set { _DisplayName = value; _DisplayNameSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Unique identifier of this resource </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Id {
+            get { return _Id; }
+            set { _Id = value; _IdSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Opaque identifiers meaningful to the API user </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags {
+            get { return _Tags; }
+            // The list is held by reference, as the caller passed it. Later changes the caller
+            // makes to that list are visible through this property.
+            set { _Tags = value; _TagsSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete {
+            get { return _MarkedForDelete; }
+            set { _MarkedForDelete = value; _MarkedForDeleteSpecified = true; }
+        }
+        #endregion
+        
+        #region Cmdlet Overrides
+        /// <summary>
+        /// Runs once per pipeline input record, so piped input produces one object per record.
+        /// </summary>
+        protected override void ProcessRecord() {
+            
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfileBindingMap");
+            
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfileBindingMap();
+            // Validation runs before anything is written to the pipeline, so callers never receive
+            // an object that failed it.
+            var validationResults = result.Validate();
+            // A null result and an empty sequence both count as valid.
+            if (validationResults != null && validationResults.Any())
+            {
+                foreach (var vr in validationResults)
+                {
+                    // Each failure becomes its own non-terminating error record, with the
+                    // validation result as target, so callers see every message rather than only
+                    // the first.
+                    WriteError(new ErrorRecord(new ArgumentException(vr.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, vr));
+                }
+                // Throwing after the loop turns the run into a terminating failure once all errors
+                // are reported. The exception carries no message of its own.
+                throw new ArgumentException();
+            }
+            // Reached only when validation reported nothing.
+            WriteObject(result);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,216 @@
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    using Newtonsoft.Json;
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    
+    /// <summary>
+    /// Construct a EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInterface
+    /// </summary>
+    [Cmdlet(VerbsData.Initialize, "ChildServiceInterface", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInterface ))]
+    public class InitializeChildServiceInterface : PSCmdlet 
+    {
+
+        #region Fields
+        /// <summary>
+        /// Each value field has a Specified flag set only by its setter, so an explicit false, 0 or
+        /// null is distinguishable from an omitted parameter.
+        /// </summary>
+        private string _Description;
+
+        private bool _DescriptionSpecified;
+
+        private bool _MarkForOverride;
+
+        private bool _MarkForOverrideSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+
+        private bool _RequestParameterSpecified;
+
+        private string _ResourceType;
+
+        private bool _ResourceTypeSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+
+        private bool _SelfSpecified;
+
+        /// <summary>
+        /// Zero is both the default and a legal revision value, so only _RevisionSpecified shows
+        /// whether it was passed.
+        /// </summary>
+        private int _Revision;
+
+        private bool _RevisionSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface _ServiceInterface;
+
+        private bool _ServiceInterfaceSpecified;
+
+        private string _DisplayName;
+
+        private bool _DisplayNameSpecified;
+
+        private string _Id;
+
+        private bool _IdSpecified;
+
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+
+        private bool _TagsSpecified;
+
+        private bool _MarkedForDelete;
+
+        private bool _MarkedForDeleteSpecified;
+        #endregion 
+        
+        #region Properties
+        /// <summary>
+        /// /// <summary> Description of this resource </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Description {
+            get { return _Description; }
+            set { _Description = value; _DescriptionSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Global objects can be overridden by changes at a local Manager/Site. Objects are not global by default.
+        ///  If an object is global, this property indicates if the object owner intend to allow override by local
+        ///  Manager/Site admin. This property is meaningful for global objects only. When MarkForOverride is True,
+        ///  local Manager/Cluster admin will be able to override properties instead of UI showing UI_OWNED. </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride {
+            get { return _MarkForOverride; }
+            set { _MarkForOverride = value; _MarkForOverrideSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Various request parameters can be passed to the PATCH API using this header property of the child
+        ///  object Currently these request parameters are supported preserve-user-intent - when set to true all
+        ///  the user defined configuration in nested children which are not specified in the hierarchical tree will
+        ///  be retained as is based on the "marked_for_delete" flag in children </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter RequestParameter {
+            get { return _RequestParameter; }
+            set { _RequestParameter = value; _RequestParameterSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Type of resource that should be included in the local object. If the PATCH API is invoked with
+        ///  a request body containing an object of a type different from the type specified in the URI, an error
+        ///  is returned. </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string ResourceType {
+            get { return _ResourceType; }
+            set { _ResourceType = value; _ResourceTypeSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Path of this resource </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self {
+            get { return _Self; }
+            set { _Self = value; _SelfSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Indicates current revision number of the object as seen by NSX-T API server. This attribute
+        ///  can be used for resource version checking when obtained by a previous GET operation. If the value
+        ///  matches with the intent, NSX-T API server will process the obtained update request otherwise skip it
+        ///  to save updating stale data. This attribute is ignored if passed in other API operations except PUT.
+        ///  </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public int Revision {
+            get { return _Revision; }
+            set { _Revision = value; _RevisionSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Service interface </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = true )]
+        public EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface ServiceInterface {
+            // Mandatory, so PowerShell binding handles a missing value by prompting or failing
+            // before ProcessRecord runs.
+            get { return _ServiceInterface; }
+            // A null assignment still marks the parameter as specified.
+            set { _ServiceInterface = value; _ServiceInterfaceSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Defaults to ID if not set </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string DisplayName {
+            get { return _DisplayName; }
+            set { _DisplayName = value; _DisplayNameSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Unique identifier of this resource </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Id {
+            get { return _Id; }
+            set { _Id = value; _IdSpecified = true; }
+        }
+        /// <summary>
+        /// /// <summary> Opaque identifiers meaningful to the API user </summary> ///
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags {
+            get { return _Tags; }
+            // Stored by reference, so the caller's later edits to the list show through.
+            set { _Tags = value; _TagsSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete {
+            get { return _MarkedForDelete; }
+            set { _MarkedForDelete = value; _MarkedForDeleteSpecified = true; }
+        }
+        #endregion
+        
+        #region Cmdlet Overrides
+        /// <summary>
+        /// Invoked once per pipeline input record.
+        /// </summary>
+        protected override void ProcessRecord() {
+            
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInterface");
+            
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInterface();
+            // Validation runs before WriteObject, so no invalid object is emitted.
+            var validationResults = result.Validate();
+            // A null validation result is treated as no errors.
+            if (validationResults != null && validationResults.Any())
+            {
+                foreach (var vr in validationResults)
+                {
+                    // All validation results are reported, one InvalidArgument error each, before
+                    // the command stops.
+                    WriteError(new ErrorRecord(new ArgumentException(vr.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, vr));
+                }
+                // The terminating exception has no message. The preceding error records hold the
+                // reasons.
+                throw new ArgumentException();
+            }
+            WriteObject(result);
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,212 @@
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>
+    /// Cmdlet that emits a new ChildDnsSecurityProfile once it passes its own validation.
+    /// ConfirmImpact.None means it never asks the user to confirm.
+    /// </summary>
+    [Cmdlet(VerbsData.Initialize, Nouns.ChildDnsSecurityProfile, ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(new Type[] { typeof(ChildDnsSecurityProfile) })]
+    public class InitializeChildDnsSecurityProfile : PSCmdlet
+    {
+        private string _Description;
+        // Set only by the setter, so an explicit null or empty value counts as given while an
+        // omitted parameter does not.
+        private bool _DescriptionSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public string Description
+        {
+            get { return this._Description; }
+            set 
+            {
+                this._Description = value;
+                this._DescriptionSpecified = true;
+            }
+        }
+
+        private bool _MarkForOverride;
+        // For a bool the flag is the only way to tell an explicit false from an unset parameter.
+        private bool _MarkForOverrideSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get { return this._MarkForOverride; }
+            set 
+            {
+                this._MarkForOverride = value;
+                this._MarkForOverrideSpecified = true;
+            }
+        }
+
+        private PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return this._RequestParameter; }
+            set 
+            {
+                this._RequestParameter = value;
+                this._RequestParameterSpecified = true;
+            }
+        }
+
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public string ResourceType
+        {
+            get { return this._ResourceType; }
+            set 
+            {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+
+        private SelfResourceLink _Self;
+        private bool _SelfSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public SelfResourceLink Self
+        {
+            get { return this._Self; }
+            set 
+            {
+                this._Self = value;
+                this._SelfSpecified = true;
+            }
+        }
+
+        private DnsSecurityProfile _DnsSecurityProfile;
+        private bool _DnsSecurityProfileSpecified;
+
+        // Mandatory, so PowerShell prompts for a value or fails parameter binding before
+        // ProcessRecord runs if it is missing.
+        [Parameter(Mandatory = true)]
+        public DnsSecurityProfile DnsSecurityProfile
+        {
+            get { return this._DnsSecurityProfile; }
+            set 
+            {
+                this._DnsSecurityProfile = value;
+                this._DnsSecurityProfileSpecified = true;
+            }
+        }
+
+        private int _Revision;
+        // For an int the flag is the only way to tell an explicit 0 from an unset parameter.
+        private bool _RevisionSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public int Revision
+        {
+            get { return this._Revision; }
+            set 
+            {
+                this._Revision = value;
+                this._RevisionSpecified = true;
+            }
+        }
+
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public string DisplayName
+        {
+            get { return this._DisplayName; }
+            set 
+            {
+                this._DisplayName = value;
+                this._DisplayNameSpecified = true;
+            }
+        }
+
+        private string _Id;
+        private bool _IdSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public string Id
+        {
+            get { return this._Id; }
+            set 
+            {
+                this._Id = value;
+                this._IdSpecified = true;
+            }
+        }
+
+        private List<Tag> _Tags;
+        private bool _TagsSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public List<Tag> Tags
+        {
+            get { return this._Tags; }
+            set 
+            {
+                this._Tags = value;
+                this._TagsSpecified = true;
+            }
+        }
+
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+
+        [Parameter(
+            Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get { return this._MarkedForDelete; }
+            set 
+            {
+                this._MarkedForDelete = value;
+                this._MarkedForDeleteSpecified = true;
+            }
+        }
+
+        // Runs once per input record. It builds the object with its parameterless constructor,
+        // validates it, and either emits the object or stops with errors.
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDnsSecurityProfile");
+            var psObject = new ChildDnsSecurityProfile();
+            IEnumerable<IValidationResult> validationResults = psObject.Validate();
+
+            // A null result counts as no problems, and the object is emitted.
+            if (validationResults != null && validationResults.Any())
+            {
+                foreach(var validationResult in validationResults)
+                {
+                    // One non-terminating InvalidArgument error is written per problem, each
+                    // carrying its validation result as the target object.
+                    base.WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
+                }
+                // The terminating exception comes after the loop, so every error is reported
+                // before the command stops and nothing is emitted.
+                throw new ArgumentException();
+            }
+            base.WriteObject(psObject);
+        }
+    }
+}

@@ -1,0 +1,222 @@
+using System;
+using System.Linq;
+using System.Collections.Generic;
+using System.Management.Automation;
+using VMs = EvteTo.Sdk.Nsx.Policy;
+using VmModels = EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+
+    /// <summary>
+    /// creates a Child Evpn Config.
+    /// </summary>
+    [Cmdlet("Initialize", "ChildEvpnConfig", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(VmModels.ChildEvpnConfig))]
+    public class InitializeChildEvpnConfig : PSCmdlet
+    {
+        /// <summary>
+        /// <para type="description">Description of this resource</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get { return _Description; }
+            set 
+            { 
+              _Description = value; 
+              // Marks the parameter as bound even when null is passed.
+              _DescriptionSpecified = true; 
+            }
+        }
+        private string _Description;
+        private bool _DescriptionSpecified;        
+
+        /// <summary>
+        /// <para type="description">If this flag is true then this resource overrides the "real resource" on the node.  This means that the node will treat this resource instead of the "real resource".</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get { return _MarkForOverride; }
+            set 
+            { 
+              _MarkForOverride = value; 
+              // Records that false was given explicitly, since the field alone cannot show it.
+              _MarkForOverrideSpecified = true; 
+            }
+        }
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;        
+
+        /// <summary>
+        /// <para type="description">H-API request parameters(eg:- if version number is provided in URI as request parameter and request body also contains _revision attribute then one in the URI will take precedence)</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public VmModels.PolicyRequestParameter RequestParameter
+        {
+            get { return _RequestParameter; }
+            set 
+            { 
+              _RequestParameter = value; 
+              _RequestParameterSpecified = true; 
+            }
+        }
+        private VmModels.PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;        
+
+        /// <summary>
+        /// <para type="description">RESOURCE_TYPE is required to differentiate between derived types during serialization. This attribute should always be the first attribute during serialization.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get { return _ResourceType; }
+            set 
+            { 
+              _ResourceType = value; 
+              _ResourceTypeSpecified = true; 
+            }
+        }
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;        
+
+        /// <summary>
+        /// <para type="description">HATEOAS attributes</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public VmModels.SelfResourceLink Self
+        {
+            get { return _Self; }
+            set 
+            { 
+              _Self = value; 
+              _SelfSpecified = true; 
+            }
+        }
+        private VmModels.SelfResourceLink _Self;
+        private bool _SelfSpecified;        
+
+        /// <summary>
+        /// <para type="description">Revision number of this resource</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get { return _Revision; }
+            set 
+            { 
+              _Revision = value; 
+              // Distinguishes an explicit Revision of 0 from an omitted one.
+              _RevisionSpecified = true; 
+            }
+        }
+        private int _Revision;
+        private bool _RevisionSpecified;        
+
+        /// <summary>
+        /// <para type="description">Defaults to ID if not set</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get { return _DisplayName; }
+            set 
+            { 
+              _DisplayName = value; 
+              _DisplayNameSpecified = true; 
+            }
+        }
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;        
+
+        /// <summary>
+        /// <para type="description">Unique identifier of this resource</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get { return _Id; }
+            set 
+            { 
+              _Id = value; 
+              _IdSpecified = true; 
+            }
+        }
+        private string _Id;
+        private bool _IdSpecified;        
+
+        /// <summary>
+        /// <para type="description">EVPN Configuration settings</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public VmModels.EvpnConfig EvpnConfig
+        {
+            get { return _EvpnConfig; }
+            set 
+            { 
+              _EvpnConfig = value; 
+              _EvpnConfigSpecified = true; 
+            }
+        }
+        private VmModels.EvpnConfig _EvpnConfig;
+        private bool _EvpnConfigSpecified;        
+
+        /// <summary>
+        /// <para type="description">Opaque identifiers meaningful to the API user</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public List<VmModels.Tag> Tags
+        {
+            get { return _Tags; }
+            set 
+            { 
+              _Tags = value; 
+              _TagsSpecified = true; 
+            }
+        }
+        private List<VmModels.Tag> _Tags;
+        private bool _TagsSpecified;        
+
+        /// <summary>
+        /// <para type="description">If operation succeeds, this flag indicates whether the object is marked for deletion</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get { return _MarkedForDelete; }
+            set 
+            { 
+              _MarkedForDelete = value; 
+              _MarkedForDeleteSpecified = true; 
+            }
+        }
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;        
+
+        /// <summary>
+        /// Each call produces a new default-constructed wrapper, validates it, and writes it only
+        /// if no errors are reported.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildEvpnConfig");
+            var _result = new VmModels.ChildEvpnConfig();
+            // Validate is invoked through the Resource base type.
+            var _validationResult = ((VmModels.Resource)_result).Validate();
+            // This guards against a null result before Any enumerates it. Empty means valid.
+            if (_validationResult != null && _validationResult.Any())
+            {
+              foreach (var _error in _validationResult)
+              {
+                // Writes every validation failure as an InvalidArgument record before stopping.
+                WriteError(new ErrorRecord(new ArgumentException(_error.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, _error));
+              }
+              // A terminating error after the records. No object is emitted for this input.
+              throw new ArgumentException();
+            }
+            // Output happens only on the success path.
+            WriteObject(_result);
+        }
+    }
+}

@@ -1,0 +1,198 @@
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+
+    /// <summary>
+    /// Cmdlet that builds one ChildGlobalConfig and writes it to the pipeline, or reports every
+    /// validation problem and stops. ConfirmImpact.None means it never prompts for confirmation,
+    /// because it only creates an object in memory.
+    /// </summary>
+    [Cmdlet(VerbsData.Initialize, nameof(ChildGlobalConfig), ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGlobalConfig))]
+    public class InitializeChildGlobalConfig: PSCmdlet {
+        
+        private bool _DescriptionSpecified;
+        /// <summary>Description for this resource</summary>
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get { return this._Description;}
+            set {
+                this._Description = value;
+                this._DescriptionSpecified = true;
+            }
+        }
+        private string _Description;
+        
+        /// <summary>
+        /// Each Specified flag is set only by the property setter. It tells an explicit value apart
+        /// from a default: passing false sets MarkForOverride to false and the flag to true, while
+        /// leaving the parameter out keeps both false.
+        /// </summary>
+        private bool _MarkForOverrideSpecified;
+        /// <summary>Intent objects have hierarchy and in some cases user might want to override values set by the parent resource. Parent intent object can mark configs which can be overridden. Policy manager will throw error if user tries to override values for fields which are not marked overridable. By default all fields are non-overridable.</summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get { return this._MarkForOverride;}
+            set {
+                this._MarkForOverride = value;
+                this._MarkForOverrideSpecified = true;
+            }
+        }
+        private bool _MarkForOverride;
+        
+        private bool _RequestParameterSpecified;
+        [Parameter(Mandatory = false)]
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return this._RequestParameter;}
+            set {
+                this._RequestParameter = value;
+                this._RequestParameterSpecified = true;
+            }
+        }
+        private PolicyRequestParameter _RequestParameter;
+        
+        /// <summary>
+        /// The only mandatory parameter. PowerShell prompts for it or fails binding before
+        /// ProcessRecord runs, so the flag below is always true by then.
+        /// </summary>
+        private bool _GlobalConfigSpecified;
+        [Parameter(Mandatory = true)]
+        public GlobalConfig GlobalConfig
+        {
+            get { return this._GlobalConfig;}
+            set {
+                this._GlobalConfig = value;
+                this._GlobalConfigSpecified = true;
+            }
+        }
+        private GlobalConfig _GlobalConfig;
+        
+        private bool _ResourceTypeSpecified;
+        /// <summary>Type of the resource.</summary>
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get { return this._ResourceType;}
+            set {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+        private string _ResourceType;
+        
+        private bool _SelfSpecified;
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self
+        {
+            get { return this._Self;}
+            set {
+                this._Self = value;
+                this._SelfSpecified = true;
+            }
+        }
+        private SelfResourceLink _Self;
+        
+        /// <summary>
+        /// Revision is an int, so an omitted value reads as 0. Only _RevisionSpecified shows
+        /// whether 0 was actually passed.
+        /// </summary>
+        private bool _RevisionSpecified;
+        /// <summary>Represents the revision number of a particular instance of an object. If the revision number provided by the client is not matching with the current revision number on the Policy Manager, the request will fail with HTTP error 412 Precondition Failed. In such a scenario, the client is supposed to retry the get-update-put loop starting with a HTTP GET on the object. This is used only in PUT operations and not used in POST (for create) or DELETE operations.</summary>
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get { return this._Revision;}
+            set {
+                this._Revision = value;
+                this._RevisionSpecified = true;
+            }
+        }
+        private int _Revision;
+        
+        private bool _DisplayNameSpecified;
+        /// <summary>Defaults to Id if not set</summary>
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get { return this._DisplayName;}
+            set {
+                this._DisplayName = value;
+                this._DisplayNameSpecified = true;
+            }
+        }
+        private string _DisplayName;
+        
+        private bool _IdSpecified;
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get { return this._Id;}
+            set {
+                this._Id = value;
+                this._IdSpecified = true;
+            }
+        }
+        private string _Id;
+        
+        private bool _TagsSpecified;
+        /// <summary>Opaque identifiers meaningful to the API user</summary>
+        [Parameter(Mandatory = false)]
+        public List<Tag > Tags
+        {
+            get { return this._Tags;}
+            set {
+                this._Tags = value;
+                this._TagsSpecified = true;
+            }
+        }
+        private List<Tag > _Tags;
+        
+        private bool _MarkedForDeleteSpecified;
+        /// <summary>This boolean property determines if the object has to be deleted and the associated realized state also should be deleted. Setting this to true will delete the specified object and all its children including realized state from the system.</summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get { return this._MarkedForDelete;}
+            set {
+                this._MarkedForDelete = value;
+                this._MarkedForDeleteSpecified = true;
+            }
+        }
+        private bool _MarkedForDelete;
+        
+        /// <summary>
+        /// Runs once per pipeline input record, so each call builds its own new object.
+        /// </summary>
+        protected override void ProcessRecord() {
+        
+            this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.{nameof(ChildGlobalConfig)}");
+            ChildGlobalConfig resultObject = new ChildGlobalConfig();
+                
+            // A null result and an empty sequence both mean there are no problems. The null check
+            // keeps Any() from throwing.
+            IEnumerable<IValidationResult> validationResults = resultObject.Validate();
+            if (validationResults != null && validationResults.Any()) {
+                foreach (IValidationResult err in validationResults)
+                {
+                    // Each problem becomes its own non-terminating error carrying the validation
+                    // result as target object, so the caller sees every issue, not just the first.
+                    WriteError(new ErrorRecord(new ArgumentException(err.ErrorMessage), "", ErrorCategory.InvalidArgument, err));
+                }
+                // After every error is written, this exception ends the command so that no invalid
+                // object reaches the pipeline.
+                throw new ArgumentException();
+            }
+            // Reached only when validation reported nothing.
+            WriteObject(resultObject);
+        }
+
+    }
+}

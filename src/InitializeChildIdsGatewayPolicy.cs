@@ -1,0 +1,324 @@
+using System;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Sdk.Nsx.Policy.Initialize.Model;
+
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    using Model = EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>
+    /// Model Class Initialization Cmdlet: ChildIdsGatewayPolicy
+    /// </summary>
+    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsGatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(Model.ChildIdsGatewayPolicy))]
+    public class InitializeChildIdsGatewayPolicy : PSCmdlet
+    {
+        #region Field
+        private string _Description;
+
+#pragma warning disable CA1801
+        private bool _DescriptionSpecified;
+#pragma warning restore CA1801
+
+        /// <summary>
+        /// A bool defaults to false, so only _MarkForOverrideSpecified shows an explicit value.
+        /// </summary>
+        private bool _MarkForOverride;
+
+#pragma warning disable CA1801
+        private bool _MarkForOverrideSpecified;
+#pragma warning restore CA1801
+
+        private Model.PolicyRequestParameter _RequestParameter;
+
+#pragma warning disable CA1801
+        private bool _RequestParameterSpecified;
+#pragma warning restore CA1801
+
+        /// <summary>
+        /// Backs the mandatory IdsGatewayPolicy parameter. It is not bound from the pipeline.
+        /// </summary>
+        private Model.IdsGatewayPolicy _IdsGatewayPolicy;
+        
+#pragma warning disable CA1801
+        /// <summary>
+        /// The flag becomes true on any bind, null included, and stays true for this instance.
+        /// </summary>
+        private bool _IdsGatewayPolicySpecified;
+#pragma warning restore CA1801
+
+        private string _ResourceType;
+
+#pragma warning disable CA1801
+        private bool _ResourceTypeSpecified;
+#pragma warning restore CA1801
+
+        private Model.SelfResourceLink _Self;
+
+#pragma warning disable CA1801
+        private bool _SelfSpecified;
+#pragma warning restore CA1801
+
+        /// <summary>
+        /// 0 is both the int default and a valid Revision; _RevisionSpecified separates them.
+        /// </summary>
+        private int _Revision;
+
+#pragma warning disable CA1801
+        private bool _RevisionSpecified;
+#pragma warning restore CA1801
+
+        private string _DisplayName;
+
+#pragma warning disable CA1801
+        private bool _DisplayNameSpecified;
+#pragma warning restore CA1801
+
+        private string _Id;
+
+#pragma warning disable CA1801
+        private bool _IdSpecified;
+#pragma warning restore CA1801
+
+        private System.Collections.Generic.List<Model.Tag> _Tags;
+
+#pragma warning disable CA1801
+        private bool _TagsSpecified;
+#pragma warning restore CA1801
+
+        private bool _MarkedForDelete;
+
+#pragma warning disable CA1801
+        private bool _MarkedForDeleteSpecified;
+#pragma warning restore CA1801
+        #endregion
+
+        #region Parameter Properties
+        
+        /// <summary>
+        /// <para type="description">Description of this resource</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get
+            {
+                return _Description;
+            }
+            set
+            {
+                _Description = value;
+                _DescriptionSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">Force replace the resource when configuration is  pushed.</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get
+            {
+                return _MarkForOverride;
+            }
+            set
+            {
+                _MarkForOverride = value;
+                _MarkForOverrideSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">This hold headers like If-Match</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public Model.PolicyRequestParameter RequestParameter
+        {
+            get
+            {
+                return _RequestParameter;
+            }
+            set
+            {
+                _RequestParameter = value;
+                _RequestParameterSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">IdsGatewayPolicy, Intrusion detection and prevention service gateway policy configuration</para>
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public Model.IdsGatewayPolicy IdsGatewayPolicy
+        {
+            get
+            {
+                return _IdsGatewayPolicy;
+            }
+            set
+            {
+                _IdsGatewayPolicy = value;
+                _IdsGatewayPolicySpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">ResourceType</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get
+            {
+                return _ResourceType;
+            }
+            set
+            {
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">Self</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public Model.SelfResourceLink Self
+        {
+            get
+            {
+                return _Self;
+            }
+            set
+            {
+                _Self = value;
+                _SelfSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">_revision</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get
+            {
+                return _Revision;
+            }
+            set
+            {
+                _Revision = value;
+                _RevisionSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">Defaults to ID if not set</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get
+            {
+                return _DisplayName;
+            }
+            set
+            {
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">Unique identifier of this resource</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                _Id = value;
+                _IdSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">Opaque identifiers meaningful to the API user</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<Model.Tag> Tags
+        {
+            get
+            {
+                return _Tags;
+            }
+            // The list is stored by reference as bound. Null and empty lists both set
+            // _TagsSpecified.
+            set
+            {
+                _Tags = value;
+                _TagsSpecified = true;
+            }
+        }
+
+        
+        /// <summary>
+        /// <para type="description">Marks the resource for deletion</para>
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get
+            {
+                return _MarkedForDelete;
+            }
+            set
+            {
+                _MarkedForDelete = value;
+                _MarkedForDeleteSpecified = true;
+            }
+        }
+        #endregion
+
+        /// <summary>
+        /// Runs once and emits one object, unless validation fails, in which case the command
+        /// terminates.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGatewayPolicy");
+            Model.ChildIdsGatewayPolicy _result = new Model.ChildIdsGatewayPolicy();
+            var _validationResult = _result.Validate();
+            // Both a null and an empty validation result let the object through.
+            if (_validationResult != null && _validationResult.Any())
+            {
+                // All errors are reported before stopping, not only the first.
+                foreach (var record in _validationResult)
+                {
+                    WriteError(new ErrorRecord(new ArgumentException(record.ErrorMessage), "", ErrorCategory.InvalidArgument, record));
+                }
+                // Rethrowing as a terminating error keeps an invalid object out of the pipeline.
+                throw new ArgumentException();
+            }
+            // Only reached when Validate reported no problems.
+            WriteObject(_result);
+        }
+    }
+}

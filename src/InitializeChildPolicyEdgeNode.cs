@@ -1,0 +1,227 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using System.Management.Automation;
+using System.Net.Http;
+using EvteTo.Sdk.Nsx.Policy.Types;
+using EvteTo.Bindings.Nsx.Policy;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>
+    /// Cmdlet that outputs a new ChildPolicyEdgeNode. ConfirmImpact.None means it never asks for
+    /// confirmation.
+    /// </summary>
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyEdgeNode", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(ChildPolicyEdgeNode))]
+    public class InitializeChildPolicyEdgeNode : PSCmdlet
+    {
+
+        /// <summary>
+        /// Each Specified flag records whether the caller bound that parameter. This keeps an
+        /// explicit false, 0 or null distinct from an unbound default.
+        /// </summary>
+        private string _Description;
+        private bool   _DescriptionSpecified;
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+        private PolicyEdgeNode _PolicyEdgeNode;
+        private bool _PolicyEdgeNodeSpecified;
+        private PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+        private string _ResourceType;
+        private bool   _ResourceTypeSpecified;
+        private SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        private int _Revision;
+        private bool _RevisionSpecified;
+        private string _DisplayName;
+        private bool   _DisplayNameSpecified;
+        private string _Id;
+        private bool   _IdSpecified;
+        private List<Tag> _Tags;
+        private bool _TagsSpecified;
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get
+            {
+                return _Description;
+            }
+            set
+            {
+                _Description = value;
+                _DescriptionSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get
+            {
+                return _MarkForOverride;
+            }
+            set
+            {
+                _MarkForOverride = value;
+                _MarkForOverrideSpecified = true;
+            }
+        }
+        /// <summary>
+        /// This parameter is mandatory, so PowerShell prompts for it or fails binding, and
+        /// ProcessRecord never runs without it.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public PolicyEdgeNode PolicyEdgeNode
+        {
+            get
+            {
+                return _PolicyEdgeNode;
+            }
+            set
+            {
+                _PolicyEdgeNode = value;
+                _PolicyEdgeNodeSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public PolicyRequestParameter RequestParameter
+        {
+            get
+            {
+                return _RequestParameter;
+            }
+            set
+            {
+                _RequestParameter = value;
+                _RequestParameterSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get
+            {
+                return _ResourceType;
+            }
+            set
+            {
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self
+        {
+            get
+            {
+                return _Self;
+            }
+            set
+            {
+                _Self = value;
+                _SelfSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get
+            {
+                return _Revision;
+            }
+            set
+            {
+                _Revision = value;
+                _RevisionSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get
+            {
+                return _DisplayName;
+            }
+            set
+            {
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get
+            {
+                return _Id;
+            }
+            set
+            {
+                _Id = value;
+                _IdSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public List<Tag> Tags
+        {
+            get
+            {
+                return _Tags;
+            }
+            set
+            {
+                _Tags = value;
+                _TagsSpecified = true;
+            }
+        }
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get
+            {
+                return _MarkedForDelete;
+            }
+            set
+            {
+                _MarkedForDelete = value;
+                _MarkedForDeleteSpecified = true;
+            }
+        }
+
+        /// <summary>
+        /// Runs once per bound input. The object is written only after validation reports no
+        /// failures.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyEdgeNode");
+            ChildPolicyEdgeNode newObject = new ChildPolicyEdgeNode();
+
+            // The cast to Resource selects that type's Validate. The result can be null, empty, or
+            // contain several failures.
+            IEnumerable<IValidationResult> validationResults = ((Resource)newObject).Validate();
+            // Null and empty both count as valid.
+            if (validationResults != null && validationResults.Any())
+            {
+                // All failures are reported as separate non-terminating errors first, so none is
+                // hidden behind the first one.
+                foreach (IValidationResult validationResult in validationResults)
+                {
+                    this.WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), "",ErrorCategory.InvalidArgument,validationResult));
+                }
+                // The terminating throw ends the cmdlet, so nothing reaches the pipeline for an
+                // invalid object.
+                throw new ArgumentException();
+            }
+            WriteObject(newObject);
+        }
+    }
+}

@@ -1,0 +1,120 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>
+    /// Builds a ChildPolicyUplinkHostSwitchProfile, validates it and writes it out; the parameter
+    /// values are stored but not copied into the object.
+    /// </summary>
+    [Cmdlet("Initialize", "ChildPolicyUplinkHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyUplinkHostSwitchProfile))]
+    public class InitializeChildPolicyUplinkHostSwitchProfile : PSCmdlet
+    {
+        private string _Description;
+        /// <summary>
+        /// Setters raise these flags, so a value bound to false, zero or null can be told apart
+        /// from one left out.
+        /// </summary>
+        private bool _DescriptionSpecified;
+
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        private bool _SelfSpecified;
+
+        private int _Revision;
+        private bool _RevisionSpecified;
+
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+
+        private string _Id;
+        private bool _IdSpecified;
+
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyUplinkHostSwitchProfile _PolicyUplinkHostSwitchProfile;
+        private bool _PolicyUplinkHostSwitchProfileSpecified;
+
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+
+        [Parameter(Mandatory = false)]
+        public String Description { get { return _Description; } set { _Description = value; _DescriptionSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _MarkForOverrideSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter RequestParameter { get { return _RequestParameter; } set { _RequestParameter = value; _RequestParameterSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public String ResourceType { get { return _ResourceType; } set { _ResourceType = value; _ResourceTypeSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self { get { return _Self; } set { _Self = value; _SelfSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public int Revision { get { return _Revision; } set { _Revision = value; _RevisionSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public String DisplayName { get { return _DisplayName; } set { _DisplayName = value; _DisplayNameSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public String Id { get { return _Id; } set { _Id = value; _IdSpecified = true; } }
+
+        /// <summary>
+        /// PowerShell will not run the command without this, even though the object built below
+        /// does not use it.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyUplinkHostSwitchProfile PolicyUplinkHostSwitchProfile { get { return _PolicyUplinkHostSwitchProfile; } set { _PolicyUplinkHostSwitchProfile = value; _PolicyUplinkHostSwitchProfileSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags { get { return _Tags; } set { _Tags = value; _TagsSpecified = true; } }
+
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete { get { return _MarkedForDelete; } set { _MarkedForDelete = value; _MarkedForDeleteSpecified = true; } }
+
+
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyUplinkHostSwitchProfile");
+            var converted = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyUplinkHostSwitchProfile();
+            // The Resource view of the object does the checking, so only the rules reachable
+            // through it apply.
+            IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();
+            // A null result is read as valid, the same as an empty one.
+            if ((valid != null) && valid.Any())
+            {
+                foreach (IValidationResult res in valid)
+                {
+                    // Each problem is reported as its own InvalidArgument error before stopping,
+                    // so none is hidden behind the first.
+                    WriteError(new ErrorRecord(new ArgumentException(res.ErrorMessage), String.Empty, ErrorCategory.InvalidArgument, res));
+                }
+                // Ends the command after all errors are written, so an invalid object is never
+                // emitted.
+                throw new ArgumentException();
+            }
+
+            // Written only after validation found no problems.
+            WriteObject(converted);
+        }
+    }
+
+} 

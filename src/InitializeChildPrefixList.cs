@@ -1,0 +1,147 @@
+using System.Management.Automation;
+using System.Collections.Generic;
+using EvteTo.Sdk.Nsx.Policy.Initialize.ArgumentCompleter;
+using EvteTo.Sdk.Nsx.Policy.Utilities;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Linq;
+using System;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>
+    /// Cmdlet that outputs a new ChildPrefixList once it passes validation. Each setter flips a
+    /// Specified flag, keeping an explicitly bound default value distinguishable from an absent
+    /// parameter.
+    /// </summary>
+    [Cmdlet("Initialize", "ChildPrefixList")]
+    [OutputType(typeof(ChildPrefixList))]
+    public class InitializeChildPrefixList : PSCmdlet
+    {
+        private string _Description;
+        private bool _DescriptionSpecified;
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+        private PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        private SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        private int _Revision;
+        private bool _RevisionSpecified;
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        private string _Id;
+        private bool _IdSpecified;
+        private PrefixList _PrefixList;
+        private bool _PrefixListSpecified;
+        private List<Tag> _Tags;
+        private bool _TagsSpecified;
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get { return this._Description; }
+            set { this._Description = value; this._DescriptionSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get { return this._MarkForOverride; }
+            set { this._MarkForOverride = value; this._MarkForOverrideSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return this._RequestParameter; }
+            set { this._RequestParameter = value; this._RequestParameterSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get { return this._ResourceType; }
+            set { this._ResourceType = value; this._ResourceTypeSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self
+        {
+            get { return this._Self; }
+            set { this._Self = value; this._SelfSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get { return this._Revision; }
+            set { this._Revision = value; this._RevisionSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get { return this._DisplayName; }
+            set { this._DisplayName = value; this._DisplayNameSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get { return this._Id; }
+            set { this._Id = value; this._IdSpecified = true; }
+        }
+
+        /// <summary>
+        /// Mandatory and not taken from the pipeline. The prefix list must be named on the command
+        /// line, giving one output per invocation.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public PrefixList PrefixList
+        {
+            get { return this._PrefixList; }
+            set { this._PrefixList = value; this._PrefixListSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public List<Tag> Tags
+        {
+            get { return this._Tags; }
+            set { this._Tags = value; this._TagsSpecified = true; }
+        }
+
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get { return this._MarkedForDelete; }
+            set { this._MarkedForDelete = value; this._MarkedForDeleteSpecified = true; }
+        }
+
+        protected override void ProcessRecord()
+        {
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPrefixList");
+
+            var o = new ChildPrefixList();
+            // A null or empty result counts as valid.
+            IEnumerable<IValidationResult> validationResults = o.Validate();
+            if (validationResults != null && validationResults.Any())
+            {
+                // Reports every validation problem rather than just the first, each carrying its
+                // validation result as the target.
+                foreach (var vr in validationResults)
+                {
+                    this.WriteError(new ErrorRecord(new ArgumentException(vr.ErrorMessage), "", ErrorCategory.InvalidArgument, vr));
+                }
+                // A terminating throw follows the written errors, so an invalid object is never
+                // output.
+                throw new ArgumentException();
+            }
+            this.WriteObject(o);
+        }
+    }
+}

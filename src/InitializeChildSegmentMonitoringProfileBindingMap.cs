@@ -1,0 +1,102 @@
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Management.Automation;
+using System.Linq;
+using System.Collections.Generic;
+using System;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model 
+{
+    /// <summary>
+    /// PowerShell cmdlet that wraps a required SegmentMonitoringProfileBindingMap in a
+    /// ChildSegmentMonitoringProfileBindingMap, validates it and writes the result.
+    /// </summary>
+    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentMonitoringProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentMonitoringProfileBindingMap))]
+    public class InitializeChildSegmentMonitoringProfileBindingMap : PSCmdlet 
+    {
+        /// <summary>
+        /// Each Specified flag is set only by its setter, so ProcessRecord can tell an unbound
+        /// parameter apart from one bound to its default value.
+        /// </summary>
+        private string _Description;
+        private bool _DescriptionSpecified = false;
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified = false;
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified = false;
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified = false;
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        private bool _SelfSpecified = false;
+        private EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMap _SegmentMonitoringProfileBindingMap;
+        private bool _SegmentMonitoringProfileBindingMapSpecified = false;
+        private int _Revision;
+        private bool _RevisionSpecified = false;
+        private string _DisplayName;
+        private bool _DisplayNameSpecified = false;
+        private string _Id;
+        private bool _IdSpecified = false;
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified = false;
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified = false;
+        [Parameter(Mandatory=false)]
+        public string Description { get => _Description; set { _Description = value; _DescriptionSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public bool MarkForOverride { get => _MarkForOverride; set { _MarkForOverride = value; _MarkForOverrideSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter RequestParameter { get => _RequestParameter; set { _RequestParameter = value; _RequestParameterSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public string ResourceType { get => _ResourceType; set { _ResourceType = value; _ResourceTypeSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self { get => _Self; set { _Self = value; _SelfSpecified = true; } }
+        [Parameter(Mandatory=true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SegmentMonitoringProfileBindingMap SegmentMonitoringProfileBindingMap { get => _SegmentMonitoringProfileBindingMap; set { _SegmentMonitoringProfileBindingMap = value; _SegmentMonitoringProfileBindingMapSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public int Revision { get => _Revision; set { _Revision = value; _RevisionSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public string DisplayName { get => _DisplayName; set { _DisplayName = value; _DisplayNameSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public string Id { get => _Id; set { _Id = value; _IdSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags { get => _Tags; set { _Tags = value; _TagsSpecified = true; } }
+        [Parameter(Mandatory=false)]
+        public bool MarkedForDelete { get => _MarkedForDelete; set { _MarkedForDelete = value; _MarkedForDeleteSpecified = true; } }
+
+        protected override void ProcessRecord() {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentMonitoringProfileBindingMap");
+            // Unbound optional values become null, zero or false. MarkForOverride and
+            // MarkedForDelete default to false.
+            var obj = new EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentMonitoringProfileBindingMap{
+                Description = _DescriptionSpecified ? Description : default(string),
+                MarkForOverride = _MarkForOverrideSpecified ? MarkForOverride : (bool)false,
+                RequestParameter = _RequestParameterSpecified ? RequestParameter : default(EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter),
+                ResourceType = _ResourceTypeSpecified ? ResourceType : default(string),
+                Self = _SelfSpecified ? Self : default(EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink),
+                SegmentMonitoringProfileBindingMap = SegmentMonitoringProfileBindingMap,
+                Revision = _RevisionSpecified ? Revision : default(int),
+                DisplayName = _DisplayNameSpecified ? DisplayName : default(string),
+                Id = _IdSpecified ? Id : default(string),
+                Tags = _TagsSpecified ? Tags : default(System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag>),
+                MarkedForDelete = _MarkedForDeleteSpecified ? MarkedForDelete : (bool)false,
+            };
+            var validationResult = obj.Validate();
+            // Null or empty validation output both count as valid.
+            if (validationResult != null && validationResult.Any())
+            {
+                foreach (var validation in validationResult)
+                {
+                    // One InvalidArgument error is written per problem, carrying the validation
+                    // result for inspection.
+                    WriteError(new ErrorRecord(new ArgumentException(validation.ErrorMessage), "", ErrorCategory.InvalidArgument, validation));
+                }
+
+                // Throws after reporting, so an invalid wrapper is never emitted.
+                throw new ArgumentException();
+            }
+
+            WriteObject(obj);
+        }
+    }
+}

@@ -1,0 +1,251 @@
+using Task = System.Threading.Tasks.Task;
+
+using UriBuilder = System.UriBuilder;
+using Path = System.IO.Path;
+
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.VimAutomation.Sdk.Types.V1;
+using PSCmdlet = System.Management.Automation.PSCmdlet;
+using CmdLet = System.Management.Automation.CmdletAttribute;
+using Parameter = System.Management.Automation.ParameterAttribute;
+using EvteTo.VimAutomation.Sdk.Util10Ps;
+using EvteTo.VimAutomation.Sdk.Util10;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Management.Automation;
+
+using EvteTo.Binding.OpenApi;
+using EvteTo.Binding.OpenApi.Runtime;
+using EvteTo.Binding.OpenApi.SecuritySchemes;
+using EvteTo.Binding.OpenApi.Model.Documentation;
+using EvteTo.Binding.OpenApi.Model.Execution;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.Binding.OpenApi.Model.Results;
+using EvteTo.Vcf.Sso.Types.V1.Model;
+using EvteTo.Vcf.Sso.Types.V1.Server;
+using EvteTo.Vcf.Sso.Types.V1.Environment;
+using EvteTo.Vcf.Sso.Types.V1.Axis2;
+using EvteTo.Vcf.Sso.Types.V1.Config;
+using EvteTo.Vcf.Sso.Types.V1.ServiceContext.Axis2;
+using EvteTo.Vcf.Sso.Types.V1;
+using EvteTo.Vcf.Sso.Types.V1.ServiceContext.Rest;
+using EvteTo.Vcf.Sso.Interop.V1;
+using System.Security.Cryptography.X509Certificates;
+using EvteTo.VimAutomation.Common.Util10;
+using EvteTo.VimAutomation.Common.Util10Ps;
+using EvteTo.VimAutomation.Common.Interop.V1;
+using EvteTo.VimAutomation.Common.Types.V1;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    using EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>Used to initialize an instance of: EvteTo.Bindings.Nsx.Policy.Model.ChildShaPluginProfile.</summary>
+    /// <remarks>Input is provided entirely using the parameters of this cmdlet.</remarks>
+
+    [CmdLet(
+        VerbsCommon.Initialize, "ChildShaPluginProfile", ConfirmImpact = ConfirmImpact.None)
+    ]
+    [System.Management.Automation.OutputTypeAttribute(
+        typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildShaPluginProfile)
+    )]
+    public class InitializeChildShaPluginProfile : PSCmdlet {
+        
+        private string _Description;
+
+        /// <summary>
+        /// Setting the property also sets DescriptionSpecified, distinguishing a bound null or
+        /// empty value from an unbound parameter.
+        /// </summary>
+        [Parameter(
+            Mandatory = false)
+        ]
+        public string Description {
+            get { return _Description; }
+            set {
+                _Description = value;
+                _DescriptionSpecified = true;
+            }
+        }
+        private bool _DescriptionSpecified;
+        private bool _MarkForOverride;
+
+        /// <summary>
+        /// Passing false explicitly still sets MarkForOverrideSpecified. Only omitting the
+        /// parameter leaves it unset.
+        /// </summary>
+        [Parameter(
+            Mandatory = false)
+        ]
+        public bool MarkForOverride {
+            get { return _MarkForOverride; }
+            set {
+                _MarkForOverride = value;
+                _MarkForOverrideSpecified = true;
+            }
+        }
+        private bool _MarkForOverrideSpecified;
+        private EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter _RequestParameter;
+
+        [Parameter(
+            Mandatory = false)
+        ]
+        public EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter RequestParameter {
+            get { return _RequestParameter; }
+            set {
+                _RequestParameter = value;
+                _RequestParameterSpecified = true;
+            }
+        }
+        private bool _RequestParameterSpecified;
+        private string _ResourceType;
+
+        [Parameter(
+            Mandatory = false)
+        ]
+        public string ResourceType {
+            get { return _ResourceType; }
+            set {
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+            }
+        }
+        private bool _ResourceTypeSpecified;
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+
+        [Parameter(
+            Mandatory = false)
+        ]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self {
+            get { return _Self; }
+            set {
+                _Self = value;
+                _SelfSpecified = true;
+            }
+        }
+        private bool _SelfSpecified;
+        private EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile _ShaPluginProfile;
+
+        /// <summary>
+        /// Mandatory, so PowerShell enforces presence at binding time and ProcessRecord is never
+        /// reached without it.
+        /// </summary>
+        [Parameter(
+            Mandatory = true)
+        ]
+        public EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile ShaPluginProfile {
+            get { return _ShaPluginProfile; }
+            set {
+                _ShaPluginProfile = value;
+                _ShaPluginProfileSpecified = true;
+            }
+        }
+        private bool _ShaPluginProfileSpecified;
+        private int _Revision;
+
+        /// <summary>
+        /// Revision 0 and an omitted Revision share a value. The Specified flag separates them.
+        /// </summary>
+        [Parameter(
+            Mandatory = false)
+        ]
+        public int Revision {
+            get { return _Revision; }
+            set {
+                _Revision = value;
+                _RevisionSpecified = true;
+            }
+        }
+        private bool _RevisionSpecified;
+        private string _DisplayName;
+
+        [Parameter(
+            Mandatory = false)
+        ]
+        public string DisplayName {
+            get { return _DisplayName; }
+            set {
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+        }
+        private bool _DisplayNameSpecified;
+        private string _Id;
+
+        [Parameter(
+            Mandatory = false)
+        ]
+        public string Id {
+            get { return _Id; }
+            set {
+                _Id = value;
+                _IdSpecified = true;
+            }
+        }
+        private bool _IdSpecified;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+
+        /// <summary>
+        /// Tags stores the caller's list instance directly.
+        /// </summary>
+        [Parameter(
+            Mandatory = false)
+        ]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags {
+            get { return _Tags; }
+            set {
+                _Tags = value;
+                _TagsSpecified = true;
+            }
+        }
+        private bool _TagsSpecified;
+        private bool _MarkedForDelete;
+
+        [Parameter(
+            Mandatory = false)
+        ]
+        public bool MarkedForDelete {
+            get { return _MarkedForDelete; }
+            set {
+                _MarkedForDelete = value;
+                _MarkedForDeleteSpecified = true;
+            }
+        }
+        private bool _MarkedForDeleteSpecified;
+
+        /// <summary>
+        /// Invoked once per pipeline record. The object is written only when validation reports no
+        /// results.
+        /// </summary>
+        protected override void ProcessRecord() {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildShaPluginProfile");
+
+            var obj = new EvteTo.Bindings.Nsx.Policy.Model.ChildShaPluginProfile();
+            
+            // Checks the newly constructed object. A null or empty result means the object is
+            // emitted.
+            var validationResults = obj.Validate();
+            if (validationResults != null && validationResults.Any()) {
+                // Each result becomes a separate non-terminating error before termination, so the
+                // full set of problems is visible.
+                foreach (var validationResult in validationResults) {
+                    // Uses an empty error id and InvalidArgument, and passes the validation result
+                    // as the target object.
+                    WriteError(new ErrorRecord(
+                        new ArgumentException(
+                            validationResult.ErrorMessage),
+                        "",
+                        ErrorCategory.InvalidArgument,
+                        validationResult));
+                }
+                // Stops processing after all errors are written. The exception has no message, and
+                // the object is never output.
+                throw new System.ArgumentException();
+            }
+            
+            WriteObject(obj);
+        }
+    }
+}

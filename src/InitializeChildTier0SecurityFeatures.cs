@@ -1,0 +1,229 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using vSphere = EvteTo.Sdk.OpenApi.Runtime;
+using EvteTo.Sdk.OpenApi;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Initialize;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>
+    /// Cmdlet class.
+    /// </summary>
+    #region Cmdlet
+    [Cmdlet(VerbsData.Initialize, "ChildTier0SecurityFeatures", 
+ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(ChildTier0SecurityFeatures))]
+    public class InitializeChildTier0SecurityFeatures : PSCmdlet
+    {
+        #region input parameters
+        #region Description
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get { return this._Description; }
+            set
+            {
+                this._Description = value;
+                // The flag records that the parameter was bound, so an explicit null can be told
+                // apart from an omitted parameter.
+                this._DescriptionSpecified = true;
+            }
+        }
+
+        private string _Description;
+        private bool _DescriptionSpecified;
+        #endregion
+        #region MarkForOverride
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get { return this._MarkForOverride; }
+            set
+            {
+                this._MarkForOverride = value;
+                // Separate from the value because false is both the default and a value the caller
+                // can pass explicitly.
+                this._MarkForOverrideSpecified = true;
+            }
+        }
+
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+        #endregion
+        #region RequestParameter
+        [Parameter(Mandatory = false)]
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return this._RequestParameter; }
+            set
+            {
+                this._RequestParameter = value;
+                this._RequestParameterSpecified = true;
+            }
+        }
+
+        private PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+        #endregion
+
+        #region Tier0SecurityFeatures
+        /// <summary>
+        /// Mandatory, so PowerShell prompts for it or fails binding before ProcessRecord runs.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public Tier0SecurityFeatures Tier0SecurityFeatures
+        {
+            get { return this._Tier0SecurityFeatures; }
+            set
+            {
+                this._Tier0SecurityFeatures = value;
+                this._Tier0SecurityFeaturesSpecified = true;
+            }
+        }
+
+        private Tier0SecurityFeatures _Tier0SecurityFeatures;
+        private bool _Tier0SecurityFeaturesSpecified;
+        #endregion
+        #region ResourceType
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get { return this._ResourceType; }
+            set
+            {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        #endregion
+        #region Self
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self
+        {
+            get { return this._Self; }
+            set
+            {
+                this._Self = value;
+                this._SelfSpecified = true;
+            }
+        }
+
+        private SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        #endregion
+        #region Revision
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get { return this._Revision; }
+            set
+            {
+                this._Revision = value;
+                // Needed because 0 is both the default and a value the caller can pass explicitly.
+                this._RevisionSpecified = true;
+            }
+        }
+
+        private int _Revision;
+        private bool _RevisionSpecified;
+        #endregion
+        #region DisplayName
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get { return this._DisplayName; }
+            set
+            {
+                this._DisplayName = value;
+                this._DisplayNameSpecified = true;
+            }
+        }
+
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        #endregion
+        #region Id
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get { return this._Id; }
+            set
+            {
+                this._Id = value;
+                this._IdSpecified = true;
+            }
+        }
+
+        private string _Id;
+        private bool _IdSpecified;
+        #endregion
+        #region Tags
+        [Parameter(Mandatory = false)]
+        public List<Tag> Tags
+        {
+            get { return this._Tags; }
+            set
+            {
+                this._Tags = value;
+                this._TagsSpecified = true;
+            }
+        }
+
+        private List<Tag> _Tags;
+        private bool _TagsSpecified;
+        #endregion
+        #region MarkedForDelete
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get { return this._MarkedForDelete; }
+            set
+            {
+                this._MarkedForDelete = value;
+                this._MarkedForDeleteSpecified = true;
+            }
+        }
+
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+        #endregion
+
+        #endregion
+
+        /// <summary>
+        /// Runs once per input record and emits one new ChildTier0SecurityFeatures per call, built
+        /// with its parameterless constructor.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier0SecurityFeatures");
+            var resultValue = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier0SecurityFeatures();
+            var validationResult = resultValue.Validate();
+            // A null result and an empty result both mean the object passed validation, so both go
+            // straight on to output.
+            if (validationResult != null && validationResult.Any())
+            {
+                // Every failure is reported before stopping, so the caller sees all broken rules
+                // at once rather than only the first.
+                foreach (var failure in validationResult)
+                {
+                    // The failure itself is attached as the target object, so its details stay
+                    // inspectable from the error record.
+                    WriteError(new ErrorRecord(new ArgumentException(failure.ErrorMessage), "", ErrorCategory.InvalidArgument, failure));
+                }
+                // This turns the reported errors into a terminating one, so no object is written
+                // for this record once validation has failed.
+                throw new ArgumentException();
+            }
+            // Reached only when validation found nothing to report.
+            this.WriteObject(resultValue);
+        }
+    } //  InitializeChildTier0SecurityFeatures
+    #endregion
+}

@@ -1,0 +1,227 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management.Automation;
+using vSphere = EvteTo.Sdk.OpenApi.Runtime;
+using EvteTo.Sdk.OpenApi;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Initialize;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>
+    /// Cmdlet class.
+    /// </summary>
+    #region Cmdlet
+    [Cmdlet(VerbsData.Initialize, "ChildTier1", 
+ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(ChildTier1))]
+    public class InitializeChildTier1 : PSCmdlet
+    {
+        #region input parameters
+        #region Description
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get { return this._Description; }
+            set
+            {
+                this._Description = value;
+                // The flag marks that the parameter was bound, separating an explicit null from an
+                // omitted one.
+                this._DescriptionSpecified = true;
+            }
+        }
+
+        private string _Description;
+        private bool _DescriptionSpecified;
+        #endregion
+        #region MarkForOverride
+        [Parameter(Mandatory = false)]
+        public bool MarkForOverride
+        {
+            get { return this._MarkForOverride; }
+            set
+            {
+                this._MarkForOverride = value;
+                // Kept apart from the value since false is both the default and a value the caller
+                // can pass.
+                this._MarkForOverrideSpecified = true;
+            }
+        }
+
+        private bool _MarkForOverride;
+        private bool _MarkForOverrideSpecified;
+        #endregion
+        #region RequestParameter
+        [Parameter(Mandatory = false)]
+        public PolicyRequestParameter RequestParameter
+        {
+            get { return this._RequestParameter; }
+            set
+            {
+                this._RequestParameter = value;
+                this._RequestParameterSpecified = true;
+            }
+        }
+
+        private PolicyRequestParameter _RequestParameter;
+        private bool _RequestParameterSpecified;
+        #endregion
+        #region ResourceType
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get { return this._ResourceType; }
+            set
+            {
+                this._ResourceType = value;
+                this._ResourceTypeSpecified = true;
+            }
+        }
+
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        #endregion
+        #region Self
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self
+        {
+            get { return this._Self; }
+            set
+            {
+                this._Self = value;
+                this._SelfSpecified = true;
+            }
+        }
+
+        private SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        #endregion
+        #region Revision
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get { return this._Revision; }
+            set
+            {
+                this._Revision = value;
+                // Needed because 0 is both the default and a valid explicit value.
+                this._RevisionSpecified = true;
+            }
+        }
+
+        private int _Revision;
+        private bool _RevisionSpecified;
+        #endregion
+        #region DisplayName
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get { return this._DisplayName; }
+            set
+            {
+                this._DisplayName = value;
+                this._DisplayNameSpecified = true;
+            }
+        }
+
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        #endregion
+        #region Id
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get { return this._Id; }
+            set
+            {
+                this._Id = value;
+                this._IdSpecified = true;
+            }
+        }
+
+        private string _Id;
+        private bool _IdSpecified;
+        #endregion
+        #region Tags
+        [Parameter(Mandatory = false)]
+        public List<Tag> Tags
+        {
+            get { return this._Tags; }
+            set
+            {
+                this._Tags = value;
+                this._TagsSpecified = true;
+            }
+        }
+
+        private List<Tag> _Tags;
+        private bool _TagsSpecified;
+        #endregion
+        #region MarkedForDelete
+        [Parameter(Mandatory = false)]
+        public bool MarkedForDelete
+        {
+            get { return this._MarkedForDelete; }
+            set
+            {
+                this._MarkedForDelete = value;
+                this._MarkedForDeleteSpecified = true;
+            }
+        }
+
+        private bool _MarkedForDelete;
+        private bool _MarkedForDeleteSpecified;
+        #endregion
+
+        #region Tier1
+        /// <summary>
+        /// Mandatory, so binding prompts or fails before ProcessRecord runs if it is absent.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public Tier1 Tier1
+        {
+            get { return this._Tier1; }
+            set
+            {
+                this._Tier1 = value;
+                this._Tier1Specified = true;
+            }
+        }
+
+        private Tier1 _Tier1;
+        private bool _Tier1Specified;
+        #endregion
+
+        #endregion
+
+        /// <summary>
+        /// Runs once per input record and emits one new ChildTier1 per call, built with its
+        /// parameterless constructor.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier1");
+            var resultValue = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier1();
+            var validationResult = resultValue.Validate();
+            // A null result and an empty result both mean the object passed validation.
+            if (validationResult != null && validationResult.Any())
+            {
+                // All failures are reported before stopping, so the caller sees every broken rule
+                // in one run.
+                foreach (var failure in validationResult)
+                {
+                    // The failure is attached as the target object so its details stay reachable
+                    // from the error record.
+                    WriteError(new ErrorRecord(new ArgumentException(failure.ErrorMessage), "", ErrorCategory.InvalidArgument, failure));
+                }
+                // This makes the failure terminating, so no object is written for this record.
+                throw new ArgumentException();
+            }
+            // Reached only when validation reported no failures.
+            this.WriteObject(resultValue);
+        }
+    } //  InitializeChildTier1
+    #endregion
+}

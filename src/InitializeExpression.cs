@@ -1,0 +1,129 @@
+using System.Management.Automation;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Numerics;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>Initializer for Expression</summary>
+    [Cmdlet(VerbsData.Initialize, "Expression",  ConfirmImpact =  ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Expression))]
+    public class InitializeExpression : PSCmdlet
+    {
+        private string _Description;
+        /// <summary>
+        /// The setter flags the parameter as bound even for a null value, which distinguishes it
+        /// from an omitted one.
+        /// </summary>
+        private bool _DescriptionSpecified;
+        /// <summary>description</summary>
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            get { return this._Description; }
+            set { this._Description = value; this._DescriptionSpecified = true; }
+        }
+
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        /// <summary>self</summary>
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self
+        {
+            get { return this._Self; }
+            set { this._Self = value; this._SelfSpecified = true; }
+        }
+
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        /// <summary>display_name</summary>
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            get { return this._DisplayName; }
+            set { this._DisplayName = value; this._DisplayNameSpecified = true; }
+        }
+
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> _Children;
+        private bool _ChildrenSpecified;
+        /// <summary>children</summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> Children
+        {
+            get { return this._Children; }
+            set { this._Children = value; this._ChildrenSpecified = true; }
+        }
+
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+        /// <summary>tags</summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags
+        {
+            get { return this._Tags; }
+            set { this._Tags = value; this._TagsSpecified = true; }
+        }
+
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        /// <summary>resource_type</summary>
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            get { return this._ResourceType; }
+            set { this._ResourceType = value; this._ResourceTypeSpecified = true; }
+        }
+
+        /// <summary>
+        /// The int defaults to 0. The flag is what tells an explicit 0 from an omitted revision.
+        /// </summary>
+        private int _Revision;
+        private bool _RevisionSpecified;
+        /// <summary>_revision</summary>
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            get { return this._Revision; }
+            set { this._Revision = value; this._RevisionSpecified = true; }
+        }
+
+        private string _Id;
+        private bool _IdSpecified;
+        /// <summary>id</summary>
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            get { return this._Id; }
+            set { this._Id = value; this._IdSpecified = true; }
+        }
+
+        /// <summary>
+        /// Runs once per record, creates a new Expression and emits it only if validation reports
+        /// nothing.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Expression");
+            EvteTo.Bindings.Nsx.Policy.Model.Expression value = new EvteTo.Bindings.Nsx.Policy.Model.Expression();
+
+            // Validate is called through Resource, so the checks are those exposed on that type.
+            IEnumerable<IValidationResult> results = ((Resource)value).Validate();
+            if (results != null && results.Any())
+            {
+                // Problems are reported one ErrorRecord each, all before the command fails.
+                foreach (IValidationResult result in results)
+                {
+                    WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
+                }
+                // The terminating exception has no message. The detail is in the errors written
+                // above.
+                throw new ArgumentException();
+            }
+
+            WriteObject(value);
+        }
+    }
+}

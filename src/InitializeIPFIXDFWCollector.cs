@@ -1,0 +1,224 @@
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    using Newtonsoft.Json;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System;
+    using System.Management.Automation;
+    using EvteTo.Binding.OpenApi.Model.Validation;
+    using System.Linq;
+    using EvtetoComponentValidator = EvteTo.Binding.OpenApi.Model.Validation.ComponentValidator;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+    
+    /// <summary>
+    /// Initializes an object with specified properties of type IPFIXDFWCollector
+    [Cmdlet(VerbsData.Initialize,"IPFIXDFWCollector")]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollector))]
+    public class InitializeIPFIXDFWCollector : PSCmdlet
+    {
+        /// <summary>
+        /// <para type="description">Description of this resource.</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public string Description {
+            get {
+                return _Description;
+            }
+            set {
+                _Description = value;
+                _DescriptionSpecified = true;
+            }
+        }
+        private string _Description;
+        private bool _DescriptionSpecified;
+
+        /// <summary>
+        /// <para type="description">Self resource link</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self {
+            get {
+                return _Self;
+            }
+            set {
+                _Self = value;
+                _SelfSpecified = true;
+            }
+        }
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        private bool _SelfSpecified;
+
+        /// <summary>
+        /// <para type="description">Port of collector for IPFIX messages</para>
+        /// <para type="description">Required: true</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = true)]
+        public uint CollectorPort {
+            get {
+                return _CollectorPort;
+            }
+            // The flag records that binding called the setter, which tells an explicit value apart
+            // from the default of 0. uint makes PowerShell reject negative input during binding.
+            set {
+                _CollectorPort = value;
+                _CollectorPortSpecified = true;
+            }
+        }
+        private uint _CollectorPort;
+        private bool _CollectorPortSpecified;
+
+        /// <summary>
+        /// <para type="description">Defines a recommended display_name for the resource.</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public string DisplayName {
+            get {
+                return _DisplayName;
+            }
+            set {
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+        }
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+
+        /// <summary>
+        /// <para type="description">Nested list of child resources associated with the object</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> Children {
+            get {
+                return _Children;
+            }
+            set {
+                _Children = value;
+                _ChildrenSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> _Children;
+        private bool _ChildrenSpecified;
+
+        /// <summary>
+        /// <para type="description">Opaque identifiers meaningful to the API user</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags {
+            get {
+                return _Tags;
+            }
+            set {
+                _Tags = value;
+                _TagsSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+
+        /// <summary>
+        /// <para type="description">Type of the resource.</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public string ResourceType {
+            get {
+                return _ResourceType;
+            }
+            set {
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+            }
+        }
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+
+        /// <summary>
+        /// <para type="description">IP Address of collector for IPFIX messages</para>
+        /// <para type="description">Required: true</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = true)]
+        public string CollectorIpAddress {
+            get {
+                return _CollectorIpAddress;
+            }
+            // This is required, so binding always sets this flag before ProcessRecord runs.
+            set {
+                _CollectorIpAddress = value;
+                _CollectorIpAddressSpecified = true;
+            }
+        }
+        private string _CollectorIpAddress;
+        private bool _CollectorIpAddressSpecified;
+
+        /// <summary>
+        /// <para type="description">Generation ID of the resource, which is a number that is changed every time there is a configuration change on the resource either directly by the end user or indirectly triggered by the system.</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public int Revision {
+            get {
+                return _Revision;
+            }
+            // Without this flag, an explicit Revision of 0 could not be told apart from the
+            // parameter being left out.
+            set {
+                _Revision = value;
+                _RevisionSpecified = true;
+            }
+        }
+        private int _Revision;
+        private bool _RevisionSpecified;
+
+        /// <summary>
+        /// <para type="description">Unique identifier of this resource.</para>
+        /// <para type="description">Required: false</para>
+        /// <para type="description">SupportsWildcards: false</para>
+        [Parameter(Mandatory = false)]
+        public string Id {
+            get {
+                return _Id;
+            }
+            set {
+                _Id = value;
+                _IdSpecified = true;
+            }
+        }
+        private string _Id;
+        private bool _IdSpecified;
+
+        /// <summary>
+        /// Runs once per input record, so a pipeline of several records yields several objects.
+        /// Mandatory parameters are bound before this point, so PowerShell prompts or fails first
+        /// when CollectorPort or CollectorIpAddress is missing.
+        /// </summary>
+        protected override void ProcessRecord() {
+            base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollector");
+            EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollector result = new EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollector();
+            
+            // The cast selects the Validate defined for the Resource base type. A null or empty
+            // sequence both mean nothing to report.
+            IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            
+            if (validationResult != null && validationResult.Any()) {
+                // Every problem is written before stopping, so the caller sees all of them at once
+                // rather than only the first.
+                foreach (IValidationResult valRes in validationResult) {
+                    // The ArgumentException is wrapped, not thrown. The error id is empty, and the
+                    // validation result is the target object, so the caller can inspect the
+                    // failing entry.
+                    base.WriteError(new ErrorRecord(new System.ArgumentException(valRes.ErrorMessage), "", ErrorCategory.InvalidArgument, valRes));
+                }
+                // The terminating throw comes after all errors are written. The object is never
+                // emitted when any validation result exists.
+                throw new System.ArgumentException();
+            }
+            // This is reached only when Validate reported nothing.
+            base.WriteObject(result);
+        }
+    }
+}

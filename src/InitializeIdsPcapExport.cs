@@ -1,0 +1,183 @@
+using System;
+using System.Management.Automation;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Linq;
+using System.Collections.Generic;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    /// <summary>
+    /// Cmdlet that builds one IdsPcapExport object. SignatureIds and PcapIds are both mandatory.
+    /// </summary>
+    [Cmdlet(VerbsData.Initialize, "IdsPcapExport", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(IdsPcapExport))]
+    public class InitializeIdsPcapExport : PSCmdlet {
+        [Parameter(Mandatory = false)]
+        public System.String Description {
+            get {
+                return _Description;
+            }
+            set {
+                _Description = value;
+                _DescriptionSpecified = true;
+            }
+        }
+        private System.String _Description;
+        private System.Boolean _DescriptionSpecified;
+        /// <summary>
+        /// Link to this resource
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self {
+            get {
+                return _Self;
+            }
+            set {
+                _Self = value;
+                _SelfSpecified = true;
+            }
+        }
+        private SelfResourceLink _Self;
+        private System.Boolean _SelfSpecified;
+        /// <summary>
+        /// Defaults to ID if not set
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String DisplayName {
+            get {
+                return _DisplayName;
+            }
+            set {
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+        }
+        private System.String _DisplayName;
+        private System.Boolean _DisplayNameSpecified;
+        /// <summary>
+        /// Intent objects and policy child objects carry ``children`` elements as direct descendant in their own schemas.
+        /// They carry the actual object within a ``resource_type`` attribute and ``marked_for_delete`` attribute. 
+        /// For :term:`realization`: ``marked_for_delete`` attribute of child object takes precedence
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<ChildPolicyConfigResource> Children {
+            get {
+                return _Children;
+            }
+            set {
+                _Children = value;
+                _ChildrenSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<ChildPolicyConfigResource> _Children;
+        private System.Boolean _ChildrenSpecified;
+        /// <summary>
+        /// Mandatory list parameter: PowerShell prompts for it or fails if it is missing. By
+        /// default, mandatory collections also reject being empty or null.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.Collections.Generic.List<System.String> SignatureIds {
+            get {
+                return _SignatureIds;
+            }
+            set {
+                _SignatureIds = value;
+                _SignatureIdsSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<System.String> _SignatureIds;
+        private System.Boolean _SignatureIdsSpecified;
+        /// <summary>
+        /// Opaque identifiers meaningful to the API user
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<Tag> Tags {
+            get {
+                return _Tags;
+            }
+            set {
+                _Tags = value;
+                _TagsSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<Tag> _Tags;
+        private System.Boolean _TagsSpecified;
+        [Parameter(Mandatory = false)]
+        public System.String ResourceType {
+            get {
+                return _ResourceType;
+            }
+            set {
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+            }
+        }
+        private System.String _ResourceType;
+        private System.Boolean _ResourceTypeSpecified;
+        [Parameter(Mandatory = false)]
+        public System.Int32 Revision {
+            get {
+                return _Revision;
+            }
+            set {
+                _Revision = value;
+                _RevisionSpecified = true;
+            }
+        }
+        private System.Int32 _Revision;
+        private System.Boolean _RevisionSpecified;
+        /// <summary>
+        /// The ID is expected from client side when PATCH or PUT(for Create,Update operation) API is invoked to create
+        /// the object.
+        /// 
+        /// This would mean that clients need to manage the ID of the object. For example, if ID is part of the URL then the client
+        /// should set appropriate ID in the URL and also specify the same ID in the body payload.
+        /// </summary>
+        [Parameter(Mandatory = false)]
+        public System.String Id {
+            get {
+                return _Id;
+            }
+            set {
+                _Id = value;
+                _IdSpecified = true;
+            }
+        }
+        private System.String _Id;
+        private System.Boolean _IdSpecified;
+        /// <summary>
+        /// PcapIds is mandatory like SignatureIds. PowerShell binds both before ProcessRecord, and
+        /// the cmdlet never reads them here.
+        /// </summary>
+        [Parameter(Mandatory = true)]
+        public System.Collections.Generic.List<System.String> PcapIds {
+            get {
+                return _PcapIds;
+            }
+            set {
+                _PcapIds = value;
+                _PcapIdsSpecified = true;
+            }
+        }
+        private System.Collections.Generic.List<System.String> _PcapIds;
+        private System.Boolean _PcapIdsSpecified;
+        /// <summary>
+        /// Same build, validate and emit sequence as the sibling cmdlets.
+        /// </summary>
+        protected override void ProcessRecord() {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsPcapExport");
+            var instance = new IdsPcapExport();
+            var validationResult = instance.Validate();
+            // Any validation entry fails the command and no object is written.
+            if (validationResult != null && validationResult.Any()) {
+                foreach (var e in validationResult) {
+                    WriteError(new ErrorRecord(new ArgumentException(e.ErrorMessage), "", ErrorCategory.InvalidArgument, e));
+                }
+                // Terminating throw after all error records are written, which stops further
+                // pipeline processing.
+                throw new System.ArgumentException();
+            }
+            WriteObject(instance);
+        }
+    }
+}

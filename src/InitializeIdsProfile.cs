@@ -1,0 +1,194 @@
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    using System.Linq;
+    using System.Management.Automation;
+    using EvteTo.Bindings.Nsx.Policy.Model;
+
+    /// <summary>
+    /// Profile for detections
+    /// </summary>
+
+    [Cmdlet(VerbsData.Initialize,"IdsProfile",ConfirmImpact=ConfirmImpact.None)]
+    [OutputType(typeof(IdsProfile))]
+    public class InitializeIdsProfile : PSCmdlet {
+
+        /// <summary>
+        /// Description of this resource
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Description { get { return _Description; } set { _Description = value; _DescriptionSpecified = true; } }
+        private string _Description;
+        private bool _DescriptionSpecified;
+        /// <summary>
+        /// Key member to use Anomaly  or Vulnerability class signatures in profile
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfile.ProfileSeverityEnum> ProfileSeverity { get { return _ProfileSeverity; } set { _ProfileSeverity = value; _ProfileSeveritySpecified = true; } }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfile.ProfileSeverityEnum> _ProfileSeverity;
+        /// <summary>
+        /// Set when a list is bound, so an empty severity list given on purpose is still recorded
+        /// as given.
+        /// </summary>
+        private bool _ProfileSeveritySpecified;
+        /// <summary>
+        /// Self link for this resource
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self { get { return _Self; } set { _Self = value; _SelfSpecified = true; } }
+        private EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        /// <summary>
+        /// Set of user defined filter criteria.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfileCriteria> Criteria { get { return _Criteria; } set { _Criteria = value; _CriteriaSpecified = true; } }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfileCriteria> _Criteria;
+        /// <summary>
+        /// Set when a list is bound, so an empty criteria list given on purpose is still recorded
+        /// as given.
+        /// </summary>
+        private bool _CriteriaSpecified;
+        /// <summary>
+        /// severity selection for custom profile
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfileSeverity> Severities { get { return _Severities; } set { _Severities = value; _SeveritiesSpecified = true; } }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfileSeverity> _Severities;
+        /// <summary>
+        /// Set when a list is bound, so an empty severities list given on purpose is still recorded
+        /// as given.
+        /// </summary>
+        private bool _SeveritiesSpecified;
+        /// <summary>
+        /// System signatures are IDS signature present in the central server by default. Select this field to add system signatures.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public bool IncludeSystemSignatures { get { return _IncludeSystemSignatures; } set { _IncludeSystemSignatures = value; _IncludeSystemSignaturesSpecified = true; } }
+        private bool _IncludeSystemSignatures;
+        /// <summary>
+        /// Records that IncludeSystemSignatures was given explicitly, so an explicit false is not
+        /// mistaken for the default.
+        /// </summary>
+        private bool _IncludeSystemSignaturesSpecified;
+        /// <summary>
+        /// Defines a name for this resource.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string DisplayName { get { return _DisplayName; } set { _DisplayName = value; _DisplayNameSpecified = true; } }
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        /// <summary>
+        /// When making a HTTP PATCH request to modify a resource, one or more child objects can be provided in the request body. When these child objects are provided, the API will ensure that the given child objects exactly match the desired set of child objects, by performing create, update or delete operations on the child objects as necessary. The set of existing child objects is taken into consideration only when determining which operations are necessary, but not when determining the final state to be applied. To illustrate the behavior, consider the following 2-level hierarchy of objects: the objects are A1, A2, B1, B2, B3, B4, where A1 and A2 are children of the root node, B1 to B4 are children of A1. And a table to show the current state of system and what would happen with a specific PATCH request and reasoning behind it: Current BPatch requestFinalChanges A1,A2 A2 deleteGiven A2 not exist, expect final state to be no changes applied A1 (B1, B2, B3) A2 (B4) Update A2 Update B4 Update A1,A2 createGiven both A1 and A2 not exist, expect to create both A1 and A2 A1 (B1, B2, B3) A2 (B4) Create A1, update B1, B2, B3, create B4, update A2 Table 1 The PATCH request has no effect on the final state. For the A2 object, the request does not reference the immediate child B4. The server accordingly deletes B4, which also deletes any child that it might have. For A1, the final state has exactly the same children as the initial state, but the children are different, they must be recreated. After applying the request again with the same hierarchies, the final state is as child objects are same as before. Whereas modifying resources, the request determines whether child objects need to be deleted, updated or newly created based on the existence of the children in current state and the presence in the request body.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> Children { get { return _Children; } set { _Children = value; _ChildrenSpecified = true; } }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> _Children;
+        private bool _ChildrenSpecified;
+        /// <summary>
+        /// Opaque identifiers meaningful to the API user
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags { get { return _Tags; } set { _Tags = value; _TagsSpecified = true; } }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+        /// <summary>
+        /// Entity resource type
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string ResourceType { get { return _ResourceType; } set { _ResourceType = value; _ResourceTypeSpecified = true; } }
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        /// <summary>
+        /// Indicates current revision number of the object as seen by NSX-T API server. This attribute can be used for resource concurrency control. If the nonnull revision is provided in the request body, it must match the revision value seen by API server for the resource. Otherwise, API server will reject the request. When revision is unset in the request body, the API server will do the resource update without revision check. When clients use GET API, it is recommended that clients set If-Match header to equal to the revision value seen in previous GET. If the revision of resource has changed on API server, it returns 412 Precondition Failed error, usually produced by another user's update operation. Client can retry the sequence of GET, modify & PUT after getting latest change.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public int Revision { get { return _Revision; } set { _Revision = value; _RevisionSpecified = true; } }
+        private int _Revision;
+        /// <summary>
+        /// Revision 0 given on purpose also sets this flag, which keeps it apart from an omitted
+        /// revision.
+        /// </summary>
+        private bool _RevisionSpecified;
+        /// <summary>
+        /// Included signatures are IDS signature added to the central server as part of file based or external update or subscribed signatures
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsIncludedSignature> IncludedSignatures { get { return _IncludedSignatures; } set { _IncludedSignatures = value; _IncludedSignaturesSpecified = true; } }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsIncludedSignature> _IncludedSignatures;
+        private bool _IncludedSignaturesSpecified;
+        /// <summary>
+        /// Unique identifier of this resource
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Id { get { return _Id; } set { _Id = value; _IdSpecified = true; } }
+        private string _Id;
+        private bool _IdSpecified;
+        /// <summary>
+        /// Collection of signatures that have overrides.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfileLocalSignature> OverriddenSignatures { get { return _OverriddenSignatures; } set { _OverriddenSignatures = value; _OverriddenSignaturesSpecified = true; } }
+        private System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.IdsProfileLocalSignature> _OverriddenSignatures;
+        /// <summary>
+        /// Set when a list is bound, so an empty override list given on purpose is still recorded
+        /// as given.
+        /// </summary>
+        private bool _OverriddenSignaturesSpecified;
+        /// <summary>
+        /// PCAP recording configuration.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public EvteTo.Bindings.Nsx.Policy.Model.IdsPcapConfig PcapConfig { get { return _PcapConfig; } set { _PcapConfig = value; _PcapConfigSpecified = true; } }
+        private EvteTo.Bindings.Nsx.Policy.Model.IdsPcapConfig _PcapConfig;
+        private bool _PcapConfigSpecified;
+        /// <summary>
+        /// Custom signatures are IDS signatures defined by the user.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public bool IncludeCustomSignatures { get { return _IncludeCustomSignatures; } set { _IncludeCustomSignatures = value; _IncludeCustomSignaturesSpecified = true; } }
+        private bool _IncludeCustomSignatures;
+        /// <summary>
+        /// Records that IncludeCustomSignatures was given explicitly, so an explicit false is not
+        /// mistaken for the default.
+        /// </summary>
+        private bool _IncludeCustomSignaturesSpecified;
+
+        /// <summary>
+        /// Builds one profile object for each input record and writes it only if validation finds
+        /// nothing wrong.
+        /// </summary>
+        protected override void ProcessRecord() {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsProfile");
+            var obj = new IdsProfile() ;
+            // A null result from Validate counts as valid, the same as an empty result.
+            var result = obj.Validate();
+            if (result != null && result.Any()) {
+                foreach (var item in result) {
+                    // All validation messages are written before stopping, each one paired with
+                    // the failing item.
+                    WriteError(new ErrorRecord(new System.ArgumentException(item.ErrorMessage), "", ErrorCategory.InvalidArgument, item));
+                }
+                // Ends the command after the errors are written, so an invalid profile never
+                // reaches the pipeline.
+                throw new System.ArgumentException();
+            } else {
+                WriteObject(obj);
+            }
+        }
+    }
+}

@@ -1,0 +1,95 @@
+using Evteto.Nsx.Cmdlets;
+
+using System;
+using System.Management.Automation;
+using System.Linq;
+
+using Evteto.Nsx.Global;
+using Evteto.Nsx.Global.Model;
+using Evteto.Nsx.Policy;
+using Evteto.Nsx.Policy.Model;
+using EvteTo.Bindings.Nsx.Policy.Model;
+using EvteTo.Sdk.Nsx.Policy.Utility.Cmdlets;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>
+    /// Cmdlet that builds a persistence learn action for a load-balancer rule, validates it and
+    /// writes it to the pipeline.
+    /// </summary>
+    [Cmdlet(VerbsData.Initialize, "LBVariablePersistenceLearnAction", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.LBVariablePersistenceLearnAction))]
+    public class InitializeLBVariablePersistenceLearnAction : PSCmdlet
+    {
+
+        private EvteTo.Bindings.Nsx.Policy.Model.LBRuleAction.TypeEnum _Type;
+        private bool _TypeSpecified;
+        private string _PersistenceProfilePath;
+        private bool _PersistenceProfilePathSpecified;
+        private string _VariableName;
+        private bool _VariableNameSpecified;
+        private bool _VariableHashEnabled;
+        /// <summary>
+        /// The Specified flag keeps an explicit false apart from an unset switch-like value.
+        /// </summary>
+        private bool _VariableHashEnabledSpecified;
+
+        
+        [Parameter(Mandatory = true)]
+        public EvteTo.Bindings.Nsx.Policy.Model.LBRuleAction.TypeEnum Type
+        {
+            get { return _Type; }
+            set { _Type = value; _TypeSpecified = true; }
+        }
+        
+        [Parameter(Mandatory = false)]
+        public string PersistenceProfilePath
+        {
+            get { return _PersistenceProfilePath; }
+            set { _PersistenceProfilePath = value; _PersistenceProfilePathSpecified = true; }
+        }
+        
+        [Parameter(Mandatory = true)]
+        public string VariableName
+        {
+            get { return _VariableName; }
+            set { _VariableName = value; _VariableNameSpecified = true; }
+        }
+        
+        [Parameter(Mandatory = false)]
+        public bool VariableHashEnabled
+        {
+            get { return _VariableHashEnabled; }
+            set { _VariableHashEnabled = value; _VariableHashEnabledSpecified = true; }
+        }
+        
+/// <summary>
+/// Runs once per pipeline record and makes a new model each time.
+/// </summary>
+protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBVariablePersistenceLearnAction");
+
+var model = new EvteTo.Bindings.Nsx.Policy.Model.LBVariablePersistenceLearnAction();
+// Copied only when bound, so the model's default type stays otherwise.
+if(_TypeSpecified){ model.Type = Type; }
+
+// Null and empty results from Validate both count as success.
+var errors = model.Validate();
+            if (errors != null && errors.Any())
+            {
+                foreach (var error in errors)
+                {
+                    // All messages are written as non-terminating errors first so none is hidden
+                    // by the throw.
+                    WriteError(new ErrorRecord(new ArgumentException(error.ErrorMessage), "", ErrorCategory.InvalidArgument, error));
+                }
+                // The throw stops this record so no invalid action is emitted.
+                throw new ArgumentException();
+            }
+
+            WriteObject(model);
+        }
+    }
+    
+}

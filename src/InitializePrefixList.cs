@@ -1,0 +1,248 @@
+using EvteTo.Bindings.Nsx.Policy.Model;
+using System;
+using System.Collections;
+using System.Linq;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using System.Collections.Generic;
+using System.Management.Automation;
+using System.Management;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>
+    /// Initialize the EvteTo.Bindings.Nsx.Policy PrefixList instance.
+    /// <br/>
+    /// EvteTo.Bindings.Nsx.Policy.Model.PrefixList: Contains the list of network prefixes.
+    /// </summary>
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSAvoidGlobalVars", "PrefixList")]
+    [System.Diagnostics.CodeAnalysis.SuppressMessage("PSUseShouldProcessForStateChangingFunctions", "InitializePrefixList")]
+	[Cmdlet(VerbsData.Initialize, "PrefixList", ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.PrefixList))]
+    public class InitializePrefixList : PSCmdlet
+    {
+        /// <summary>
+        /// Every optional parameter has a Specified flag so that an omitted value can be told apart
+        /// from null, an empty string or 0.
+        /// </summary>
+        private string _Description;
+        private bool _DescriptionSpecified;
+        private SelfResourceLink _Self;
+        private bool _SelfSpecified;
+        private string _DisplayName;
+        private bool _DisplayNameSpecified;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> _Children;
+        private bool _ChildrenSpecified;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+        private bool _TagsSpecified;
+        private string _ResourceType;
+        private bool _ResourceTypeSpecified;
+        private List<EvteTo.Bindings.Nsx.Policy.Model.PrefixEntry> _Prefixes;
+        private bool _PrefixesSpecified;
+        /// <summary>
+        /// The Revision default of 0 is indistinguishable from an explicit 0 without its flag.
+        /// </summary>
+        private int _Revision;
+        private bool _RevisionSpecified;
+        private string _Id;
+        private bool _IdSpecified;
+
+        /// <summary>
+        /// Description of this resource
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Description
+        {
+            set
+            {
+                // The value is stored as given. The flag records that the user bound this
+                // parameter.
+                _Description = value;
+                _DescriptionSpecified = true;
+            }
+            get
+            {
+                return _Description;
+            }
+        }
+
+        /// <summary>
+        /// Protected resource path
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public SelfResourceLink Self
+        {
+            set
+            {
+                // The SelfResourceLink reference is held without copying.
+                _Self = value;
+                _SelfSpecified = true;
+            }
+            get
+            {
+                return _Self;
+            }
+        }
+
+        /// <summary>
+        /// Defaults to ID if not set
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string DisplayName
+        {
+            set
+            {
+                // Per the property description, an unset DisplayName defaults to the ID. That
+                // defaulting is outside this cmdlet.
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+            get
+            {
+                return _DisplayName;
+            }
+        }
+
+        /// <summary>
+        /// List of ChildPolicyConfigResource, which in turn hold child objects.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> Children
+        {
+            set
+            {
+                _Children = value;
+                _ChildrenSpecified = true;
+            }
+            get
+            {
+                return _Children;
+            }
+        }
+
+        /// <summary>
+        /// Opaque identifiers meaningful to the API user
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags
+        {
+            set
+            {
+                _Tags = value;
+                _TagsSpecified = true;
+            }
+            get
+            {
+                return _Tags;
+            }
+        }
+
+        /// <summary>
+        /// Type of resource.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string ResourceType
+        {
+            set
+            {
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+            }
+            get
+            {
+                return _ResourceType;
+            }
+        }
+
+        /// <summary>
+        /// Contains list of network prefix.
+        /// </summary>
+
+        [Parameter(Mandatory = true)]
+        public List<EvteTo.Bindings.Nsx.Policy.Model.PrefixEntry> Prefixes
+        {
+            set
+            {
+                // Prefixes is mandatory, so PowerShell ensures it is bound before ProcessRecord
+                // runs.
+                _Prefixes = value;
+                _PrefixesSpecified = true;
+            }
+            get
+            {
+                return _Prefixes;
+            }
+        }
+
+        /// <summary>
+        /// The _revision property describes the current revision of the resource. To prevent clients from overwriting each other's changes, PATCH operations require that the client provide the _revision property, and the server rejects PATCH requests if the _revision number does not match the current _revision of the resource on the server.
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public int Revision
+        {
+            set
+            {
+                // Per the property description, PATCH requests are rejected when this value does
+                // not match the server's current revision. Supply the value last read from the
+                // server.
+                _Revision = value;
+                _RevisionSpecified = true;
+            }
+            get
+            {
+                return _Revision;
+            }
+        }
+
+        /// <summary>
+        /// ID of resource
+        /// </summary>
+
+        [Parameter(Mandatory = false)]
+        public string Id
+        {
+            set
+            {
+                _Id = value;
+                _IdSpecified = true;
+            }
+            get
+            {
+                return _Id;
+            }
+        }
+
+        /// <summary>
+        /// Creates a PrefixList, runs its validation rules, and writes it to the pipeline only when
+        /// no rule fails.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PrefixList");
+
+            var instance = new EvteTo.Bindings.Nsx.Policy.Model.PrefixList();
+
+            // A null result from Validate counts as no failures.
+            IEnumerable<IValidationResult> validationResults = instance.Validate();
+            if (validationResults != null && validationResults.Any())
+            {
+                foreach (var validationResult in validationResults)
+                {
+                    // Every failure is reported before the cmdlet stops, so all problems show in
+                    // one run.
+                    WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
+                }
+                // The terminating throw ensures no PrefixList is emitted after a validation error.
+                throw new System.ArgumentException();
+            }
+
+            WriteObject(instance);
+        }
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Linq;
+using System.Management.Automation;
+
+using EvteTo.VimAutomation.Sdk.Runtime;
+using EvteTo.VimAutomation.Sdk.Interop;
+
+using EvteTo.Binding.OpenApi.Model.Skeleton;
+using EvteTo.Binding.OpenApi.Model.Converter;
+using EvteTo.Binding.OpenApi.Model.Validation;
+using EvteTo.VimAutomation.Sdk.Interop.V1;
+using EvteTo.Binding.OpenApi.Model.Serializers;
+using EvteTo.Binding.OpenApi.Model.Initialization;
+using EvteTo.Sdk.Nsx.Policy.Initialize.Attributes;
+
+using EvteTo.Bindings.Nsx.Policy.Model;
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    /// <summary>Initializes ShaMonitorMetricKey.</summary>
+    [Cmdlet(VerbsData.Initialize, "ShaMonitorMetricKey",
+        SupportsShouldProcess = false,
+        ConfirmImpact = ConfirmImpact.None)]
+    [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorMetricKey))]
+    public class InitializeShaMonitorMetricKey : PSCmdlet
+    {
+      
+        /// <summary>
+        /// This command takes no parameters, so each call validates and writes a new object in its
+        /// constructor's default state.
+        /// </summary>
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorMetricKey");
+            
+            var output = new EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorMetricKey();
+      
+            // A null result and an empty result both count as passing.
+            var validationErrors = output.Validate();
+            if (validationErrors != null && validationErrors.Any())
+            {
+                foreach (var validationError in validationErrors)
+                {
+                    // Each failure is written as its own non-terminating error before the command
+                    // stops.
+                    WriteError(new ErrorRecord(new ArgumentException(validationError.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationError));
+                }
+                // This stops the command, so an invalid object is never written to the pipeline.
+                throw new ArgumentException();
+            }
+            else
+            {
+                WriteObject(output);
+            }
+        }
+
+    }
+
+}

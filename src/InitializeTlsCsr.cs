@@ -1,0 +1,228 @@
+#pragma warning disable 108, 114, 618, 472
+
+namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
+{
+    using System;  /* Needed for Enum */
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Management.Automation;
+    using System.Management.Automation.Runspaces;
+    using Newtonsoft.Json;
+    using Newtonsoft.Json.Converters;
+    
+
+    /// <summary>
+    /// Cmdlet Initialize-TlsCsr builds a TlsCsr object in memory, validates it and writes it out.
+    /// Nothing is submitted anywhere, and -Confirm never prompts.
+    /// </summary>
+    [global::System.Management.Automation.CmdletAttribute("Initialize", "TlsCsr", ConfirmImpact = global::System.Management.Automation.ConfirmImpact.None)]
+    [global::System.Management.Automation.OutputTypeAttribute(new global::System.Type[] { typeof(global::EvteTo.Bindings.Nsx.Policy.Model.TlsCsr) })]
+    public class InitializeTlsCsr : global::System.Management.Automation.PSCmdlet
+    {
+        private string _Description;
+
+        // Set only by the setter. It records whether Description was bound, which a null value
+        // alone cannot show.
+        private bool _DescriptionSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  string Description
+        {
+            get { return _Description; }
+            set{ 
+                _Description = value;
+                _DescriptionSpecified = true;
+            }
+        }
+        private global::EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink _Self;
+
+        private bool _SelfSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  global::EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self
+        {
+            get { return _Self; }
+            set{ 
+                _Self = value;
+                _SelfSpecified = true;
+            }
+        }
+        private global::EvteTo.Bindings.Nsx.Policy.Model.CsrExtensions _Extensions;
+
+        private bool _ExtensionsSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  global::EvteTo.Bindings.Nsx.Policy.Model.CsrExtensions Extensions
+        {
+            get { return _Extensions; }
+            set{ 
+                _Extensions = value;
+                _ExtensionsSpecified = true;
+            }
+        }
+        private string _DisplayName;
+
+        private bool _DisplayNameSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  string DisplayName
+        {
+            get { return _DisplayName; }
+            set{ 
+                _DisplayName = value;
+                _DisplayNameSpecified = true;
+            }
+        }
+        private List<global::EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> _Children;
+
+        private bool _ChildrenSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  List<global::EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource> Children
+        {
+            get { return _Children; }
+            set{ 
+                _Children = value;
+                _ChildrenSpecified = true;
+            }
+        }
+        private List<global::EvteTo.Bindings.Nsx.Policy.Model.Tag> _Tags;
+
+        private bool _TagsSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  List<global::EvteTo.Bindings.Nsx.Policy.Model.Tag> Tags
+        {
+            get { return _Tags; }
+            set{ 
+                _Tags = value;
+                _TagsSpecified = true;
+            }
+        }
+        private string _ResourceType;
+
+        private bool _ResourceTypeSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  string ResourceType
+        {
+            get { return _ResourceType; }
+            set{ 
+                _ResourceType = value;
+                _ResourceTypeSpecified = true;
+            }
+        }
+        // A bool parameter that defaults to false, so an unbound IsCa cannot be told from an
+        // explicit false except through _IsCaSpecified.
+        private bool _IsCa;
+
+        private bool _IsCaSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  bool IsCa
+        {
+            get { return _IsCa; }
+            set{ 
+                _IsCa = value;
+                _IsCaSpecified = true;
+            }
+        }
+        // This enum type is nested in TlsCsr. The WithDaysValid cmdlet reuses this same type, so a
+        // change here affects both cmdlets.
+        private global::EvteTo.Bindings.Nsx.Policy.Model.TlsCsr.AlgorithmEnum _Algorithm;
+
+        private bool _AlgorithmSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  global::EvteTo.Bindings.Nsx.Policy.Model.TlsCsr.AlgorithmEnum Algorithm
+        {
+            get { return _Algorithm; }
+            set{ 
+                _Algorithm = value;
+                _AlgorithmSpecified = true;
+            }
+        }
+        private global::EvteTo.Bindings.Nsx.Policy.Model.Principal _Subject;
+
+        private bool _SubjectSpecified;
+        
+        // Subject is the only mandatory parameter. PowerShell prompts for it, or fails binding
+        // when non-interactive, before ProcessRecord runs.
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=true)]
+        public  global::EvteTo.Bindings.Nsx.Policy.Model.Principal Subject
+        {
+            get { return _Subject; }
+            set{ 
+                _Subject = value;
+                _SubjectSpecified = true;
+            }
+        }
+        private int _Revision;
+
+        private bool _RevisionSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  int Revision
+        {
+            get { return _Revision; }
+            set{ 
+                _Revision = value;
+                _RevisionSpecified = true;
+            }
+        }
+        private string _Id;
+
+        private bool _IdSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  string Id
+        {
+            get { return _Id; }
+            set{ 
+                _Id = value;
+                _IdSpecified = true;
+            }
+        }
+        // The key size is a long. When unbound it reads 0, and _KeySizeSpecified marks whether 0
+        // was actually given.
+        private long _KeySize;
+
+        private bool _KeySizeSpecified;
+        
+        [global::System.Management.Automation.ParameterAttribute(Mandatory=false)]
+        public  long KeySize
+        {
+            get { return _KeySize; }
+            set{ 
+                _KeySize = value;
+                _KeySizeSpecified = true;
+            }
+        }
+        // Creates a new object for each pipeline record and validates it before writing.
+        protected override void ProcessRecord()
+        {
+            WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsCsr");
+            var obj=new global::EvteTo.Bindings.Nsx.Policy.Model.TlsCsr();
+            // The call goes through the Resource base type. Any rule the object enforces comes
+            // from that Validate implementation.
+            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();
+            // A null or empty result set means the object passed and is written.
+            if (null != results && results.Any())
+            {
+                foreach (var res in results)
+                {
+                    // One non-terminating error per validation result, each categorised as
+                    // InvalidArgument with the result attached.
+                    WriteError(new ErrorRecord(new ArgumentException(res.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, res));
+                }
+                // The terminating throw comes after all errors are written, so no invalid object
+                // reaches the pipeline.
+                throw new ArgumentException();
+            }
+            WriteObject(obj);
+        }
+    }
+
+}
+
+#pragma warning restore 108, 114, 618, 472
