@@ -92,13 +92,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
          }
 
          var builder = QualaliaClientBuilder.GetNew(
-            QualaliaConnection: QualaliaConnection,
-            QualaliaSddc: QualaliaSddc,
-            AccessToken: AccessToken,
-            ApiKey: ApiKey,
-            Server: Server,
-            OrgId: OrgId,
-            SddcId: SddcId);
+            qualaliaConnection: QualaliaConnection,
+            qualaliaSddc: QualaliaSddc,
+            accessToken: AccessToken,
+            apiKey: ApiKey,
+            server: Server,
+            orgId: OrgId,
+            sddcId: SddcId);
 
          // Only a connection that came back with a value is added to the defaults or reported.
          ConnectCmdletStrategy<VIConnection>.ConnectSingleServer(

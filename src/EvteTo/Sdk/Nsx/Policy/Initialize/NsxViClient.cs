@@ -243,7 +243,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
             // A caller-given configuration keeps its own base path and skips the path picked from
             // the appliance type.
             configuration = configuration ?? new Configuration(){ BasePath = uriBuilder.Uri.ToString() };
-            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Nsx.Policy", "NsxServer");
+            _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Nsx.Policy", "NsxServer");
         }
 
         /// <summary>
