@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBServiceInstanceDetailPerTransportNode</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceInstanceDetailPerTransportNode")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceInstanceDetailPerTransportNode")]
     [OutputType(typeof(Model.LBServiceInstanceDetailPerTransportNode))]
     public partial class InitializeLBServiceInstanceDetailPerTransportNode : PSCmdlet {
 

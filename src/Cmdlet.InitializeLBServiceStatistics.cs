@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBServiceStatistics</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatistics")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatistics")]
     [OutputType(typeof(Model.LBServiceStatistics))]
     public partial class InitializeLBServiceStatistics : PSCmdlet {
 
@@ -79,6 +79,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBServiceStatistics");
             var createdObject = new Model.LBServiceStatistics();
+            if (_AlarmSpecified)
+            {
+                createdObject.Alarm = Alarm;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                createdObject.ResourceType = ResourceType;
+            }
+            if (_StatisticsSpecified)
+            {
+                createdObject.Statistics = Statistics;
+            }
 
             // Validation goes through the PolicyRuntimeInfoPerEP base type, so the rules applied
             // are those defined on that base.

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBServiceStatisticsCounter</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatisticsCounter")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatisticsCounter")]
     [OutputType(typeof(Model.LBServiceStatisticsCounter))]
     public partial class InitializeLBServiceStatisticsCounter : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBServiceStatus</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBServiceStatus")]
+    [Cmdlet(VerbsData.Initialize, "LBServiceStatus")]
     [OutputType(typeof(Model.LBServiceStatus))]
     public partial class InitializeLBServiceStatus : PSCmdlet {
 
@@ -78,6 +78,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBServiceStatus");
             var createdObject = new Model.LBServiceStatus();
+            if (_ResourceTypeSpecified)
+            {
+                createdObject.ResourceType = ResourceType;
+            }
+            if (_InstanceDetailPerTnSpecified)
+            {
+                createdObject.InstanceDetailPerTn = InstanceDetailPerTn;
+            }
+            if (_AlarmSpecified)
+            {
+                createdObject.Alarm = Alarm;
+            }
 
             // Validates against the PolicyRuntimeInfoPerEP base type's rules.
             IEnumerable<IValidationResult> validationResult = ((Model.PolicyRuntimeInfoPerEP)createdObject).Validate();

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBSessionCookieTime</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSessionCookieTime")]
+    [Cmdlet(VerbsData.Initialize, "LBSessionCookieTime")]
     [OutputType(typeof(Model.LBSessionCookieTime))]
     public partial class InitializeLBSessionCookieTime : PSCmdlet {
 
@@ -84,6 +84,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // type.
             if (_TypeSpecified) {
                 ((Model.LBCookieTime)createdObject).Type = this.Type;
+            }
+            if (_CookieMaxLifeSpecified) {
+                createdObject.CookieMaxLife = this.CookieMaxLife;
+            }
+            if (_CookieMaxIdleSpecified) {
+                createdObject.CookieMaxIdle = this.CookieMaxIdle;
             }
 
             // Validation uses the LBCookieTime base rules, so Type is checked after it has been

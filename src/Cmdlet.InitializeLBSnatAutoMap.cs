@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBSnatAutoMap</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatAutoMap")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatAutoMap")]
     [OutputType(typeof(Model.LBSnatAutoMap))]
     public partial class InitializeLBSnatAutoMap : PSCmdlet {
 

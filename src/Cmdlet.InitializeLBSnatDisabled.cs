@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBSnatDisabled</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatDisabled")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatDisabled")]
     [OutputType(typeof(Model.LBSnatDisabled))]
     public partial class InitializeLBSnatDisabled : PSCmdlet {
 

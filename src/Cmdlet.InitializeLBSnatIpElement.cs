@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBSnatIpElement</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatIpElement")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatIpElement")]
     [OutputType(typeof(Model.LBSnatIpElement))]
     public partial class InitializeLBSnatIpElement : PSCmdlet {
 

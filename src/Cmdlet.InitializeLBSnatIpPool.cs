@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBSnatIpPool</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatIpPool")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatIpPool")]
     [OutputType(typeof(Model.LBSnatIpPool))]
     public partial class InitializeLBSnatIpPool : PSCmdlet {
 
@@ -64,6 +64,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Type is declared on the LBSnatTranslation base, so it is assigned through a cast.
             if (_TypeSpecified) {
                 ((Model.LBSnatTranslation)createdObject).Type = this.Type;
+            }
+            if (_IpAddressesSpecified) {
+                createdObject.IpAddresses = this.IpAddresses;
             }
 
             // Validation uses the LBSnatTranslation base rules.

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBSnatTranslation</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSnatTranslation")]
+    [Cmdlet(VerbsData.Initialize, "LBSnatTranslation")]
     [OutputType(typeof(Model.LBSnatTranslation))]
     public partial class InitializeLBSnatTranslation : PSCmdlet {
 

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>Initialize an object of class type LBSourceIpPersistenceProfile</summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBSourceIpPersistenceProfile")]
+    [Cmdlet(VerbsData.Initialize, "LBSourceIpPersistenceProfile")]
     [OutputType(typeof(Model.LBSourceIpPersistenceProfile))]
     public partial class InitializeLBSourceIpPersistenceProfile : PSCmdlet {
 
@@ -235,6 +235,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBSourceIpPersistenceProfile");
             var createdObject = new Model.LBSourceIpPersistenceProfile();
+            if (_DescriptionSpecified)
+            {
+                createdObject.Description = Description;
+            }
+            if (_HaPersistenceMirroringEnabledSpecified)
+            {
+                createdObject.HaPersistenceMirroringEnabled = HaPersistenceMirroringEnabled;
+            }
+            if (_SelfSpecified)
+            {
+                createdObject.Self = Self;
+            }
+            if (_PurgeSpecified)
+            {
+                createdObject.Purge = Purge;
+            }
+            if (_DisplayNameSpecified)
+            {
+                createdObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                createdObject.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                createdObject.Tags = Tags;
+            }
+            if (_TimeoutSpecified)
+            {
+                createdObject.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                createdObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                createdObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                createdObject.Id = Id;
+            }
+            if (_PersistenceSharedSpecified)
+            {
+                createdObject.PersistenceShared = PersistenceShared;
+            }
 
             // Validation goes through the Resource base type, so the rules applied are those
             // declared on Resource.

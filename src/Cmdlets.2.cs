@@ -4,14 +4,7 @@ using System.Collections.Generic;
 using System.Management.Automation;
 using Microsoft.PowerShell.Commands;
 
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Reflection.Factories;
-using EvteTo.VimAutomation.Sdk.Reflection.Interfaces;
-using EvteTo.Binding.OpenApi.Extensions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Sdk.OpenApi;
-using EvteTo.Sdk.OpenApi.Extensions;
 
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
@@ -214,6 +207,45 @@ public class InitializeMalwarePreventionProfile : PSCmdlet
     protected override void ProcessRecord() {
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MalwarePreventionProfile");
         var result = new MalwarePreventionProfile();
+        if (_DescriptionSpecified) {
+            result.Description = Description;
+        }
+        if (_SelfSpecified) {
+            result.Self = Self;
+        }
+        if (_LocalExclusionsSpecified) {
+            result.LocalExclusions = LocalExclusions;
+        }
+        if (_DisplayNameSpecified) {
+            result.DisplayName = DisplayName;
+        }
+        if (_ChildrenSpecified) {
+            result.Children = Children;
+        }
+        if (_TagsSpecified) {
+            result.Tags = Tags;
+        }
+        if (_ResourceTypeSpecified) {
+            result.ResourceType = ResourceType;
+        }
+        if (_DetectionTypeSpecified) {
+            result.DetectionType = DetectionType;
+        }
+        if (_RevisionSpecified) {
+            result.Revision = Revision;
+        }
+        if (_FileTypeSpecified) {
+            result.FileType = FileType;
+        }
+        if (_FilelessEnabledSpecified) {
+            result.FilelessEnabled = FilelessEnabled;
+        }
+        if (_IdSpecified) {
+            result.Id = Id;
+        }
+        if (_FileSizeSpecified) {
+            result.FileSize = FileSize;
+        }
         // Validate is called through the Resource type, so this overload decides which rules are
         // checked.
         var __result = ((Resource)result).Validate();
@@ -400,6 +432,27 @@ public class InitializeManagedResource : PSCmdlet
     protected override void ProcessRecord() {
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ManagedResource");
         var result = new ManagedResource();
+        if (_DescriptionSpecified) {
+            result.Description = Description;
+        }
+        if (_ResourceTypeSpecified) {
+            result.ResourceType = ResourceType;
+        }
+        if (_SelfSpecified) {
+            result.Self = Self;
+        }
+        if (_RevisionSpecified) {
+            result.Revision = Revision;
+        }
+        if (_DisplayNameSpecified) {
+            result.DisplayName = DisplayName;
+        }
+        if (_IdSpecified) {
+            result.Id = Id;
+        }
+        if (_TagsSpecified) {
+            result.Tags = Tags;
+        }
         // Validate is called through the Resource type, so this overload decides which rules are
         // checked.
         var __result = ((Resource)result).Validate();
@@ -473,6 +526,15 @@ public class InitializeManagementConfig : PSCmdlet
     protected override void ProcessRecord() {
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ManagementConfig");
         var result = new ManagementConfig();
+        if (_RevisionSpecified) {
+            result.Revision = Revision;
+        }
+        if (_SelfSpecified) {
+            result.Self = Self;
+        }
+        if (_PublishFqdnsSpecified) {
+            result.PublishFqdns = PublishFqdns;
+        }
         // Validate is called through the Resource type, so this overload decides which rules are
         // checked.
         var __result = ((Resource)result).Validate();
@@ -705,6 +767,51 @@ public class InitializeMetadataProxyConfig : PSCmdlet
     protected override void ProcessRecord() {
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MetadataProxyConfig");
         var result = new MetadataProxyConfig();
+        if (_DescriptionSpecified) {
+            result.Description = Description;
+        }
+        if (_ServerAddressSpecified) {
+            result.ServerAddress = ServerAddress;
+        }
+        if (_SelfSpecified) {
+            result.Self = Self;
+        }
+        if (_EdgeClusterPathSpecified) {
+            result.EdgeClusterPath = EdgeClusterPath;
+        }
+        if (_DisplayNameSpecified) {
+            result.DisplayName = DisplayName;
+        }
+        if (_ChildrenSpecified) {
+            result.Children = Children;
+        }
+        if (_PreferredEdgePathsSpecified) {
+            result.PreferredEdgePaths = PreferredEdgePaths;
+        }
+        if (_TagsSpecified) {
+            result.Tags = Tags;
+        }
+        if (_ServerCertificatesSpecified) {
+            result.ServerCertificates = ServerCertificates;
+        }
+        if (_ResourceTypeSpecified) {
+            result.ResourceType = ResourceType;
+        }
+        if (_SecretSpecified) {
+            result.Secret = Secret;
+        }
+        if (_CryptoProtocolsSpecified) {
+            result.CryptoProtocols = CryptoProtocols;
+        }
+        if (_RevisionSpecified) {
+            result.Revision = Revision;
+        }
+        if (_EnableStandbyRelocationSpecified) {
+            result.EnableStandbyRelocation = EnableStandbyRelocation;
+        }
+        if (_IdSpecified) {
+            result.Id = Id;
+        }
         // Validate is called through the Resource type, so this overload decides which rules are
         // checked.
         var __result = ((Resource)result).Validate();
@@ -936,6 +1043,51 @@ public class InitializeMetricsAgent : PSCmdlet
     protected override void ProcessRecord() {
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MetricsAgent");
         var result = new MetricsAgent();
+        if (_DescriptionSpecified) {
+            result.Description = Description;
+        }
+        if (_AdminActionSpecified) {
+            result.AdminAction = AdminAction;
+        }
+        if (_SelfSpecified) {
+            result.Self = Self;
+        }
+        if (_LogLevelSpecified) {
+            result.LogLevel = LogLevel;
+        }
+        if (_DisplayNameSpecified) {
+            result.DisplayName = DisplayName;
+        }
+        if (_ReceiverEndpointSpecified) {
+            result.ReceiverEndpoint = ReceiverEndpoint;
+        }
+        if (_ChildrenSpecified) {
+            result.Children = Children;
+        }
+        if (_CorrelationIdSpecified) {
+            result.CorrelationId = CorrelationId;
+        }
+        if (_EnableTimeSeriesMetricsIngestionSpecified) {
+            result.EnableTimeSeriesMetricsIngestion = EnableTimeSeriesMetricsIngestion;
+        }
+        if (_TagsSpecified) {
+            result.Tags = Tags;
+        }
+        if (_InstanceIdSpecified) {
+            result.InstanceId = InstanceId;
+        }
+        if (_ResourceTypeSpecified) {
+            result.ResourceType = ResourceType;
+        }
+        if (_OrgIdSpecified) {
+            result.OrgId = OrgId;
+        }
+        if (_RevisionSpecified) {
+            result.Revision = Revision;
+        }
+        if (_IdSpecified) {
+            result.Id = Id;
+        }
         // Validate is called through the Resource type, so this overload decides which rules are
         // checked.
         var __result = ((Resource)result).Validate();

@@ -110,6 +110,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             #region Input to binding object conversion
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsStandaloneHostConfig");
             var resultBindingType = new EvteTo.Bindings.Nsx.Policy.Model.IdsStandaloneHostConfig();
+            if (_DescriptionSpecified)
+            {
+                resultBindingType.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                resultBindingType.Self = Self;
+            }
+            if (_IdsEnabledSpecified)
+            {
+                resultBindingType.IdsEnabled = IdsEnabled;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultBindingType.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultBindingType.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultBindingType.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultBindingType.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                resultBindingType.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultBindingType.Id = Id;
+            }
             #endregion
 
             // The cast makes this call the Validate declared on Resource.
@@ -239,6 +275,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             #region Input to binding object conversion
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig");
             var resultBindingType = new EvteTo.Bindings.Nsx.Policy.Model.IdsThresholdConfig();
+            if (_DescriptionSpecified)
+            {
+                resultBindingType.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                resultBindingType.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultBindingType.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultBindingType.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultBindingType.Tags = Tags;
+            }
+            if (_ThresholdSpecified)
+            {
+                resultBindingType.Threshold = Threshold;
+            }
+            if (_RateFilterSpecified)
+            {
+                resultBindingType.RateFilter = RateFilter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultBindingType.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                resultBindingType.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultBindingType.Id = Id;
+            }
             #endregion
 
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
@@ -345,6 +421,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             #region Input to binding object conversion
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IGMPTypeServiceEntry");
             var resultBindingType = new EvteTo.Bindings.Nsx.Policy.Model.IGMPTypeServiceEntry();
+            if (_DescriptionSpecified)
+            {
+                resultBindingType.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                resultBindingType.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultBindingType.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultBindingType.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultBindingType.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultBindingType.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                resultBindingType.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultBindingType.Id = Id;
+            }
             #endregion
 
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
@@ -564,6 +672,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             #region Input to binding object conversion
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.InfobloxIPAMProvider");
             var resultBindingType = new EvteTo.Bindings.Nsx.Policy.Model.InfobloxIPAMProvider();
+            if (_DescriptionSpecified)
+            {
+                resultBindingType.Description = Description;
+            }
+            if (_PortSpecified)
+            {
+                resultBindingType.Port = Port;
+            }
+            if (_SelfSpecified)
+            {
+                resultBindingType.Self = Self;
+            }
+            if (_ServerCertificateSpecified)
+            {
+                resultBindingType.ServerCertificate = ServerCertificate;
+            }
+            if (_DnsViewSpecified)
+            {
+                resultBindingType.DnsView = DnsView;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultBindingType.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultBindingType.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultBindingType.Tags = Tags;
+            }
+            if (_HostNameSpecified)
+            {
+                resultBindingType.HostName = HostName;
+            }
+            if (_PasswordSpecified)
+            {
+                resultBindingType.Password = Password;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultBindingType.ResourceType = ResourceType;
+            }
+            if (_NetworkViewSpecified)
+            {
+                resultBindingType.NetworkView = NetworkView;
+            }
+            if (_RevisionSpecified)
+            {
+                resultBindingType.Revision = Revision;
+            }
+            if (_UsernameSpecified)
+            {
+                resultBindingType.Username = Username;
+            }
+            if (_IdSpecified)
+            {
+                resultBindingType.Id = Id;
+            }
             #endregion
 
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
@@ -686,6 +854,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             #region Input to binding object conversion
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Infra");
             var resultBindingType = new EvteTo.Bindings.Nsx.Policy.Model.Infra();
+            if (_DescriptionSpecified)
+            {
+                resultBindingType.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                resultBindingType.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultBindingType.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultBindingType.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultBindingType.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultBindingType.ResourceType = ResourceType;
+            }
+            if (_ConnectivityStrategySpecified)
+            {
+                resultBindingType.ConnectivityStrategy = ConnectivityStrategy;
+            }
+            if (_DomainsSpecified)
+            {
+                resultBindingType.Domains = Domains;
+            }
+            if (_RevisionSpecified)
+            {
+                resultBindingType.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultBindingType.Id = Id;
+            }
             #endregion
 
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();

@@ -401,6 +401,118 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceInstance");
             // A fresh object is created on each call, so nothing carries over between invocations.
             Types.PolicyServiceInstance result = new Types.PolicyServiceInstance();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_PrimarySubnetMaskSpecified)
+            {
+                result.PrimarySubnetMask = PrimarySubnetMask;
+            }
+            if (_PrimaryGatewayAddressSpecified)
+            {
+                result.PrimaryGatewayAddress = PrimaryGatewayAddress;
+            }
+            if (_AttributesSpecified)
+            {
+                result.Attributes = Attributes;
+            }
+            if (_ComputeIdSpecified)
+            {
+                result.ComputeId = ComputeId;
+            }
+            if (_SecondarySubnetMaskSpecified)
+            {
+                result.SecondarySubnetMask = SecondarySubnetMask;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_StorageIdSpecified)
+            {
+                result.StorageId = StorageId;
+            }
+            if (_SecondaryInterfaceNetworkSpecified)
+            {
+                result.SecondaryInterfaceNetwork = SecondaryInterfaceNetwork;
+            }
+            if (_SecondaryGatewayAddressSpecified)
+            {
+                result.SecondaryGatewayAddress = SecondaryGatewayAddress;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_DeploymentModeSpecified)
+            {
+                result.DeploymentMode = DeploymentMode;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TransportTypeSpecified)
+            {
+                result.TransportType = TransportType;
+            }
+            if (_FailurePolicySpecified)
+            {
+                result.FailurePolicy = FailurePolicy;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_PrimaryInterfaceMgmtIpSpecified)
+            {
+                result.PrimaryInterfaceMgmtIp = PrimaryInterfaceMgmtIp;
+            }
+            if (_DeploymentTemplateNameSpecified)
+            {
+                result.DeploymentTemplateName = DeploymentTemplateName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SecondaryPortgroupIdSpecified)
+            {
+                result.SecondaryPortgroupId = SecondaryPortgroupId;
+            }
+            if (_DeploymentSpecNameSpecified)
+            {
+                result.DeploymentSpecName = DeploymentSpecName;
+            }
+            if (_PrimaryPortgroupIdSpecified)
+            {
+                result.PrimaryPortgroupId = PrimaryPortgroupId;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_SecondaryInterfaceMgmtIpSpecified)
+            {
+                result.SecondaryInterfaceMgmtIp = SecondaryInterfaceMgmtIp;
+            }
+            if (_ContextIdSpecified)
+            {
+                result.ContextId = ContextId;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_PartnerServiceNameSpecified)
+            {
+                result.PartnerServiceName = PartnerServiceName;
+            }
+            if (_PrimaryInterfaceNetworkSpecified)
+            {
+                result.PrimaryInterfaceNetwork = PrimaryInterfaceNetwork;
+            }
             // Validation is called through the Resource type; whatever it returns is checked for
             // null and emptiness below.
             var validationResult = ((Types.Resource)result).Validate();
@@ -608,6 +720,54 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceProfile");
             Types.PolicyServiceProfile result = new Types.PolicyServiceProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_AttributesSpecified)
+            {
+                result.Attributes = Attributes;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_RedirectionActionSpecified)
+            {
+                result.RedirectionAction = RedirectionAction;
+            }
+            if (_VendorTemplateNameSpecified)
+            {
+                result.VendorTemplateName = VendorTemplateName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_VendorTemplateKeySpecified)
+            {
+                result.VendorTemplateKey = VendorTemplateKey;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             var validationResult = ((Types.Resource)result).Validate();
             if (validationResult != null && validationResult.Any())
             {
@@ -771,6 +931,42 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicySIExcludeList");
             Types.PolicySIExcludeList result = new Types.PolicySIExcludeList();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_MembersSpecified)
+            {
+                result.Members = Members;
+            }
             var validationResult = ((Types.Resource)result).Validate();
             if (validationResult != null && validationResult.Any())
             {
@@ -949,6 +1145,46 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicySIStatusConfiguration");
             Types.PolicySIStatusConfiguration result = new Types.PolicySIStatusConfiguration();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_EastWestEnabledSpecified)
+            {
+                result.EastWestEnabled = EastWestEnabled;
+            }
+            if (_NorthSouthEnabledSpecified)
+            {
+                result.NorthSouthEnabled = NorthSouthEnabled;
+            }
             var validationResult = ((Types.Resource)result).Validate();
             if (validationResult != null && validationResult.Any())
             {

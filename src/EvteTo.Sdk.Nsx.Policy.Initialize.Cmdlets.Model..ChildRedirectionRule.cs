@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 	using System.Management.Automation;
 	using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using EvteTo.Sdk.Module;
 	using Bindings.Nsx.Policy.Model;
 
 
@@ -162,6 +161,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRedirectionRule");
 			ChildRedirectionRule result = new ChildRedirectionRule();
+			if (_DescriptionSpecified) {
+				result.Description = Description;
+			}
+			if (_MarkForOverrideSpecified) {
+				result.MarkForOverride = MarkForOverride;
+			}
+			if (_RequestParameterSpecified) {
+				result.RequestParameter = RequestParameter;
+			}
+			if (_ResourceTypeSpecified) {
+				result.ResourceType = ResourceType;
+			}
+			if (_SelfSpecified) {
+				result.Self = Self;
+			}
+			if (_RevisionSpecified) {
+				result.Revision = Revision;
+			}
+			if (_DisplayNameSpecified) {
+				result.DisplayName = DisplayName;
+			}
+			if (_RedirectionRuleSpecified) {
+				result.RedirectionRule = RedirectionRule;
+			}
+			if (_IdSpecified) {
+				result.Id = Id;
+			}
+			if (_TagsSpecified) {
+				result.Tags = Tags;
+			}
+			if (_MarkedForDeleteSpecified) {
+				result.MarkedForDelete = MarkedForDelete;
+			}
 			// Validate may return null, and that is handled the same as an empty list.
 			var validations = result.Validate();
 			if (validations != null && validations.Any()) {

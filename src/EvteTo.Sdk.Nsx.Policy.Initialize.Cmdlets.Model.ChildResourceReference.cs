@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 	using System.Management.Automation;
 	using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using EvteTo.Sdk.Module;
 	using Bindings.Nsx.Policy.Model;
 
 
@@ -178,6 +177,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildResourceReference");
 			ChildResourceReference result = new ChildResourceReference();
+			if (_DescriptionSpecified) {
+				result.Description = Description;
+			}
+			if (_MarkForOverrideSpecified) {
+				result.MarkForOverride = MarkForOverride;
+			}
+			if (_RequestParameterSpecified) {
+				result.RequestParameter = RequestParameter;
+			}
+			if (_ResourceTypeSpecified) {
+				result.ResourceType = ResourceType;
+			}
+			if (_SelfSpecified) {
+				result.Self = Self;
+			}
+			if (_RevisionSpecified) {
+				result.Revision = Revision;
+			}
+			if (_DisplayNameSpecified) {
+				result.DisplayName = DisplayName;
+			}
+			if (_TargetTypeSpecified) {
+				result.TargetType = TargetType;
+			}
+			if (_IdSpecified) {
+				result.Id = Id;
+			}
+			if (_ChildrenSpecified) {
+				result.Children = Children;
+			}
+			if (_TagsSpecified) {
+				result.Tags = Tags;
+			}
+			if (_MarkedForDeleteSpecified) {
+				result.MarkedForDelete = MarkedForDelete;
+			}
 			// A null return from Validate is accepted as a pass, the same as an empty sequence.
 			var validations = result.Validate();
 			if (validations != null && validations.Any()) {

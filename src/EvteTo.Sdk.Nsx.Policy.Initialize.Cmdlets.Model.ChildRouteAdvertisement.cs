@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 	using System.Management.Automation;
 	using Newtonsoft.Json;
 	using EvteTo.Binding.OpenApi.Model.Validation;
-	using EvteTo.Sdk.Module;
 	using Bindings.Nsx.Policy.Model;
 
 
@@ -162,6 +161,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRouteAdvertisement");
 			ChildRouteAdvertisement result = new ChildRouteAdvertisement();
+			if (_DescriptionSpecified) {
+				result.Description = Description;
+			}
+			if (_MarkForOverrideSpecified) {
+				result.MarkForOverride = MarkForOverride;
+			}
+			if (_RequestParameterSpecified) {
+				result.RequestParameter = RequestParameter;
+			}
+			if (_RouteAdvertisementSpecified) {
+				result.RouteAdvertisement = RouteAdvertisement;
+			}
+			if (_ResourceTypeSpecified) {
+				result.ResourceType = ResourceType;
+			}
+			if (_SelfSpecified) {
+				result.Self = Self;
+			}
+			if (_RevisionSpecified) {
+				result.Revision = Revision;
+			}
+			if (_DisplayNameSpecified) {
+				result.DisplayName = DisplayName;
+			}
+			if (_IdSpecified) {
+				result.Id = Id;
+			}
+			if (_TagsSpecified) {
+				result.Tags = Tags;
+			}
+			if (_MarkedForDeleteSpecified) {
+				result.MarkedForDelete = MarkedForDelete;
+			}
 			// If Validate returns null, this is treated as no failures and the record is written.
 			var validations = result.Validate();
 			if (validations != null && validations.Any()) {

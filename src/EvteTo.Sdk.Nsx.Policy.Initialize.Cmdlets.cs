@@ -227,6 +227,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyContextProfile");
             ChildPolicyContextProfile requestBody = new ChildPolicyContextProfile();
+            if (_DescriptionSpecified) {
+                requestBody.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                requestBody.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                requestBody.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                requestBody.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                requestBody.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                requestBody.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                requestBody.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                requestBody.Id = this.Id;
+            }
+            if (_PolicyContextProfileSpecified) {
+                requestBody.PolicyContextProfile = this.PolicyContextProfile;
+            }
+            if (_TagsSpecified) {
+                requestBody.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                requestBody.MarkedForDelete = this.MarkedForDelete;
+            }
             // The cast makes the call go through the Validate method on Resource. A null result
             // and an empty result both mean the object passed.
             var validationResultsrequestBody = ((Resource)requestBody).Validate();
@@ -457,6 +490,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyCustomAttributes");
             ChildPolicyCustomAttributes requestBody = new ChildPolicyCustomAttributes();
+            if (_DescriptionSpecified) {
+                requestBody.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                requestBody.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                requestBody.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                requestBody.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                requestBody.Self = this.Self;
+            }
+            if (_PolicyCustomAttributesSpecified) {
+                requestBody.PolicyCustomAttributes = this.PolicyCustomAttributes;
+            }
+            if (_RevisionSpecified) {
+                requestBody.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                requestBody.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                requestBody.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                requestBody.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                requestBody.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation goes through the Resource cast. A null result and an empty result both
             // count as passing.
             var validationResultsrequestBody = ((Resource)requestBody).Validate();
@@ -683,6 +749,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyDnsForwarder");
             ChildPolicyDnsForwarder requestBody = new ChildPolicyDnsForwarder();
+            if (_DescriptionSpecified) {
+                requestBody.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                requestBody.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                requestBody.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                requestBody.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                requestBody.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                requestBody.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                requestBody.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                requestBody.Id = this.Id;
+            }
+            if (_PolicyDnsForwarderSpecified) {
+                requestBody.PolicyDnsForwarder = this.PolicyDnsForwarder;
+            }
+            if (_TagsSpecified) {
+                requestBody.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                requestBody.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation goes through the Resource cast. A null result and an empty result both
             // count as passing.
             var validationResultsrequestBody = ((Resource)requestBody).Validate();
@@ -908,6 +1007,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // A new wrapper object is created on every call, so objects emitted for different
             // pipeline records never share an instance.
             ChildPolicyDnsForwarderZone requestBody = new ChildPolicyDnsForwarderZone();
+            if (_PolicyDnsForwarderZoneSpecified) {
+                requestBody.PolicyDnsForwarderZone = this.PolicyDnsForwarderZone;
+            }
+            if (_DescriptionSpecified) {
+                requestBody.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                requestBody.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                requestBody.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                requestBody.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                requestBody.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                requestBody.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                requestBody.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                requestBody.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                requestBody.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                requestBody.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation goes through the Resource cast. A null result and an empty result both
             // count as passing.
             var validationResultsrequestBody = ((Resource)requestBody).Validate();
@@ -1135,6 +1267,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyEdgeCluster");
             ChildPolicyEdgeCluster requestBody = new ChildPolicyEdgeCluster();
+            if (_DescriptionSpecified) {
+                requestBody.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                requestBody.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                requestBody.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                requestBody.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                requestBody.Self = this.Self;
+            }
+            if (_PolicyEdgeClusterSpecified) {
+                requestBody.PolicyEdgeCluster = this.PolicyEdgeCluster;
+            }
+            if (_RevisionSpecified) {
+                requestBody.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                requestBody.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                requestBody.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                requestBody.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                requestBody.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation goes through the Resource cast. A null result and an empty result both
             // count as passing.
             var validationResultsrequestBody = ((Resource)requestBody).Validate();

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a Rule request object locally, validates it and writes it to the
     /// pipeline; it sends nothing to the server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Rule", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Rule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.Rule))]
     public class InitializeRule : PSCmdlet
     {
@@ -163,6 +163,102 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Rule");
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.Rule();
+            if (_ActionSpecified)
+            {
+                result.Action = Action;
+            }
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DirectionSpecified)
+            {
+                result.Direction = Direction;
+            }
+            if (_ServiceEntriesSpecified)
+            {
+                result.ServiceEntries = ServiceEntries;
+            }
+            if (_ProfilesSpecified)
+            {
+                result.Profiles = Profiles;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                result.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_DisabledSpecified)
+            {
+                result.Disabled = Disabled;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_NotesSpecified)
+            {
+                result.Notes = Notes;
+            }
+            if (_LoggedSpecified)
+            {
+                result.Logged = Logged;
+            }
+            if (_DestinationGroupsSpecified)
+            {
+                result.DestinationGroups = DestinationGroups;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SourcesExcludedSpecified)
+            {
+                result.SourcesExcluded = SourcesExcluded;
+            }
+            if (_DestinationsExcludedSpecified)
+            {
+                result.DestinationsExcluded = DestinationsExcluded;
+            }
+            if (_ServicesSpecified)
+            {
+                result.Services = Services;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                result.Scope = Scope;
+            }
+            if (_SourceGroupsSpecified)
+            {
+                result.SourceGroups = SourceGroups;
+            }
+            if (_IpProtocolSpecified)
+            {
+                result.IpProtocol = IpProtocol;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagSpecified)
+            {
+                result.Tag = Tag;
+            }
 
             // Validate Model structure
             var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

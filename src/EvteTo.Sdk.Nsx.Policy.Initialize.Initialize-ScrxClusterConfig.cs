@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a ScrxClusterConfig request object and emits it only if validation
     /// passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ScrxClusterConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ScrxClusterConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig))]
     public class InitializeScrxClusterConfig : PSCmdlet
     {
@@ -97,6 +97,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig");
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.ScrxClusterConfig();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SizeSpecified)
+            {
+                result.Size = Size;
+            }
+            if (_ForceReconfigurationSpecified)
+            {
+                result.ForceReconfiguration = ForceReconfiguration;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ClusterSpecified)
+            {
+                result.Cluster = Cluster;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_HighLatencySensitivityModeEnabledSpecified)
+            {
+                result.HighLatencySensitivityModeEnabled = HighLatencySensitivityModeEnabled;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
 
             // Validate Model structure
             var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a single SecurityFeature entry, the element type accepted by the Features
     /// list of Initialize-SecurityFeatures.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityFeature", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityFeature", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeature))]
     public class InitializeSecurityFeature : PSCmdlet
     {
@@ -45,6 +45,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_EnableSpecified)
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase)result).Enable = Enable;
+            }
+            if (_FeatureSpecified)
+            {
+                result.Feature = Feature;
             }
 
             // Validate Model structure

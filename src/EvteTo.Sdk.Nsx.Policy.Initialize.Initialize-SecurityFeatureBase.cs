@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Cmdlet that builds the SecurityFeatureBase object on its own, holding only the Enable value.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityFeatureBase", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityFeatureBase", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase))]
     public class InitializeSecurityFeatureBase : PSCmdlet
     {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a SecurityFeatures request object holding a list of SecurityFeature
     /// entries, typically produced by Initialize-SecurityFeature.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SecurityFeatures", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SecurityFeatures", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatures))]
     public class InitializeSecurityFeatures : PSCmdlet
     {
@@ -78,6 +78,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatures");
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatures();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_FeaturesSpecified)
+            {
+                result.Features = Features;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
 
             // Validate Model structure
             var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

@@ -300,9 +300,73 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2Profile");
-            // The object starts from the model's own defaults, and nothing bound to this cmdlet is
-            // copied onto it before validation.
+            // The object starts from the model's own defaults, and the bound values are copied
+            // onto it before validation.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2Profile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (_IdleTimeoutSpecified)
+            {
+                result.IdleTimeout = this.IdleTimeout;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (_PacketSampleProbabilitySpecified)
+            {
+                result.PacketSampleProbability = this.PacketSampleProbability;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_ActiveTimeoutSpecified)
+            {
+                result.ActiveTimeout = this.ActiveTimeout;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (_ExportOverlayFlowSpecified)
+            {
+                result.ExportOverlayFlow = this.ExportOverlayFlow;
+            }
+            if (_PrioritySpecified)
+            {
+                result.Priority = this.Priority;
+            }
+            if (_MaxFlowsSpecified)
+            {
+                result.MaxFlows = this.MaxFlows;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_IpfixCollectorProfilePathSpecified)
+            {
+                result.IpfixCollectorProfilePath = this.IpfixCollectorProfilePath;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (_ObservationDomainIdSpecified)
+            {
+                result.ObservationDomainId = this.ObservationDomainId;
+            }
             var validationResult = result.Validate();
             // A null result and an empty sequence both count as valid. Any() is checked only after
             // the null test, so a null result never causes a NullReferenceException here.
@@ -397,12 +461,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     }
 
     /// <summary>
-    /// The cmdlet name ends in 2 while the class and model are IpInfo. This keeps it apart from the
-    /// IPInfo cmdlet, because PowerShell matches command names without regard to case.
+    /// The cmdlet and class names end in 2 while the model is IpInfo. This keeps it apart from the
+    /// IPInfo cmdlet, because PowerShell matches command and type names without regard to case.
     /// </summary>
     [Cmdlet("Initialize", "IpInfo2", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IpInfo))]
-    public class InitializeIpInfo : PSCmdlet
+    public class InitializeIpInfo2 : PSCmdlet
     {
         private string _DstIp;
         private bool _DstIpSpecified;
@@ -599,11 +663,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IpPoolRange");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IpPoolRange();
-            // Of the three bound values, only Self is transferred here when it was specified.
-            // Start and VarEnd are required at binding time but are not assigned to the result.
             if (_SelfSpecified)
             {
                 result.Self = this.Self;
+            }
+            if (_StartSpecified)
+            {
+                result.Start = this.Start;
+            }
+            if (_EndSpecified)
+            {
+                result.VarEnd = this.VarEnd;
             }
             var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
@@ -784,6 +854,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPProtocolServiceEntry");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IPProtocolServiceEntry();
+            if (_DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (_ProtocolNumberSpecified)
+            {
+                result.ProtocolNumber = this.ProtocolNumber;
+            }
             var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {
@@ -981,6 +1087,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPReputationSiteMapping");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IPReputationSiteMapping();
+            if (_DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (_EnableAutoDownloadSpecified)
+            {
+                result.EnableAutoDownload = this.EnableAutoDownload;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (_SitePathSpecified)
+            {
+                result.SitePath = this.SitePath;
+            }
             var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {
@@ -1220,6 +1366,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnDpdProfile");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnDpdProfile();
+            if (_DpdProbeModeSpecified)
+            {
+                result.DpdProbeMode = this.DpdProbeMode;
+            }
+            if (_DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (_RetryCountSpecified)
+            {
+                result.RetryCount = this.RetryCount;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (_EnabledSpecified)
+            {
+                result.Enabled = this.Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_DpdProbeIntervalSpecified)
+            {
+                result.DpdProbeInterval = this.DpdProbeInterval;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = this.Id;
+            }
             var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {

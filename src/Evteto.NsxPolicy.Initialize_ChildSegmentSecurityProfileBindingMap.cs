@@ -201,6 +201,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfileBindingMap");
             
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_SegmentSecurityProfileBindingMapSpecified)
+            {
+                result.SegmentSecurityProfileBindingMap = SegmentSecurityProfileBindingMap;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validation runs before anything is written to the pipeline, so callers never receive
             // an object that failed it.
             var validationResults = result.Validate();

@@ -195,6 +195,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildService");
             
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildService();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ServiceSpecified)
+            {
+                result.Service = Service;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validation must come before WriteObject, so an invalid object never reaches the
             // pipeline.
             var validationResults = result.Validate();

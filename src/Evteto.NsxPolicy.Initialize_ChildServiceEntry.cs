@@ -212,6 +212,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildServiceEntry");
             
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildServiceEntry();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ServiceSpecified)
+            {
+                result.Service = Service;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_ServiceEntrySpecified)
+            {
+                result.ServiceEntry = ServiceEntry;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validation precedes output, so only objects that pass are written.
             var validationResults = result.Validate();
             // Null and empty results both mean no errors.

@@ -207,6 +207,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInstanceEndpoint");
             
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInstanceEndpoint();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_ServiceInstanceEndpointSpecified)
+            {
+                result.ServiceInstanceEndpoint = ServiceInstanceEndpoint;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validation happens before output, so a failing object is never written to the
             // pipeline.
             var validationResults = result.Validate();

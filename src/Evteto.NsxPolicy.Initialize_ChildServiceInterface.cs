@@ -194,6 +194,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInterface");
             
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildServiceInterface();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ServiceInterfaceSpecified)
+            {
+                result.ServiceInterface = ServiceInterface;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validation runs before WriteObject, so no invalid object is emitted.
             var validationResults = result.Validate();
             // A null validation result is treated as no errors.

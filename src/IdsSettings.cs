@@ -3,49 +3,13 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Binding;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vim;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using EvteTo.VimAutomation.Runtime.Commands.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Schema;
-using ViUtil = EvteTo.VimAutomation.Sdk.Util10Ps.ViUtil;
-using EvteTo.VimAutomation.Runtime.Helpers.Interop;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Authentication;
-using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.InternalUtils.Common.Util10;
-using EvteTo.VimAutomation.OIS.Extensions.Service;
 using OIS = EvteTo.Bindings.Nsx.Policy.Model;
-using Binding = EvteTo.Bindings.Nsx.Policy.Binding;
-using EvteTo.Sdk.Resources;
-using EvteTo.Sdk.Nsx.Policy.Helpers;
-using EvteTo.Sdk.Nsx.Policy.ModelCmdlets;
-using VAPI.Data;
-using EvteTo.Binding.JsonBinding.Model.List;
-using EvteTo.Binding.Model.Builders;
-using EvteTo.Sdk.Binding.Runtime.Data;
-using EvteTo.Binding.Model.Builtin;
-using EvteTo.VimAutomation.Sdk.Util10Ps.Logging;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Credentials;
-using EvteTo.Binding.JsonBinding.Visitor;
 using OISBinding = EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Capabilities;
-using EvteTo.Vim.Binding.Vim;
-using EvteTo.Sdk.Binding.Runtime.Templates;
-using VAPINativeBinding = EvteTo.Sdk.Binding.Runtime.Templates;
-using EvteTo.Vapi.Runtime.Data;
-using VAPIJsonBinding = EvteTo.Binding.JsonBinding.Model.List;
-using VAPIJsonVisitor = EvteTo.Binding.JsonBinding.Visitor;
-using EvteTo.VimAutomation.Sdk.Util10Ps.ExtensionMethods;
-using EvteTo.Sdk.Nsx.Policy.Impl;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.Sdk.Serde.Impl;
 using EvteTo.Sdk.Nsx.Policy;
-using DocTag = EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling.DocumentationAttribute;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -212,6 +176,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // A new object is created for every pipeline record, so outputs from earlier records
             // are never shared or modified.
             var _result = new EvteTo.Bindings.Nsx.Policy.Model.IdsSettings();
+            if(_DescriptionSpecified){
+                _result.Description = Description;
+            }
+            if(_OversubscriptionSpecified){
+                _result.Oversubscription = Oversubscription;
+            }
+            if(_SelfSpecified){
+                _result.Self = Self;
+            }
+            if(_AutoUpdateSpecified){
+                _result.AutoUpdate = AutoUpdate;
+            }
+            if(_DisplayNameSpecified){
+                _result.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified){
+                _result.Children = Children;
+            }
+            if(_IdsEventsToSyslogSpecified){
+                _result.IdsEventsToSyslog = IdsEventsToSyslog;
+            }
+            if(_TagsSpecified){
+                _result.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified){
+                _result.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified){
+                _result.Revision = Revision;
+            }
+            if(_IdSpecified){
+                _result.Id = Id;
+            }
             // The cast to Resource picks that type's Validate overload for the new object.
             IEnumerable<IValidationResult> _validationResults = ((Resource)_result).Validate();
             if (_validationResults != null && _validationResults.Any())
@@ -556,6 +553,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion");
             var _result = new EvteTo.Bindings.Nsx.Policy.Model.IdsSignatureVersion();
+            if(_DescriptionSpecified){
+                _result.Description = Description;
+            }
+            if(_SelfSpecified){
+                _result.Self = Self;
+            }
+            if(_DisplayNameSpecified){
+                _result.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified){
+                _result.Children = Children;
+            }
+            if(_TagsSpecified){
+                _result.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified){
+                _result.ResourceType = ResourceType;
+            }
+            if(_SitesSpecified){
+                _result.Sites = Sites;
+            }
+            if(_RevisionSpecified){
+                _result.Revision = Revision;
+            }
+            if(_IdSpecified){
+                _result.Id = Id;
+            }
             IEnumerable<IValidationResult> _validationResults = ((Resource)_result).Validate();
             if (_validationResults != null && _validationResults.Any())
             {
@@ -810,6 +834,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsSiteVersionMapping");
             var _result = new EvteTo.Bindings.Nsx.Policy.Model.IdsSiteVersionMapping();
+            if(_DescriptionSpecified){
+                _result.Description = Description;
+            }
+            if(_SelfSpecified){
+                _result.Self = Self;
+            }
+            if(_DisplayNameSpecified){
+                _result.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified){
+                _result.Children = Children;
+            }
+            if(_TagsSpecified){
+                _result.Tags = Tags;
+            }
+            if(_SiteSettingsSpecified){
+                _result.SiteSettings = SiteSettings;
+            }
+            if(_CustomSignatureVersionPathsSpecified){
+                _result.CustomSignatureVersionPaths = CustomSignatureVersionPaths;
+            }
+            if(_SignatureVersionPathSpecified){
+                _result.SignatureVersionPath = SignatureVersionPath;
+            }
+            if(_ResourceTypeSpecified){
+                _result.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified){
+                _result.Revision = Revision;
+            }
+            if(_IdSpecified){
+                _result.Id = Id;
+            }
+            if(_SitePathSpecified){
+                _result.SitePath = SitePath;
+            }
             // The validation and output steps mirror the other commands, and a failure here also
             // throws after writing every error.
             IEnumerable<IValidationResult> _validationResults = ((Resource)_result).Validate();

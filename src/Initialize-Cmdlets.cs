@@ -99,6 +99,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create the empty object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyUrlCategorizationConfig");
             ChildPolicyUrlCategorizationConfig obj = new ChildPolicyUrlCategorizationConfig();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = this.ResourceType;
+            }
+            if (_PolicyUrlCategorizationConfigSpecified)
+            {
+                obj.PolicyUrlCategorizationConfig = this.PolicyUrlCategorizationConfig;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = this.Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = this.Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = this.MarkedForDelete;
+            }
             IEnumerable<IValidationResult> errors = obj.Validate();
             if (errors != null && errors.Any())
             {
@@ -201,6 +245,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create the empty object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyVpcNatRule");
             ChildPolicyVpcNatRule obj = new ChildPolicyVpcNatRule();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = this.Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = this.Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = this.MarkedForDelete;
+            }
+            if (_PolicyVpcNatRuleSpecified)
+            {
+                obj.PolicyVpcNatRule = this.PolicyVpcNatRule;
+            }
             IEnumerable<IValidationResult> errors = obj.Validate();
             if (errors != null && errors.Any())
             {
@@ -303,6 +391,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create the empty object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyVtepHAHostSwitchProfile");
             ChildPolicyVtepHAHostSwitchProfile obj = new ChildPolicyVtepHAHostSwitchProfile();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = this.Self;
+            }
+            if (_PolicyVtepHAHostSwitchProfileSpecified)
+            {
+                obj.PolicyVtepHAHostSwitchProfile = this.PolicyVtepHAHostSwitchProfile;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = this.Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = this.MarkedForDelete;
+            }
             IEnumerable<IValidationResult> errors = obj.Validate();
             if (errors != null && errors.Any())
             {
@@ -405,6 +537,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create the empty object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPortDiscoveryProfileBindingMap");
             ChildPortDiscoveryProfileBindingMap obj = new ChildPortDiscoveryProfileBindingMap();
+            if (_PortDiscoveryProfileBindingMapSpecified)
+            {
+                obj.PortDiscoveryProfileBindingMap = this.PortDiscoveryProfileBindingMap;
+            }
+            if (_DescriptionSpecified)
+            {
+                obj.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = this.Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = this.Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = this.MarkedForDelete;
+            }
             IEnumerable<IValidationResult> errors = obj.Validate();
             if (errors != null && errors.Any())
             {
@@ -507,6 +683,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create the empty object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPortMirroringProfile");
             ChildPortMirroringProfile obj = new ChildPortMirroringProfile();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = this.Description;
+            }
+            if (_PortMirroringProfileSpecified)
+            {
+                obj.PortMirroringProfile = this.PortMirroringProfile;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = this.Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = this.Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = this.MarkedForDelete;
+            }
             IEnumerable<IValidationResult> errors = obj.Validate();
             if (errors != null && errors.Any())
             {

@@ -5,7 +5,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnTransportStatus")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnTransportStatus")]
     [OutputType(typeof(IPSecVpnTransportStatus))]
     public class InitializeIPSecVpnTransportStatus : PSCmdlet
     {
@@ -49,6 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // The copy goes through the L2VPNSessionTransportTunnelStatus view of the result,
             // since ResourceType is typed by that class's enum.
             if (this._ResourceTypeSpecified) { ((L2VPNSessionTransportTunnelStatus)result).ResourceType = this.ResourceType; }
+            if (this._SessionStatusSpecified) { result.SessionStatus = this.SessionStatus; }
             // Validation runs after the copies so that it sees the caller's values and not the
             // constructor defaults.
             var results = ((L2VPNSessionTransportTunnelStatus)result).Validate();
@@ -70,7 +71,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnTunnelInterface")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnTunnelInterface")]
     [OutputType(typeof(IPSecVpnTunnelInterface))]
     public class InitializeIPSecVpnTunnelInterface : PSCmdlet
     {
@@ -150,6 +151,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTunnelInterface");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTunnelInterface();
+            if (this._DescriptionSpecified) { result.Description = this.Description; }
+            if (this._IpSubnetsSpecified) { result.IpSubnets = this.IpSubnets; }
+            if (this._SelfSpecified) { result.Self = this.Self; }
+            if (this._DisplayNameSpecified) { result.DisplayName = this.DisplayName; }
+            if (this._ChildrenSpecified) { result.Children = this.Children; }
+            if (this._TagsSpecified) { result.Tags = this.Tags; }
+            if (this._ResourceTypeSpecified) { result.ResourceType = this.ResourceType; }
+            if (this._RevisionSpecified) { result.Revision = this.Revision; }
+            if (this._IdSpecified) { result.Id = this.Id; }
             var results = ((Resource)result).Validate();
             if(results != null && results.Any())
             {
@@ -162,7 +172,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnTunnelProfile")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnTunnelProfile")]
     [OutputType(typeof(IPSecVpnTunnelProfile))]
     public class InitializeIPSecVpnTunnelProfile : PSCmdlet
     {
@@ -280,6 +290,20 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTunnelProfile");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTunnelProfile();
+            if (this._DescriptionSpecified) { result.Description = this.Description; }
+            if (this._SelfSpecified) { result.Self = this.Self; }
+            if (this._DisplayNameSpecified) { result.DisplayName = this.DisplayName; }
+            if (this._ChildrenSpecified) { result.Children = this.Children; }
+            if (this._TagsSpecified) { result.Tags = this.Tags; }
+            if (this._DhGroupsSpecified) { result.DhGroups = this.DhGroups; }
+            if (this._EnablePerfectForwardSecrecySpecified) { result.EnablePerfectForwardSecrecy = this.EnablePerfectForwardSecrecy; }
+            if (this._ResourceTypeSpecified) { result.ResourceType = this.ResourceType; }
+            if (this._DfPolicySpecified) { result.DfPolicy = this.DfPolicy; }
+            if (this._EncryptionAlgorithmsSpecified) { result.EncryptionAlgorithms = this.EncryptionAlgorithms; }
+            if (this._RevisionSpecified) { result.Revision = this.Revision; }
+            if (this._DigestAlgorithmsSpecified) { result.DigestAlgorithms = this.DigestAlgorithms; }
+            if (this._IdSpecified) { result.Id = this.Id; }
+            if (this._SaLifeTimeSpecified) { result.SaLifeTime = this.SaLifeTime; }
             var results = ((Resource)result).Validate();
             if(results != null && results.Any())
             {
@@ -292,7 +316,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "IPSecVpnTunnelTrafficStatistics")]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnTunnelTrafficStatistics")]
     [OutputType(typeof(IPSecVpnTunnelTrafficStatistics))]
     public class InitializeIPSecVpnTunnelTrafficStatistics : PSCmdlet
     {
@@ -320,7 +344,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// InitializeIPSecVpnTunnelTrafficStatistics. The trailing "2" keeps the two names distinct
     /// while each builds its own model type.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IpSecVpnTunnelTrafficStatistics2")]
+    [Cmdlet(VerbsData.Initialize, "IpSecVpnTunnelTrafficStatistics2")]
     [OutputType(typeof(IpSecVpnTunnelTrafficStatistics))]
     public class InitializeIpSecVpnTunnelTrafficStatistics : PSCmdlet
     {
@@ -343,7 +367,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "IPSubnet")]
+    [Cmdlet(VerbsData.Initialize, "IPSubnet")]
     [OutputType(typeof(IPSubnet))]
     public class InitializeIPSubnet : PSCmdlet
     {
@@ -393,7 +417,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "IPv4DiscoveryOptions")]
+    [Cmdlet(VerbsData.Initialize, "IPv4DiscoveryOptions")]
     [OutputType(typeof(IPv4DiscoveryOptions))]
     public class InitializeIPv4DiscoveryOptions : PSCmdlet
     {
@@ -446,7 +470,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteObject(result);
         }
     }
-    [Cmdlet(VerbsCommon.Initialize, "Ipv4Header")]
+    [Cmdlet(VerbsData.Initialize, "Ipv4Header")]
     [OutputType(typeof(Ipv4Header))]
     public class InitializeIpv4Header : PSCmdlet
     {
@@ -531,7 +555,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// IPv4Subnet has the same shape as IPSubnet but is a separate model type, so its Validate
     /// applies its own rules to the same two fields.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IPv4Subnet")]
+    [Cmdlet(VerbsData.Initialize, "IPv4Subnet")]
     [OutputType(typeof(IPv4Subnet))]
     public class InitializeIPv4Subnet : PSCmdlet
     {

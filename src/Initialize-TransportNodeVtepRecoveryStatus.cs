@@ -136,6 +136,9 @@ using EvteTo.Binding.OpenApi.Model.Validation;
                 if(this._StatusMessageSpecified) {
                     inputObject.StatusMessage = StatusMessage;
                 }
+                if(this._DeviceNameSpecified) {
+                    inputObject.DeviceName = DeviceName;
+                }
 
                 // Validate the Input Consistency
                 IEnumerable<IValidationResult> validationErrors = inputObject.Validate(); 
@@ -727,6 +730,39 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
                 // Create Input Object
                 global::EvteTo.Bindings.Nsx.Policy.Model.Tunnel inputObject = new global::EvteTo.Bindings.Nsx.Policy.Model.Tunnel();
+                if(this._DescriptionSpecified) {
+                    inputObject.Description = Description;
+                }
+                if(this._SelfSpecified) {
+                    inputObject.Self = Self;
+                }
+                if(this._MtuSpecified) {
+                    inputObject.Mtu = Mtu;
+                }
+                if(this._DisplayNameSpecified) {
+                    inputObject.DisplayName = DisplayName;
+                }
+                if(this._ChildrenSpecified) {
+                    inputObject.Children = Children;
+                }
+                if(this._TunnelAddressSpecified) {
+                    inputObject.TunnelAddress = TunnelAddress;
+                }
+                if(this._TagsSpecified) {
+                    inputObject.Tags = Tags;
+                }
+                if(this._EnabledSpecified) {
+                    inputObject.Enabled = Enabled;
+                }
+                if(this._ResourceTypeSpecified) {
+                    inputObject.ResourceType = ResourceType;
+                }
+                if(this._RevisionSpecified) {
+                    inputObject.Revision = Revision;
+                }
+                if(this._IdSpecified) {
+                    inputObject.Id = Id;
+                }
 
                 // Validate the Input Consistency
                 IEnumerable<IValidationResult> validationErrors = inputObject.Validate(); 
@@ -1124,6 +1160,12 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
                 // Create Input Object
                 global::EvteTo.Bindings.Nsx.Policy.Model.TunnelPortStatisticsPerNode inputObject = new global::EvteTo.Bindings.Nsx.Policy.Model.TunnelPortStatisticsPerNode();
+                if(this._TxSpecified) {
+                    inputObject.Tx = Tx;
+                }
+                if(this._RxSpecified) {
+                    inputObject.Rx = Rx;
+                }
 
                 // Validate the Input Consistency
                 IEnumerable<IValidationResult> validationErrors = inputObject.Validate(); 

@@ -72,6 +72,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PmaasProjectCreationCheckListResult");            
             #pragma warning disable CS0618 // Type or member is obsolete
             EvtetoPolicyModel.PmaasProjectCreationCheckListResult _initializedObject = new EvtetoPolicyModel.PmaasProjectCreationCheckListResult();
+            if(_ResultsSpecified) {
+                _initializedObject.Results = Results;
+            }
+            if(_SelfSpecified) {
+                _initializedObject.Self = Self;
+            }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
             // Validate is called through the Resource type, so the checks that run are the ones
@@ -365,6 +371,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PmaasProjectCreationCheckResult");            
             #pragma warning disable CS0618 // Type or member is obsolete
             EvtetoPolicyModel.PmaasProjectCreationCheckResult _initializedObject = new EvtetoPolicyModel.PmaasProjectCreationCheckResult();
+            if(_DescriptionSpecified) {
+                _initializedObject.Description = Description;
+            }
+            if(_SelfSpecified) {
+                _initializedObject.Self = Self;
+            }
+            if(_DisplayNameSpecified) {
+                _initializedObject.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                _initializedObject.Children = Children;
+            }
+            if(_SiteUuidSpecified) {
+                _initializedObject.SiteUuid = SiteUuid;
+            }
+            if(_TagsSpecified) {
+                _initializedObject.Tags = Tags;
+            }
+            if(_ProjectIdSpecified) {
+                _initializedObject.ProjectId = ProjectId;
+            }
+            if(_ResourceTypeSpecified) {
+                _initializedObject.ResourceType = ResourceType;
+            }
+            if(_ProjectStatusSpecified) {
+                _initializedObject.ProjectStatus = ProjectStatus;
+            }
+            if(_RevisionSpecified) {
+                _initializedObject.Revision = Revision;
+            }
+            if(_ProjectShortIdSpecified) {
+                _initializedObject.ProjectShortId = ProjectShortId;
+            }
+            if(_IdSpecified) {
+                _initializedObject.Id = Id;
+            }
+            if(_ErrorMessageSpecified) {
+                _initializedObject.ErrorMessage = ErrorMessage;
+            }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
             // Validation goes through the Resource type, as in the other resource-based commands.
@@ -552,6 +597,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PmaasSiteOffBoardingStatus");            
             #pragma warning disable CS0618 // Type or member is obsolete
             EvtetoPolicyModel.PmaasSiteOffBoardingStatus _initializedObject = new EvtetoPolicyModel.PmaasSiteOffBoardingStatus();
+            if(_DescriptionSpecified) {
+                _initializedObject.Description = Description;
+            }
+            if(_SelfSpecified) {
+                _initializedObject.Self = Self;
+            }
+            if(_DisplayNameSpecified) {
+                _initializedObject.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                _initializedObject.Children = Children;
+            }
+            if(_TagsSpecified) {
+                _initializedObject.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified) {
+                _initializedObject.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified) {
+                _initializedObject.Revision = Revision;
+            }
+            if(_IdSpecified) {
+                _initializedObject.Id = Id;
+            }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
             // Validated through the Resource type, like the other resource-based commands here.
@@ -1154,6 +1223,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Policy");            
             #pragma warning disable CS0618 // Type or member is obsolete
             EvtetoPolicyModel.Policy _initializedObject = new EvtetoPolicyModel.Policy();
+            if(_StatefulSpecified) {
+                _initializedObject.Stateful = Stateful;
+            }
+            if(_DescriptionSpecified) {
+                _initializedObject.Description = Description;
+            }
+            if(_CategorySpecified) {
+                _initializedObject.Category = Category;
+            }
+            if(_SelfSpecified) {
+                _initializedObject.Self = Self;
+            }
+            if(_LockedSpecified) {
+                _initializedObject.Locked = Locked;
+            }
+            if(_TcpStrictSpecified) {
+                _initializedObject.TcpStrict = TcpStrict;
+            }
+            if(_DisplayNameSpecified) {
+                _initializedObject.DisplayName = DisplayName;
+            }
+            if(_SequenceNumberSpecified) {
+                _initializedObject.SequenceNumber = SequenceNumber;
+            }
+            if(_ChildrenSpecified) {
+                _initializedObject.Children = Children;
+            }
+            if(_TagsSpecified) {
+                _initializedObject.Tags = Tags;
+            }
+            if(_CommentsSpecified) {
+                _initializedObject.Comments = Comments;
+            }
+            if(_ResourceTypeSpecified) {
+                _initializedObject.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified) {
+                _initializedObject.Revision = Revision;
+            }
+            if(_ScopeSpecified) {
+                _initializedObject.Scope = Scope;
+            }
+            if(_IdSpecified) {
+                _initializedObject.Id = Id;
+            }
+            if(_SchedulerPathSpecified) {
+                _initializedObject.SchedulerPath = SchedulerPath;
+            }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
             // Called through the Resource type, like the other resource-based commands.

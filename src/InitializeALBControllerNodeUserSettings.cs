@@ -11,7 +11,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.Nsx.Policy.Definitions;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>

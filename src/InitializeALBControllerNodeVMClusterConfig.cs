@@ -12,7 +12,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.Nsx.Policy.Definitions;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -150,6 +149,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig");
             // The validation result reflects only the state of this newly created object.
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig();
+            if (_DescriptionSpecified) {
+                outObj.Description = (System.String)Description;
+            }
+            if (_ResourceTypeSpecified) {
+                outObj.ResourceType = (System.String)ResourceType;
+            }
+            if (_SelfSpecified) {
+                outObj.Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
+            }
+            if (_ClusterIpSpecified) {
+                outObj.ClusterIp = (System.String)ClusterIp;
+            }
+            if (_RevisionSpecified) {
+                outObj.Revision = (System.Nullable<System.Int32>)(new System.Nullable<System.Int32>(Revision));
+            }
+            if (_DisplayNameSpecified) {
+                outObj.DisplayName = (System.String)DisplayName;
+            }
+            if (_ClusterNameSpecified) {
+                outObj.ClusterName = (System.String)ClusterName;
+            }
+            if (_IdSpecified) {
+                outObj.Id = (System.String)Id;
+            }
+            if (_TagsSpecified) {
+                outObj.Tags = (System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+            }
 
             var validationResults = outObj.Validate();
             // Both a null result and an empty result are treated as success.

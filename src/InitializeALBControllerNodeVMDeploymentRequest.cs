@@ -12,7 +12,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.Nsx.Policy.Definitions;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -177,6 +176,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest");
             // Validation below runs against the state of this newly created object.
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest();
+            if (_DescriptionSpecified) {
+                outObj.Description = (System.String)Description;
+            }
+            if (_UserSettingsSpecified) {
+                outObj.UserSettings = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeUserSettings)UserSettings;
+            }
+            if (_ResourceTypeSpecified) {
+                outObj.ResourceType = (System.String)ResourceType;
+            }
+            if (_SelfSpecified) {
+                outObj.Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
+            }
+            if (_RevisionSpecified) {
+                outObj.Revision = (System.Nullable<System.Int32>)(new System.Nullable<System.Int32>(Revision));
+            }
+            if (_FormFactorSpecified) {
+                outObj.FormFactor = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest.FormFactorEnum)FormFactor;
+            }
+            if (_DisplayNameSpecified) {
+                outObj.DisplayName = (System.String)DisplayName;
+            }
+            if (_SddcManagerSpecified) {
+                outObj.SddcManager = (System.String)SddcManager;
+            }
+            if (_IdSpecified) {
+                outObj.Id = (System.String)Id;
+            }
+            if (_DeploymentConfigSpecified) {
+                outObj.DeploymentConfig = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentConfig)DeploymentConfig;
+            }
+            if (_TagsSpecified) {
+                outObj.Tags = (System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+            }
 
             var validationResults = outObj.Validate();
             // A null result and an empty result are both treated as valid.

@@ -155,6 +155,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // traced in -Debug output.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AbstractSpace");
             var o = new AbstractSpace();
+            if (_DescriptionSpecified)
+            {
+                o.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                o.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                o.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                o.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                o.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                o.ResourceType = ResourceType;
+            }
+            if (_ConnectivityStrategySpecified)
+            {
+                o.ConnectivityStrategy = ConnectivityStrategy;
+            }
+            if (_RevisionSpecified)
+            {
+                o.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                o.Id = Id;
+            }
 
             // The cast to Resource makes the call run the Validate seen through the Resource type,
             // not any member of the same name on AbstractSpace.

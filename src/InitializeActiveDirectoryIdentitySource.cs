@@ -209,6 +209,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug text names the target model type for tracing with -Debug.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ActiveDirectoryIdentitySource");
             var o = new ActiveDirectoryIdentitySource();
+            if (_DescriptionSpecified)
+            {
+                o.Description = Description;
+            }
+            if (_DomainNameSpecified)
+            {
+                o.DomainName = DomainName;
+            }
+            if (_ResolveNestedGroupsSpecified)
+            {
+                o.ResolveNestedGroups = ResolveNestedGroups;
+            }
+            if (_GroupCacheTtlSpecified)
+            {
+                o.GroupCacheTtl = GroupCacheTtl;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                o.ResourceType = ResourceType;
+            }
+            if (_LdapServersSpecified)
+            {
+                o.LdapServers = LdapServers;
+            }
+            if (_SelfSpecified)
+            {
+                o.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                o.Revision = Revision;
+            }
+            if (_BaseDnSpecified)
+            {
+                o.BaseDn = BaseDn;
+            }
+            if (_DisplayNameSpecified)
+            {
+                o.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                o.Id = Id;
+            }
+            if (_AlternativeDomainNamesSpecified)
+            {
+                o.AlternativeDomainNames = AlternativeDomainNames;
+            }
+            if (_TagsSpecified)
+            {
+                o.Tags = Tags;
+            }
 
             // The cast to Resource selects the Validate seen through the Resource type.
             IEnumerable<IValidationResult> validationErrors = ((Resource)o).Validate();

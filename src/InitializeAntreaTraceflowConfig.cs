@@ -12,13 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Net.Http.Headers;
 
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Exceptions;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpRequest;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpResponse;
 
     using EvteTo.Bindings.Nsx.Policy;
     /// <summary>
@@ -31,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     ///injection traceflow.When dropped_only=true, Antrea won't report the Node that successfully receives the 
     ///traceflow packet.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowConfig))]
     public class InitializeAntreaTraceflowConfig : PSCmdlet
     {
@@ -333,6 +327,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // between records.
             EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowConfig result =
                     new EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowConfig();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._IsTransientSpecified)
+            {
+                result.IsTransient = this.IsTransient;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._PacketSpecified)
+            {
+                result.Packet = this.Packet;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._DestinationExternalIdSpecified)
+            {
+                result.DestinationExternalId = this.DestinationExternalId;
+            }
+            if (this._SourceExternalIdSpecified)
+            {
+                result.SourceExternalId = this.SourceExternalId;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._ContainerClusterIdSpecified)
+            {
+                result.ContainerClusterId = this.ContainerClusterId;
+            }
 
             // Validation runs on the model object, so the model's own rules decide which inputs
             // are rejected.

@@ -12,19 +12,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Net.Http.Headers;
 
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Exceptions;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpRequest;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpResponse;
 
     using EvteTo.Bindings.Nsx.Policy;
     /// <summary>
     /// Object meaningful for ICMP echo request, present only if the network traffic is ICMP
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowIcmpEchoRequestHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowIcmpEchoRequestHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowIcmpEchoRequestHeader))]
     public class InitializeAntreaTraceflowIcmpEchoRequestHeader : PSCmdlet
     {

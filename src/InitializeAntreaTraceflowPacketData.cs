@@ -13,20 +13,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Net.Http.Headers;
 
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Exceptions;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpRequest;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpResponse;
 
     using EvteTo.Bindings.Nsx.Policy;
     /// <summary>
     /// Packet data including L2, L3 and upper level. If the packet has multiple headers, then a list of packet data will
     /// be needed.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowPacketData", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowPacketData", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowPacketData))]
     public class InitializeAntreaTraceflowPacketData : PSCmdlet
     {

@@ -12,13 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Net.Http.Headers;
 
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Exceptions;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpRequest;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpResponse;
 
     using EvteTo.Bindings.Nsx.Policy;
     /// <summary>
@@ -27,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <remarks>
     /// Message for transportation header, such as icmp, tcp and udp.
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowTransportHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowTransportHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowTransportHeader))]
     public class InitializeAntreaTraceflowTransportHeader : PSCmdlet
     {

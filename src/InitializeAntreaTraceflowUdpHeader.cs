@@ -12,19 +12,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Net.Http.Headers;
 
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Exceptions;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpRequest;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpResponse;
 
     using EvteTo.Bindings.Nsx.Policy;
     /// <summary>
     /// Object that represents Antrea Traceflow Udp Header.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "AntreaTraceflowUdpHeader", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "AntreaTraceflowUdpHeader", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.AntreaTraceflowUdpHeader))]
     public class InitializeAntreaTraceflowUdpHeader : PSCmdlet
     {

@@ -12,13 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Net.Http.Headers;
 
     using EvteTo.Binding.OpenApi;
-    using EvteTo.Binding.OpenApi.Runtime;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Exceptions;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpRequest;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol.Client.RestClient.Models.HttpResponse;
 
     using EvteTo.Bindings.Nsx.Policy;
     /// <summary>
@@ -27,7 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <remarks>
     /// Request body containing policy resource pointer
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ApiRequestBody", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ApiRequestBody", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ApiRequestBody))]
     public class InitializeApiRequestBody : PSCmdlet
     {
@@ -88,6 +82,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ResourceTypeSpecified)
             {
                 result.ResourceType = this.ResourceType;
+            }
+            if (this._ResourcePointerSpecified)
+            {
+                result.ResourcePointer = this.ResourcePointer;
             }
 
             // The model's validation decides whether the built request body is accepted.

@@ -413,6 +413,60 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ApiServiceConfig");
             var localObject = new global::EvteTo.Bindings.Nsx.Policy.Model.ApiServiceConfig();
+            if (_ConnectionTimeoutSpecified) {
+                 localObject.ConnectionTimeout = ConnectionTimeout;
+            }
+            if (_DescriptionSpecified) {
+                 localObject.Description = Description;
+            }
+            if (_SelfSpecified) {
+                 localObject.Self = Self;
+            }
+            if (_SessionTimeoutSpecified) {
+                 localObject.SessionTimeout = SessionTimeout;
+            }
+            if (_ClientApiConcurrencyLimitSpecified) {
+                 localObject.ClientApiConcurrencyLimit = ClientApiConcurrencyLimit;
+            }
+            if (_DisplayNameSpecified) {
+                 localObject.DisplayName = DisplayName;
+            }
+            if (_BasicAuthenticationEnabledSpecified) {
+                 localObject.BasicAuthenticationEnabled = BasicAuthenticationEnabled;
+            }
+            if (_CipherSuitesSpecified) {
+                 localObject.CipherSuites = CipherSuites;
+            }
+            if (_TagsSpecified) {
+                 localObject.Tags = Tags;
+            }
+            if (_LockoutImmuneAddressesSpecified) {
+                 localObject.LockoutImmuneAddresses = LockoutImmuneAddresses;
+            }
+            if (_ResourceTypeSpecified) {
+                 localObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                 localObject.Revision = Revision;
+            }
+            if (_CookieBasedAuthenticationEnabledSpecified) {
+                 localObject.CookieBasedAuthenticationEnabled = CookieBasedAuthenticationEnabled;
+            }
+            if (_RedirectHostSpecified) {
+                 localObject.RedirectHost = RedirectHost;
+            }
+            if (_ClientApiRateLimitSpecified) {
+                 localObject.ClientApiRateLimit = ClientApiRateLimit;
+            }
+            if (_GlobalApiConcurrencyLimitSpecified) {
+                 localObject.GlobalApiConcurrencyLimit = GlobalApiConcurrencyLimit;
+            }
+            if (_ProtocolVersionsSpecified) {
+                 localObject.ProtocolVersions = ProtocolVersions;
+            }
+            if (_IdSpecified) {
+                 localObject.Id = Id;
+            }
             // Validation runs through the Resource base type, so the rules come from
             // Resource.Validate as that cast resolves it.
             IEnumerable<IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource) localObject).Validate();

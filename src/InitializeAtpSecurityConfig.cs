@@ -242,6 +242,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AtpSecurityConfig");
             var localObject = new global::EvteTo.Bindings.Nsx.Policy.Model.AtpSecurityConfig();
+            if (_DescriptionSpecified) {
+                 localObject.Description = Description;
+            }
+            if (_SelfSpecified) {
+                 localObject.Self = Self;
+            }
+            if (_FeatureSpecified) {
+                 localObject.Feature = Feature;
+            }
+            if (_DisplayNameSpecified) {
+                 localObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                 localObject.Children = Children;
+            }
+            if (_TagsSpecified) {
+                 localObject.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                 localObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                 localObject.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                 localObject.Id = Id;
+            }
+            if (_PollingIntervalSpecified) {
+                 localObject.PollingInterval = PollingInterval;
+            }
             // Validation is resolved through the Resource base type, so Resource rules decide
             // whether the object is emitted.
             IEnumerable<IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource) localObject).Validate();

@@ -161,6 +161,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AtpSettings");
             
             var result = new EvteTo.Bindings.Nsx.Policy.Model.AtpSettings();
+            if (_DescriptionSpecified) {
+                result.Description = this.Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = this.Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_FeaturesSpecified) {
+                result.Features = this.Features;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = this.Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = this.Id;
+            }
             // Validate returns the model's own rule violations. Both null and an empty sequence
             // count as valid here.
             var validation = result.Validate();

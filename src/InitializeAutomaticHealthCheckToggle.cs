@@ -143,6 +143,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AutomaticHealthCheckToggle");
             
             var result = new EvteTo.Bindings.Nsx.Policy.Model.AutomaticHealthCheckToggle();
+            if (_DescriptionSpecified) {
+                result.Description = this.Description;
+            }
+            if (_EnabledSpecified) {
+                result.Enabled = this.Enabled;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = this.Tags;
+            }
             // Null and empty results from Validate are both treated as valid.
             var validation = result.Validate();
             if (validation != null && validation.Any())

@@ -222,6 +222,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_ResourceTypeSpecified) {
                 result.ResourceType = this.ResourceType;
             }
+            if (_StatusSpecified) {
+                result.Status = this.Status;
+            }
+            if (_ManagedBySpecified) {
+                result.ManagedBy = this.ManagedBy;
+            }
+            if (_ThumbprintSpecified) {
+                result.Thumbprint = this.Thumbprint;
+            }
+            if (_TenantSpecified) {
+                result.Tenant = this.Tenant;
+            }
+            if (_VersionSpecified) {
+                result.Version = this.Version;
+            }
+            if (_UsernameSpecified) {
+                result.Username = this.Username;
+            }
+            if (_CloudSpecified) {
+                result.Cloud = this.Cloud;
+            }
+            if (_IsDefaultCertSpecified) {
+                result.IsDefaultCert = this.IsDefaultCert;
+            }
+            if (_ExpiresAtSpecified) {
+                result.ExpiresAt = this.ExpiresAt;
+            }
+            if (_PasswordSpecified) {
+                result.Password = this.Password;
+            }
+            if (_CertificateSpecified) {
+                result.Certificate = this.Certificate;
+            }
             // Validation sees the object exactly as it will be emitted.
             var validation = result.Validate();
             if (validation != null && validation.Any())

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Clients;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -59,6 +58,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_ResourceTypeSpecified)
             {
                 CreatedObject.ResourceType = (string)ResourceType;
+            }
+            if (_CheckpointsSpecified)
+            {
+                CreatedObject.Checkpoints = (EvteTo.Bindings.Nsx.Policy.Model.CheckpointCounterResult)Checkpoints;
             }
             // Each validation failure is written separately, and then the cmdlet stops without
             // output.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Linq;
 using System.Management.Automation;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Clients;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -139,6 +138,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BaseNetworkAppliance");
             var CreatedObject = new EvteTo.Bindings.Nsx.Policy.Model.BaseNetworkAppliance();
+            if (_DescriptionSpecified)
+            {
+                CreatedObject.Description = (string)Description;
+            }
+            if (_SelfSpecified)
+            {
+                CreatedObject.Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                CreatedObject.DisplayName = (string)DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                CreatedObject.Children = (List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource>)Children;
+            }
+            if (_TagsSpecified)
+            {
+                CreatedObject.Tags = (List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                CreatedObject.ResourceType = (string)ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                CreatedObject.Revision = (int?)Revision;
+            }
+            if (_IdSpecified)
+            {
+                CreatedObject.Id = (string)Id;
+            }
             // Validation runs on the newly constructed object.
             var CreatedObjectValidationResults = CreatedObject.Validate();
             if (CreatedObjectValidationResults != null && CreatedObjectValidationResults.Any())

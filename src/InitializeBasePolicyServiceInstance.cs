@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Initialize.Common;
-using EvteTo.Bindings.Nsx.Policy.Initialize.ArgumentCompleters;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -260,6 +258,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BasePolicyServiceInstance");
 			BasePolicyServiceInstance _basepolicyserviceinstance = new BasePolicyServiceInstance();
+			if (_DescriptionSpecified) {
+				_basepolicyserviceinstance.Description = Description;
+			}
+			if (_SelfSpecified) {
+				_basepolicyserviceinstance.Self = Self;
+			}
+			if (_DisplayNameSpecified) {
+				_basepolicyserviceinstance.DisplayName = DisplayName;
+			}
+			if (_DeploymentModeSpecified) {
+				_basepolicyserviceinstance.DeploymentMode = DeploymentMode;
+			}
+			if (_ChildrenSpecified) {
+				_basepolicyserviceinstance.Children = Children;
+			}
+			if (_TransportTypeSpecified) {
+				_basepolicyserviceinstance.TransportType = TransportType;
+			}
+			if (_TagsSpecified) {
+				_basepolicyserviceinstance.Tags = Tags;
+			}
+			if (_ResourceTypeSpecified) {
+				_basepolicyserviceinstance.ResourceType = ResourceType;
+			}
+			if (_RevisionSpecified) {
+				_basepolicyserviceinstance.Revision = Revision;
+			}
+			if (_IdSpecified) {
+				_basepolicyserviceinstance.Id = Id;
+			}
+			if (_PartnerServiceNameSpecified) {
+				_basepolicyserviceinstance.PartnerServiceName = PartnerServiceName;
+			}
 
 			// The cast makes Validate resolve as declared on Resource, not on any member hidden by
 			// the derived type.

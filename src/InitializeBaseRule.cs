@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Initialize.Common;
-using EvteTo.Bindings.Nsx.Policy.Initialize.ArgumentCompleters;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -501,6 +499,75 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BaseRule");
 			BaseRule _baserule = new BaseRule();
+			if (_DescriptionSpecified) {
+				_baserule.Description = Description;
+			}
+			if (_SelfSpecified) {
+				_baserule.Self = Self;
+			}
+			if (_DirectionSpecified) {
+				_baserule.Direction = Direction;
+			}
+			if (_ServiceEntriesSpecified) {
+				_baserule.ServiceEntries = ServiceEntries;
+			}
+			if (_ProfilesSpecified) {
+				_baserule.Profiles = Profiles;
+			}
+			if (_DisplayNameSpecified) {
+				_baserule.DisplayName = DisplayName;
+			}
+			if (_SequenceNumberSpecified) {
+				_baserule.SequenceNumber = SequenceNumber;
+			}
+			if (_ChildrenSpecified) {
+				_baserule.Children = Children;
+			}
+			if (_DisabledSpecified) {
+				_baserule.Disabled = Disabled;
+			}
+			if (_TagsSpecified) {
+				_baserule.Tags = Tags;
+			}
+			if (_NotesSpecified) {
+				_baserule.Notes = Notes;
+			}
+			if (_LoggedSpecified) {
+				_baserule.Logged = Logged;
+			}
+			if (_DestinationGroupsSpecified) {
+				_baserule.DestinationGroups = DestinationGroups;
+			}
+			if (_ResourceTypeSpecified) {
+				_baserule.ResourceType = ResourceType;
+			}
+			if (_SourcesExcludedSpecified) {
+				_baserule.SourcesExcluded = SourcesExcluded;
+			}
+			if (_DestinationsExcludedSpecified) {
+				_baserule.DestinationsExcluded = DestinationsExcluded;
+			}
+			if (_ServicesSpecified) {
+				_baserule.Services = Services;
+			}
+			if (_RevisionSpecified) {
+				_baserule.Revision = Revision;
+			}
+			if (_ScopeSpecified) {
+				_baserule.Scope = Scope;
+			}
+			if (_SourceGroupsSpecified) {
+				_baserule.SourceGroups = SourceGroups;
+			}
+			if (_IpProtocolSpecified) {
+				_baserule.IpProtocol = IpProtocol;
+			}
+			if (_IdSpecified) {
+				_baserule.Id = Id;
+			}
+			if (_TagSpecified) {
+				_baserule.Tag = Tag;
+			}
 
 			IEnumerable<IValidationResult> validationResults = ((Resource)_baserule).Validate();
 			if (validationResults != null && validationResults.Any()) {

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Initialize.Common;
-using EvteTo.Bindings.Nsx.Policy.Initialize.ArgumentCompleters;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 

@@ -3,8 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Initialize.Common;
-using EvteTo.Bindings.Nsx.Policy.Initialize.ArgumentCompleters;
 using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -236,6 +234,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BaseTier0Interface");
 			BaseTier0Interface _basetier0interface = new BaseTier0Interface();
+			if (_DescriptionSpecified) {
+				_basetier0interface.Description = Description;
+			}
+			if (_DhcpRelayPathSpecified) {
+				_basetier0interface.DhcpRelayPath = DhcpRelayPath;
+			}
+			if (_SelfSpecified) {
+				_basetier0interface.Self = Self;
+			}
+			if (_DisplayNameSpecified) {
+				_basetier0interface.DisplayName = DisplayName;
+			}
+			if (_ChildrenSpecified) {
+				_basetier0interface.Children = Children;
+			}
+			if (_TagsSpecified) {
+				_basetier0interface.Tags = Tags;
+			}
+			if (_ResourceTypeSpecified) {
+				_basetier0interface.ResourceType = ResourceType;
+			}
+			if (_SubnetsSpecified) {
+				_basetier0interface.Subnets = Subnets;
+			}
+			if (_RevisionSpecified) {
+				_basetier0interface.Revision = Revision;
+			}
+			if (_IdSpecified) {
+				_basetier0interface.Id = Id;
+			}
 
 			// Validation may return null; the null check before Any() treats that the same as no
 			// problems.

@@ -196,6 +196,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     {
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BfdProfile");
         EvtetoBindingsNsxPolicy.BfdProfile _BfdProfile = new EvtetoBindingsNsxPolicy.BfdProfile();
+        if (_DescriptionSpecified)
+        {
+            _BfdProfile.Description = Description;
+        }
+        if (_SelfSpecified)
+        {
+            _BfdProfile.Self = Self;
+        }
+        if (_DisplayNameSpecified)
+        {
+            _BfdProfile.DisplayName = DisplayName;
+        }
+        if (_ChildrenSpecified)
+        {
+            _BfdProfile.Children = Children;
+        }
+        if (_TagsSpecified)
+        {
+            _BfdProfile.Tags = Tags;
+        }
+        if (_MultipleSpecified)
+        {
+            _BfdProfile.Multiple = Multiple;
+        }
+        if (_ResourceTypeSpecified)
+        {
+            _BfdProfile.ResourceType = ResourceType;
+        }
+        if (_RevisionSpecified)
+        {
+            _BfdProfile.Revision = Revision;
+        }
+        if (_IdSpecified)
+        {
+            _BfdProfile.Id = Id;
+        }
+        if (_IntervalSpecified)
+        {
+            _BfdProfile.Interval = Interval;
+        }
         // Validate may return null or an empty sequence; both count as success and the object is
         // written.
         var _validationResult = _BfdProfile.Validate();

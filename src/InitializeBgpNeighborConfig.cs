@@ -436,6 +436,98 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     {
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BgpNeighborConfig");
         EvtetoBindingsNsxPolicy.BgpNeighborConfig _BgpNeighborConfig = new EvtetoBindingsNsxPolicy.BgpNeighborConfig();
+        if (_BfdSpecified)
+        {
+            _BgpNeighborConfig.Bfd = Bfd;
+        }
+        if (_DescriptionSpecified)
+        {
+            _BgpNeighborConfig.Description = Description;
+        }
+        if (_SelfSpecified)
+        {
+            _BgpNeighborConfig.Self = Self;
+        }
+        if (_RouteFilteringSpecified)
+        {
+            _BgpNeighborConfig.RouteFiltering = RouteFiltering;
+        }
+        if (_HoldDownTimeSpecified)
+        {
+            _BgpNeighborConfig.HoldDownTime = HoldDownTime;
+        }
+        if (_AllowAsInSpecified)
+        {
+            _BgpNeighborConfig.AllowAsIn = AllowAsIn;
+        }
+        if (_DisplayNameSpecified)
+        {
+            _BgpNeighborConfig.DisplayName = DisplayName;
+        }
+        if (_RemoteAsNumSpecified)
+        {
+            _BgpNeighborConfig.RemoteAsNum = RemoteAsNum;
+        }
+        if (_NeighborAddressSpecified)
+        {
+            _BgpNeighborConfig.NeighborAddress = NeighborAddress;
+        }
+        if (_MaximumHopLimitSpecified)
+        {
+            _BgpNeighborConfig.MaximumHopLimit = MaximumHopLimit;
+        }
+        if (_InRouteFiltersSpecified)
+        {
+            _BgpNeighborConfig.InRouteFilters = InRouteFilters;
+        }
+        if (_ChildrenSpecified)
+        {
+            _BgpNeighborConfig.Children = Children;
+        }
+        if (_TagsSpecified)
+        {
+            _BgpNeighborConfig.Tags = Tags;
+        }
+        if (_PasswordSpecified)
+        {
+            _BgpNeighborConfig.Password = Password;
+        }
+        if (_KeepAliveTimeSpecified)
+        {
+            _BgpNeighborConfig.KeepAliveTime = KeepAliveTime;
+        }
+        if (_GracefulRestartModeSpecified)
+        {
+            _BgpNeighborConfig.GracefulRestartMode = GracefulRestartMode;
+        }
+        if (_EnabledSpecified)
+        {
+            _BgpNeighborConfig.Enabled = Enabled;
+        }
+        if (_ResourceTypeSpecified)
+        {
+            _BgpNeighborConfig.ResourceType = ResourceType;
+        }
+        if (_SourceAddressesSpecified)
+        {
+            _BgpNeighborConfig.SourceAddresses = SourceAddresses;
+        }
+        if (_RevisionSpecified)
+        {
+            _BgpNeighborConfig.Revision = Revision;
+        }
+        if (_OutRouteFiltersSpecified)
+        {
+            _BgpNeighborConfig.OutRouteFilters = OutRouteFilters;
+        }
+        if (_IdSpecified)
+        {
+            _BgpNeighborConfig.Id = Id;
+        }
+        if (_NeighborLocalAsConfigSpecified)
+        {
+            _BgpNeighborConfig.NeighborLocalAsConfig = NeighborLocalAsConfig;
+        }
         // Null or empty validation output is treated as success.
         var _validationResult = _BgpNeighborConfig.Validate();
         if (_validationResult != null && _validationResult.Any())

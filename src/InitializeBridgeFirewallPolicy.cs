@@ -328,6 +328,74 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BridgeFirewallPolicy");
 
             EvteTo.Bindings.Nsx.Policy.Model.BridgeFirewallPolicy varInitializeBridgeFirewallPolicyResult = new EvteTo.Bindings.Nsx.Policy.Model.BridgeFirewallPolicy();
+            if (_StatefulSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Stateful = Stateful;
+            }
+            if (_DescriptionSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Description = Description;
+            }
+            if (_CategorySpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Category = Category;
+            }
+            if (_SelfSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Self = Self;
+            }
+            if (_LockedSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Locked = Locked;
+            }
+            if (_TcpStrictSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.TcpStrict = TcpStrict;
+            }
+            if (_DisplayNameSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Tags = Tags;
+            }
+            if (_CommentsSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Comments = Comments;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.ResourceType = ResourceType;
+            }
+            if (_RulesSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Rules = Rules;
+            }
+            if (_RevisionSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Scope = Scope;
+            }
+            if (_IdSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.Id = Id;
+            }
+            if (_SchedulerPathSpecified)
+            {
+                varInitializeBridgeFirewallPolicyResult.SchedulerPath = SchedulerPath;
+            }
             
             // The cast binds the call to the Validate declared on Resource. Validate results come
             // only from that method.

@@ -221,6 +221,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ByodPolicyServiceInstance");
 
             EvteTo.Bindings.Nsx.Policy.Model.ByodPolicyServiceInstance varInitializeByodPolicyServiceInstanceResult = new EvteTo.Bindings.Nsx.Policy.Model.ByodPolicyServiceInstance();
+            if (_DescriptionSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.DisplayName = DisplayName;
+            }
+            if (_DeploymentModeSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.DeploymentMode = DeploymentMode;
+            }
+            if (_ChildrenSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.Children = Children;
+            }
+            if (_TransportTypeSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.TransportType = TransportType;
+            }
+            if (_TagsSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.Id = Id;
+            }
+            if (_PartnerServiceNameSpecified)
+            {
+                varInitializeByodPolicyServiceInstanceResult.PartnerServiceName = PartnerServiceName;
+            }
             
             // The call is cast to Resource, so the Validate declared on Resource is the one
             // called.

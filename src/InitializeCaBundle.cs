@@ -181,6 +181,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CaBundle");
 
             EvteTo.Bindings.Nsx.Policy.Model.CaBundle varInitializeCaBundleResult = new EvteTo.Bindings.Nsx.Policy.Model.CaBundle();
+            if (_DescriptionSpecified)
+            {
+                varInitializeCaBundleResult.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                varInitializeCaBundleResult.Self = Self;
+            }
+            if (_PemEncodedSpecified)
+            {
+                varInitializeCaBundleResult.PemEncoded = PemEncoded;
+            }
+            if (_DisplayNameSpecified)
+            {
+                varInitializeCaBundleResult.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                varInitializeCaBundleResult.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                varInitializeCaBundleResult.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                varInitializeCaBundleResult.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                varInitializeCaBundleResult.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                varInitializeCaBundleResult.Id = Id;
+            }
             
             // The cast to Resource selects the Validate declared on that type.
             IEnumerable<IValidationResult> allValiations = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)varInitializeCaBundleResult).Validate();

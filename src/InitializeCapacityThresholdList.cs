@@ -165,6 +165,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CapacityThresholdList");
 
             EvteTo.Bindings.Nsx.Policy.Model.CapacityThresholdList varInitializeCapacityThresholdListResult = new EvteTo.Bindings.Nsx.Policy.Model.CapacityThresholdList();
+            if (_DescriptionSpecified)
+            {
+                varInitializeCapacityThresholdListResult.Description = Description;
+            }
+            if (_CapacityThresholdsSpecified)
+            {
+                varInitializeCapacityThresholdListResult.CapacityThresholds = CapacityThresholds;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                varInitializeCapacityThresholdListResult.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                varInitializeCapacityThresholdListResult.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                varInitializeCapacityThresholdListResult.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                varInitializeCapacityThresholdListResult.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                varInitializeCapacityThresholdListResult.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                varInitializeCapacityThresholdListResult.Tags = Tags;
+            }
             
             // The Validate called is the one declared on Resource, because of the cast.
             IEnumerable<IValidationResult> allValiations = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)varInitializeCapacityThresholdListResult).Validate();

@@ -242,6 +242,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // Create Return Object
             var returnObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildCaBundle();
+            if (this._DescriptionSpecified) {
+                returnObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                returnObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                returnObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                returnObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                returnObject.Self = this.Self;
+            }
+            if (this._CaBundleSpecified) {
+                returnObject.CaBundle = this.CaBundle;
+            }
+            if (this._RevisionSpecified) {
+                returnObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                returnObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                returnObject.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                returnObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                returnObject.MarkedForDelete = this.MarkedForDelete;
+            }
 
             // Validate Return Object
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();

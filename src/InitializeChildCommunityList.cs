@@ -4,19 +4,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
-using Evteto.VimAutomation.Interop.V1;
-using Evteto.VimAutomation.Interop.V1.Cis;
-using Evteto.VimAutomation.Interop.V1.ComCis;
-using Evteto.VimAutomation.Interop.V1.ComCommon;
-using Evteto.VimAutomation.Interop.V1.ComServerInfo;
-using Evteto.VimAutomation.Core.Interop.V1;
-using Evteto.VimAutomation.Core.Interop.V1.Inventory;
-using Evteto.VimAutomation.Core.Interop.V1.VSphere;
-using Evteto.VimAutomation.Common.Interop.V1;
-using Evteto.VimAutomation.Sdk.Interop.V1;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Vim;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
@@ -186,6 +174,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The object comes from its parameterless constructor, and Validate below checks that
             // instance.
             var newObj = new EvteTo.Bindings.Nsx.Policy.Model.ChildCommunityList();
+            if (_DescriptionSpecified)
+            {
+                newObj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                newObj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                newObj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                newObj.Self = Self;
+            }
+            if (_CommunityListSpecified)
+            {
+                newObj.CommunityList = CommunityList;
+            }
+            if (_RevisionSpecified)
+            {
+                newObj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                newObj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                newObj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                newObj.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validationResults = newObj.Validate();
             // A null result and an empty result both count as valid.
             if (validationResults != null && validationResults.Any() )

@@ -233,6 +233,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // $DebugPreference.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildComputeClusterIdfwConfiguration");
             var childComputeClusterIdfwConfiguration = new EvteTo.Bindings.Nsx.Policy.Model.ChildComputeClusterIdfwConfiguration();
+            if (this._ComputeClusterIdfwConfigurationSpecified)
+            {
+                childComputeClusterIdfwConfiguration.ComputeClusterIdfwConfiguration = this.ComputeClusterIdfwConfiguration;
+            }
+            if (this._DescriptionSpecified)
+            {
+                childComputeClusterIdfwConfiguration.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                childComputeClusterIdfwConfiguration.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                childComputeClusterIdfwConfiguration.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                childComputeClusterIdfwConfiguration.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                childComputeClusterIdfwConfiguration.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                childComputeClusterIdfwConfiguration.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                childComputeClusterIdfwConfiguration.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                childComputeClusterIdfwConfiguration.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                childComputeClusterIdfwConfiguration.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                childComputeClusterIdfwConfiguration.MarkedForDelete = this.MarkedForDelete;
+            }
 
 
             // The results are enumerated twice, once by Any and once by foreach. Validate must

@@ -229,6 +229,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug text appears only when debug output is on.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildConnectivityPolicy");
             var childConnectivityPolicy = new EvteTo.Bindings.Nsx.Policy.Model.ChildConnectivityPolicy();
+            if (this._DescriptionSpecified)
+            {
+                childConnectivityPolicy.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                childConnectivityPolicy.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                childConnectivityPolicy.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                childConnectivityPolicy.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                childConnectivityPolicy.Self = this.Self;
+            }
+            if (this._ConnectivityPolicySpecified)
+            {
+                childConnectivityPolicy.ConnectivityPolicy = this.ConnectivityPolicy;
+            }
+            if (this._RevisionSpecified)
+            {
+                childConnectivityPolicy.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                childConnectivityPolicy.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                childConnectivityPolicy.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                childConnectivityPolicy.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                childConnectivityPolicy.MarkedForDelete = this.MarkedForDelete;
+            }
 
 
             // The results are enumerated twice, once by Any and once by foreach. Validate must

@@ -228,6 +228,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // This is shown only when debug output is enabled.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildConstraint");
             var childConstraint = new EvteTo.Bindings.Nsx.Policy.Model.ChildConstraint();
+            if (this._DescriptionSpecified)
+            {
+                childConstraint.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                childConstraint.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._ConstraintSpecified)
+            {
+                childConstraint.Constraint = this.Constraint;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                childConstraint.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                childConstraint.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                childConstraint.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                childConstraint.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                childConstraint.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                childConstraint.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                childConstraint.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                childConstraint.MarkedForDelete = this.MarkedForDelete;
+            }
 
 
             // The results are enumerated twice, by Any and by foreach. Validate must return the

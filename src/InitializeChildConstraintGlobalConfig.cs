@@ -227,6 +227,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // This is written only when debug output is enabled.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildConstraintGlobalConfig");
             var childConstraintGlobalConfig = new EvteTo.Bindings.Nsx.Policy.Model.ChildConstraintGlobalConfig();
+            if (this._DescriptionSpecified)
+            {
+                childConstraintGlobalConfig.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                childConstraintGlobalConfig.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                childConstraintGlobalConfig.RequestParameter = this.RequestParameter;
+            }
+            if (this._GlobalConfigSpecified)
+            {
+                childConstraintGlobalConfig.GlobalConfig = this.GlobalConfig;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                childConstraintGlobalConfig.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                childConstraintGlobalConfig.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                childConstraintGlobalConfig.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                childConstraintGlobalConfig.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                childConstraintGlobalConfig.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                childConstraintGlobalConfig.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                childConstraintGlobalConfig.MarkedForDelete = this.MarkedForDelete;
+            }
 
 
             // The results are enumerated twice, by Any and by foreach. Validate must yield the

@@ -229,6 +229,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // This is emitted only when debug output is enabled.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDeploymentZone");
             var childDeploymentZone = new EvteTo.Bindings.Nsx.Policy.Model.ChildDeploymentZone();
+            if (this._DescriptionSpecified)
+            {
+                childDeploymentZone.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                childDeploymentZone.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                childDeploymentZone.RequestParameter = this.RequestParameter;
+            }
+            if (this._DeploymentZoneSpecified)
+            {
+                childDeploymentZone.DeploymentZone = this.DeploymentZone;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                childDeploymentZone.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                childDeploymentZone.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                childDeploymentZone.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                childDeploymentZone.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                childDeploymentZone.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                childDeploymentZone.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                childDeploymentZone.MarkedForDelete = this.MarkedForDelete;
+            }
 
 
             // The results are enumerated twice, by Any and by foreach. Validate must return the

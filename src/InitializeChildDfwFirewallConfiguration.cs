@@ -228,6 +228,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Shown only when debug output is enabled, for example with -Debug.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDfwFirewallConfiguration");
             var resultObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildDfwFirewallConfiguration();
+            if (_DescriptionSpecified) {
+                resultObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                resultObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                resultObject.RequestParameter = RequestParameter;
+            }
+            if (_DfwFirewallConfigurationSpecified) {
+                resultObject.DfwFirewallConfiguration = DfwFirewallConfiguration;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = Id;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                resultObject.MarkedForDelete = MarkedForDelete;
+            }
             // Validation runs before anything is written. An invalid object is never sent down the
             // pipeline.
             var validationResults = resultObject.Validate();

@@ -224,6 +224,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Visible only when debug output is enabled.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDhcpRelayConfig");
             var resultObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildDhcpRelayConfig();
+            if (_DescriptionSpecified) {
+                resultObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                resultObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                resultObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_DhcpRelayConfigSpecified) {
+                resultObject.DhcpRelayConfig = DhcpRelayConfig;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = Id;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                resultObject.MarkedForDelete = MarkedForDelete;
+            }
             var validationResults = resultObject.Validate();
             // A null or empty set of results means the object is valid.
             if (validationResults != null && validationResults.Any()) {

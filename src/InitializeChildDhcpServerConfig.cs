@@ -225,6 +225,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Emitted only when debug output is enabled.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDhcpServerConfig");
             var resultObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildDhcpServerConfig();
+            if (_DescriptionSpecified) {
+                resultObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                resultObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                resultObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_DhcpServerConfigSpecified) {
+                resultObject.DhcpServerConfig = DhcpServerConfig;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = Id;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                resultObject.MarkedForDelete = MarkedForDelete;
+            }
             var validationResults = resultObject.Validate();
             // Treats null and an empty result set alike, as valid.
             if (validationResults != null && validationResults.Any()) {

@@ -224,6 +224,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Shown only when debug output is enabled, for example with -Debug.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDhcpStaticBindingConfig");
             var resultObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildDhcpStaticBindingConfig();
+            if (_DescriptionSpecified) {
+                resultObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                resultObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                resultObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = Self;
+            }
+            if (_DhcpStaticBindingConfigSpecified) {
+                resultObject.DhcpStaticBindingConfig = DhcpStaticBindingConfig;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = Id;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                resultObject.MarkedForDelete = MarkedForDelete;
+            }
             var validationResults = resultObject.Validate();
             // A null or empty result means there is nothing to report.
             if (validationResults != null && validationResults.Any()) {

@@ -227,6 +227,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Written only when debug output is enabled.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDistributedVlanConnection");
             var resultObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildDistributedVlanConnection();
+            if (_DescriptionSpecified) {
+                resultObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                resultObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                resultObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = Self;
+            }
+            if (_DistributedVlanConnectionSpecified) {
+                resultObject.DistributedVlanConnection = DistributedVlanConnection;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = Id;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                resultObject.MarkedForDelete = MarkedForDelete;
+            }
             var validationResults = resultObject.Validate();
             // A null or empty result is treated as valid.
             if (validationResults != null && validationResults.Any()) {

@@ -193,6 +193,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDistributedVxlanConnection");
             var psObject = new ChildDistributedVxlanConnection();
+            if (this._DescriptionSpecified)
+            {
+                psObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                psObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                psObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                psObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                psObject.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                psObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                psObject.DisplayName = this.DisplayName;
+            }
+            if (this._DistributedVxlanConnectionSpecified)
+            {
+                psObject.DistributedVxlanConnection = this.DistributedVxlanConnection;
+            }
+            if (this._IdSpecified)
+            {
+                psObject.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                psObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                psObject.MarkedForDelete = this.MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validationResults = psObject.Validate();
 
             // A null result is treated the same as an empty one, so the object is emitted.

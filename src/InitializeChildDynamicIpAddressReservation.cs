@@ -205,6 +205,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildDynamicIpAddressReservation");
             var _result = new VmModels.ChildDynamicIpAddressReservation();
+            if (_DescriptionSpecified)
+            {
+              _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+              _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+              _result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+              _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+              _result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+              _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+              _result.DisplayName = DisplayName;
+            }
+            if (_DynamicIpAddressReservationSpecified)
+            {
+              _result.DynamicIpAddressReservation = DynamicIpAddressReservation;
+            }
+            if (_IdSpecified)
+            {
+              _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+              _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+              _result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate is called through the Resource base type, so the rules applied are whatever
             // that type's Validate defines for this instance.
             var _validationResult = ((VmModels.Resource)_result).Validate();

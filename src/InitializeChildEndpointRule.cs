@@ -206,6 +206,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildEndpointRule");
             var _result = new VmModels.ChildEndpointRule();
+            if (_DescriptionSpecified)
+            {
+              _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+              _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+              _result.RequestParameter = RequestParameter;
+            }
+            if (_EndpointRuleSpecified)
+            {
+              _result.EndpointRule = EndpointRule;
+            }
+            if (_ResourceTypeSpecified)
+            {
+              _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+              _result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+              _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+              _result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+              _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+              _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+              _result.MarkedForDelete = MarkedForDelete;
+            }
             // Validation runs through the Resource base type on the new instance.
             var _validationResult = ((VmModels.Resource)_result).Validate();
             // The null check must come first, because Any on a null sequence would throw.

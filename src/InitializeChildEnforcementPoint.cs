@@ -203,6 +203,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildEnforcementPoint");
             var _result = new VmModels.ChildEnforcementPoint();
+            if (_DescriptionSpecified)
+            {
+              _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+              _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+              _result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+              _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+              _result.Self = Self;
+            }
+            if (_EnforcementPointSpecified)
+            {
+              _result.EnforcementPoint = EnforcementPoint;
+            }
+            if (_RevisionSpecified)
+            {
+              _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+              _result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+              _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+              _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+              _result.MarkedForDelete = MarkedForDelete;
+            }
             // The cast makes Validate run as defined on Resource for this default-constructed
             // instance.
             var _validationResult = ((VmModels.Resource)_result).Validate();

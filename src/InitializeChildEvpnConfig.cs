@@ -202,6 +202,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildEvpnConfig");
             var _result = new VmModels.ChildEvpnConfig();
+            if (_DescriptionSpecified)
+            {
+              _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+              _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+              _result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+              _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+              _result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+              _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+              _result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+              _result.Id = Id;
+            }
+            if (_EvpnConfigSpecified)
+            {
+              _result.EvpnConfig = EvpnConfig;
+            }
+            if (_TagsSpecified)
+            {
+              _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+              _result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate is invoked through the Resource base type.
             var _validationResult = ((VmModels.Resource)_result).Validate();
             // This guards against a null result before Any enumerates it. Empty means valid.

@@ -355,6 +355,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildGeneralSecurityProfileBindingMap");
             var resultObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildGeneralSecurityProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                resultObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                resultObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                resultObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                resultObject.Self = Self;
+            }
+            if (_GeneralSecurityProfileBindingMapSpecified)
+            {
+                resultObject.GeneralSecurityProfileBindingMap = GeneralSecurityProfileBindingMap;
+            }
+            if (_RevisionSpecified)
+            {
+                resultObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                resultObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                resultObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                resultObject.MarkedForDelete = MarkedForDelete;
+            }
 
             // A null result and an empty result both count as valid and lead straight to output.
             var validationResults = resultObject.Validate();

@@ -175,6 +175,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.{nameof(ChildGlobalConfig)}");
             ChildGlobalConfig resultObject = new ChildGlobalConfig();
+            if (this._DescriptionSpecified) {
+                resultObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                resultObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                resultObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._GlobalConfigSpecified) {
+                resultObject.GlobalConfig = this.GlobalConfig;
+            }
+            if (this._ResourceTypeSpecified) {
+                resultObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                resultObject.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                resultObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                resultObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                resultObject.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                resultObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                resultObject.MarkedForDelete = this.MarkedForDelete;
+            }
                 
             // A null result and an empty sequence both mean there are no problems. The null check
             // keeps Any() from throwing.

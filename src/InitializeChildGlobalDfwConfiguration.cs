@@ -174,6 +174,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.{nameof(ChildGlobalDfwConfiguration)}");
             ChildGlobalDfwConfiguration resultObject = new ChildGlobalDfwConfiguration();
+            if (this._DescriptionSpecified) {
+                resultObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                resultObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                resultObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                resultObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                resultObject.Self = this.Self;
+            }
+            if (this._GlobalDfwConfigurationSpecified) {
+                resultObject.GlobalDfwConfiguration = this.GlobalDfwConfiguration;
+            }
+            if (this._RevisionSpecified) {
+                resultObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                resultObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                resultObject.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                resultObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                resultObject.MarkedForDelete = this.MarkedForDelete;
+            }
                 
             // Validate may return null or an empty sequence. Both count as valid, and the null
             // test must come first so Any() is not called on null.

@@ -158,6 +158,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildGroup");
             ChildGroup result = new ChildGroup();
+            if (this._GroupSpecified)
+            {
+                result.Group = this.Group;
+            }
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // A null result from Validate is treated the same as an empty one: the object counts
             // as valid and is written out.
             IEnumerable<IValidationResult> results = result.Validate();

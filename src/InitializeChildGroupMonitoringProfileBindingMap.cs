@@ -162,6 +162,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildGroupMonitoringProfileBindingMap");
             ChildGroupMonitoringProfileBindingMap result = new ChildGroupMonitoringProfileBindingMap();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._GroupMonitoringProfileBindingMapSpecified)
+            {
+                result.GroupMonitoringProfileBindingMap = this.GroupMonitoringProfileBindingMap;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // Both a null and an empty result mean success. Only a non-empty sequence leads to the
             // error path.
             IEnumerable<IValidationResult> results = result.Validate();

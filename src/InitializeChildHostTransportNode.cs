@@ -157,6 +157,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildHostTransportNode");
             ChildHostTransportNode result = new ChildHostTransportNode();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._HostTransportNodeSpecified)
+            {
+                result.HostTransportNode = this.HostTransportNode;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // A null return from Validate takes the success path, the same as an empty result.
             IEnumerable<IValidationResult> results = result.Validate();
             if (results != null && results.Any())

@@ -156,6 +156,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildHostTransportNodeCollection");
             ChildHostTransportNodeCollection result = new ChildHostTransportNodeCollection();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._HostTransportNodeCollectionSpecified)
+            {
+                result.HostTransportNodeCollection = this.HostTransportNodeCollection;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // The null check makes a null validation result count as success, exactly like an
             // empty one.
             IEnumerable<IValidationResult> results = result.Validate();

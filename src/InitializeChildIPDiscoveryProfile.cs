@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     /// <summary>
-    /// Cmdlet that emits one ChildIPDiscoveryProfile built with its default constructor for each
+    /// Cmdlet that emits one ChildIPDiscoveryProfile built from the bound parameters for each
     /// pipeline record. It never asks for confirmation because ConfirmImpact is None.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ChildIPDiscoveryProfile", ConfirmImpact = ConfirmImpact.None)]
@@ -176,6 +176,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIPDiscoveryProfile");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.ChildIPDiscoveryProfile();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                model.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                model.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_IPDiscoveryProfileSpecified) {
+                model.IPDiscoveryProfile = IPDiscoveryProfile;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                model.MarkedForDelete = MarkedForDelete;
+            }
             // The cast decides which Validate is called. A null return is treated the same as an
             // empty one.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();

@@ -4,8 +4,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     /// <summary>
-    /// Cmdlet that writes a default-constructed ChildIPFIXDFWCollectorProfile to the pipeline for
-    /// each record. ConfirmImpact.None means it never prompts.
+    /// Cmdlet that writes a ChildIPFIXDFWCollectorProfile built from the bound parameters to the
+    /// pipeline for each record. ConfirmImpact.None means it never prompts.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ChildIPFIXDFWCollectorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(new Type[] {typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXDFWCollectorProfile)})]
@@ -176,6 +176,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXDFWCollectorProfile");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXDFWCollectorProfile();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                model.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                model.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_IPFIXDFWCollectorProfileSpecified) {
+                model.IPFIXDFWCollectorProfile = IPFIXDFWCollectorProfile;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                model.MarkedForDelete = MarkedForDelete;
+            }
             // Validate is reached through the Resource type by the cast. If it returns null, that
             // counts as no problems.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();

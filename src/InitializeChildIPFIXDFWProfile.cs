@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     /// <summary>
-    /// Cmdlet that emits a default-constructed ChildIPFIXDFWProfile once per pipeline record. It
+    /// Cmdlet that emits a ChildIPFIXDFWProfile built from the bound parameters once per pipeline record. It
     /// never asks for confirmation because ConfirmImpact is None.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ChildIPFIXDFWProfile", ConfirmImpact = ConfirmImpact.None)]
@@ -176,6 +176,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXDFWProfile");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXDFWProfile();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                model.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                model.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
+            if (_IPFIXDFWProfileSpecified) {
+                model.IPFIXDFWProfile = IPFIXDFWProfile;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                model.MarkedForDelete = MarkedForDelete;
+            }
             // The cast picks Validate as seen through Resource. A null return means no problems.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
             if (validationResults != null && validationResults.Any()) {

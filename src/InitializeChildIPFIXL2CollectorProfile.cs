@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     /// <summary>
-    /// Cmdlet that emits one ChildIPFIXL2CollectorProfile from its default constructor per pipeline
+    /// Cmdlet that emits one ChildIPFIXL2CollectorProfile from the bound parameters per pipeline
     /// record. ConfirmImpact.None means it never prompts.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ChildIPFIXL2CollectorProfile", ConfirmImpact = ConfirmImpact.None)]
@@ -176,6 +176,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXL2CollectorProfile");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXL2CollectorProfile();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                model.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                model.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_IPFIXL2CollectorProfileSpecified) {
+                model.IPFIXL2CollectorProfile = IPFIXL2CollectorProfile;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                model.MarkedForDelete = MarkedForDelete;
+            }
             // The cast decides which Validate runs. A null return is handled as no problems.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
             if (validationResults != null && validationResults.Any()) {

@@ -226,6 +226,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIPFIXL2Profile");
             var model = new bindingsModel.ChildIPFIXL2Profile();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                model.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                model.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_IPFIXL2ProfileSpecified)
+            {
+                model.IPFIXL2Profile = IPFIXL2Profile;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                model.MarkedForDelete = MarkedForDelete;
+            }
 
             // Perform basic bindings validation of output object.
             var validationResult = model.Validate();

@@ -236,6 +236,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new object on every call, so each pipeline record gets its own
             // ChildIPSecVpnService.
             ChildIPSecVpnService childIPSecVpnService = new ChildIPSecVpnService();
+            if (_DescriptionSpecified)
+            {
+                childIPSecVpnService.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                childIPSecVpnService.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                childIPSecVpnService.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                childIPSecVpnService.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                childIPSecVpnService.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                childIPSecVpnService.Revision = Revision;
+            }
+            if (_IPSecVpnServiceSpecified)
+            {
+                childIPSecVpnService.IPSecVpnService = IPSecVpnService;
+            }
+            if (_DisplayNameSpecified)
+            {
+                childIPSecVpnService.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                childIPSecVpnService.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                childIPSecVpnService.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                childIPSecVpnService.MarkedForDelete = MarkedForDelete;
+            }
 
             // The null check below lets Validate return null when there is nothing to report.
             IEnumerable<IValidationResult> Results = childIPSecVpnService.Validate();

@@ -236,6 +236,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new object on every call, so each pipeline record gets its own
             // ChildIPSecVpnSession.
             ChildIPSecVpnSession childIPSecVpnSession = new ChildIPSecVpnSession();
+            if (_DescriptionSpecified)
+            {
+                childIPSecVpnSession.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                childIPSecVpnSession.MarkForOverride = MarkForOverride;
+            }
+            if (_IPSecVpnSessionSpecified)
+            {
+                childIPSecVpnSession.IPSecVpnSession = IPSecVpnSession;
+            }
+            if (_RequestParameterSpecified)
+            {
+                childIPSecVpnSession.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                childIPSecVpnSession.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                childIPSecVpnSession.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                childIPSecVpnSession.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                childIPSecVpnSession.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                childIPSecVpnSession.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                childIPSecVpnSession.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                childIPSecVpnSession.MarkedForDelete = MarkedForDelete;
+            }
 
             // The null check below lets Validate return null when there is nothing to report.
             IEnumerable<IValidationResult> Results = childIPSecVpnSession.Validate();

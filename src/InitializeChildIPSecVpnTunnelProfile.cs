@@ -236,6 +236,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new object on every call, so each pipeline record gets its own
             // ChildIPSecVpnTunnelProfile.
             ChildIPSecVpnTunnelProfile childIPSecVpnTunnelProfile = new ChildIPSecVpnTunnelProfile();
+            if (_DescriptionSpecified)
+            {
+                childIPSecVpnTunnelProfile.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                childIPSecVpnTunnelProfile.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                childIPSecVpnTunnelProfile.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                childIPSecVpnTunnelProfile.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                childIPSecVpnTunnelProfile.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                childIPSecVpnTunnelProfile.Revision = Revision;
+            }
+            if (_IPSecVpnTunnelProfileSpecified)
+            {
+                childIPSecVpnTunnelProfile.IPSecVpnTunnelProfile = IPSecVpnTunnelProfile;
+            }
+            if (_DisplayNameSpecified)
+            {
+                childIPSecVpnTunnelProfile.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                childIPSecVpnTunnelProfile.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                childIPSecVpnTunnelProfile.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                childIPSecVpnTunnelProfile.MarkedForDelete = MarkedForDelete;
+            }
 
             // The null check below lets Validate return null when there is nothing to report.
             IEnumerable<IValidationResult> Results = childIPSecVpnTunnelProfile.Validate();

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Model Class Initialization Cmdlet: ChildIdentityFirewallStore
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdentityFirewallStore", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdentityFirewallStore", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.ChildIdentityFirewallStore))]
     public class InitializeChildIdentityFirewallStore : PSCmdlet
     {
@@ -313,6 +313,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdentityFirewallStore");
             Model.ChildIdentityFirewallStore _result = new Model.ChildIdentityFirewallStore();
+            if (_IdentityFirewallStoreSpecified)
+            {
+                _result.IdentityFirewallStore = IdentityFirewallStore;
+            }
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _result.MarkedForDelete = MarkedForDelete;
+            }
             var _validationResult = _result.Validate();
             // A null result from Validate counts as no errors, the same as an empty one.
             if (_validationResult != null && _validationResult.Any())

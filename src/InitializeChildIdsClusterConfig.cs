@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Model Class Initialization Cmdlet: ChildIdsClusterConfig
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsClusterConfig", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsClusterConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.ChildIdsClusterConfig))]
     public class InitializeChildIdsClusterConfig : PSCmdlet
     {
@@ -308,6 +308,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsClusterConfig");
             Model.ChildIdsClusterConfig _result = new Model.ChildIdsClusterConfig();
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_IdsClusterConfigSpecified)
+            {
+                _result.IdsClusterConfig = IdsClusterConfig;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _result.MarkedForDelete = MarkedForDelete;
+            }
             var _validationResult = _result.Validate();
             // A null result from Validate is treated the same as an empty result, meaning valid.
             if (_validationResult != null && _validationResult.Any())

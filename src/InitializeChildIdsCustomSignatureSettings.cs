@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Model Class Initialization Cmdlet: ChildIdsCustomSignatureSettings
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsCustomSignatureSettings", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsCustomSignatureSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.ChildIdsCustomSignatureSettings))]
     public class InitializeChildIdsCustomSignatureSettings : PSCmdlet
     {
@@ -308,6 +308,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsCustomSignatureSettings");
             Model.ChildIdsCustomSignatureSettings _result = new Model.ChildIdsCustomSignatureSettings();
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_IdsCustomSignatureSettingsSpecified)
+            {
+                _result.IdsCustomSignatureSettings = IdsCustomSignatureSettings;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _result.MarkedForDelete = MarkedForDelete;
+            }
             var _validationResult = _result.Validate();
             // A null validation result counts as no errors.
             if (_validationResult != null && _validationResult.Any())

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Model Class Initialization Cmdlet: ChildIdsGatewayPolicy
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsGatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsGatewayPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.ChildIdsGatewayPolicy))]
     public class InitializeChildIdsGatewayPolicy : PSCmdlet
     {
@@ -305,6 +305,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGatewayPolicy");
             Model.ChildIdsGatewayPolicy _result = new Model.ChildIdsGatewayPolicy();
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _result.RequestParameter = RequestParameter;
+            }
+            if (_IdsGatewayPolicySpecified)
+            {
+                _result.IdsGatewayPolicy = IdsGatewayPolicy;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _result.MarkedForDelete = MarkedForDelete;
+            }
             var _validationResult = _result.Validate();
             // Both a null and an empty validation result let the object through.
             if (_validationResult != null && _validationResult.Any())

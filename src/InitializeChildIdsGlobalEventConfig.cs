@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Model Class Initialization Cmdlet: ChildIdsGlobalEventConfig
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsGlobalEventConfig", ConfirmImpact = ConfirmImpact.None)]
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsGlobalEventConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.ChildIdsGlobalEventConfig))]
     public class InitializeChildIdsGlobalEventConfig : PSCmdlet
     {
@@ -305,6 +305,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsGlobalEventConfig");
             Model.ChildIdsGlobalEventConfig _result = new Model.ChildIdsGlobalEventConfig();
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_IdsGlobalEventConfigSpecified)
+            {
+                _result.IdsGlobalEventConfig = IdsGlobalEventConfig;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _result.MarkedForDelete = MarkedForDelete;
+            }
             var _validationResult = _result.Validate();
             // A null validation result is treated as valid, the same as an empty one.
             if (_validationResult != null && _validationResult.Any())

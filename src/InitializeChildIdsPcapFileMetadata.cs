@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// validator. A failed check writes one error per problem and then stops the command, so
     /// nothing reaches the pipeline.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsPcapFileMetadata",
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsPcapFileMetadata",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsPcapFileMetadata))]
     public class InitializeChildIdsPcapFileMetadata : PSCmdlet
@@ -201,6 +201,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Shown only when -Debug or the debug preference is on.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsPcapFileMetadata");
             ChildIdsPcapFileMetadata result = new ChildIdsPcapFileMetadata();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IdsPcapFileMetadataSpecified)
+            {
+                result.IdsPcapFileMetadata = this.IdsPcapFileMetadata;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // The cast to Resource makes the call go through Resource's Validate, whatever the
             // concrete type declares.
             System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

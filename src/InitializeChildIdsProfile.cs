@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that emits a new ChildIdsProfile. The object goes out only if the Resource validator
     /// reports no failures. Otherwise each failure becomes an error record and the command stops.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsProfile",
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsProfile",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsProfile))]
     public class InitializeChildIdsProfile : PSCmdlet
@@ -201,6 +201,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsProfile");
             ChildIdsProfile result = new ChildIdsProfile();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._IdsProfileSpecified)
+            {
+                result.IdsProfile = this.IdsProfile;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // Calling through the Resource type selects that type's Validate.
             System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
             // Null from the validator is treated as success, like an empty sequence.

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that emits a new ChildIdsSecurityPolicy checked against the Resource validator. Any
     /// validation failure produces one error per item and ends the command without output.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsSecurityPolicy",
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsSecurityPolicy",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsSecurityPolicy))]
     public class InitializeChildIdsSecurityPolicy : PSCmdlet
@@ -199,6 +199,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSecurityPolicy");
             ChildIdsSecurityPolicy result = new ChildIdsSecurityPolicy();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._IdsSecurityPolicySpecified)
+            {
+                result.IdsSecurityPolicy = this.IdsSecurityPolicy;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // Goes through Resource so that type's Validate is the one called.
             System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
             // A null sequence is treated as no failures.

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that emits a new ChildIdsSettings once the Resource validator accepts it. Failures
     /// are each written as errors and then the command is stopped.
     /// </summary>
-    [CmdletAttribute(VerbsCommon.Initialize, "ChildIdsSettings",
+    [CmdletAttribute(VerbsData.Initialize, "ChildIdsSettings",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsSettings))]
     public class InitializeChildIdsSettings : PSCmdlet
@@ -197,6 +197,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSettings");
             ChildIdsSettings result = new ChildIdsSettings();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdsSettingsSpecified)
+            {
+                result.IdsSettings = this.IdsSettings;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // Resource's Validate is selected by the cast.
             System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
             // Null and empty both mean the object passed.

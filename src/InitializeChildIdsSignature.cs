@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 /// Such an object could for example be modified and passed as an input into the <see cref="PatchChildIdsSignature" />.
 /// Info: Represents the IDS Signature Configuration.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ChildIdsSignature")]
+[Cmdlet(VerbsData.Initialize, "ChildIdsSignature")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSignature))]
 public class InitializeChildIdsSignature : PSCmdlet
 {
@@ -138,6 +138,50 @@ ProcessRecord() {
 
     // The object is built with its default constructor, so its required members start out unset.
     var ChildIdsSignature = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSignature();
+    if (_DescriptionSpecified)
+    {
+        ChildIdsSignature.Description = Description;
+    }
+    if (_MarkForOverrideSpecified)
+    {
+        ChildIdsSignature.MarkForOverride = MarkForOverride;
+    }
+    if (_RequestParameterSpecified)
+    {
+        ChildIdsSignature.RequestParameter = RequestParameter;
+    }
+    if (_ResourceTypeSpecified)
+    {
+        ChildIdsSignature.ResourceType = ResourceType;
+    }
+    if (_SelfSpecified)
+    {
+        ChildIdsSignature.Self = Self;
+    }
+    if (_IdsSignatureSpecified)
+    {
+        ChildIdsSignature.IdsSignature = IdsSignature;
+    }
+    if (_RevisionSpecified)
+    {
+        ChildIdsSignature.Revision = Revision;
+    }
+    if (_DisplayNameSpecified)
+    {
+        ChildIdsSignature.DisplayName = DisplayName;
+    }
+    if (_IdSpecified)
+    {
+        ChildIdsSignature.Id = Id;
+    }
+    if (_TagsSpecified)
+    {
+        ChildIdsSignature.Tags = Tags;
+    }
+    if (_MarkedForDeleteSpecified)
+    {
+        ChildIdsSignature.MarkedForDelete = MarkedForDelete;
+    }
                     // The cast makes this call use the Validate of the Resource type, whatever the
                     // concrete model adds.
                     var ChildIdsSignatureValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSignature).Validate();

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 /// Such an object could for example be modified and passed as an input into the <see cref="PatchChildIdsSignatureStatus" />.
 /// Info: Represents the IDS signatures status.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ChildIdsSignatureStatus")]
+[Cmdlet(VerbsData.Initialize, "ChildIdsSignatureStatus")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSignatureStatus))]
 public class InitializeChildIdsSignatureStatus : PSCmdlet
 {
@@ -137,6 +137,50 @@ ProcessRecord() {
 
     // The default constructor leaves the object's required members unset.
     var ChildIdsSignatureStatus = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSignatureStatus();
+    if (_DescriptionSpecified)
+    {
+        ChildIdsSignatureStatus.Description = Description;
+    }
+    if (_MarkForOverrideSpecified)
+    {
+        ChildIdsSignatureStatus.MarkForOverride = MarkForOverride;
+    }
+    if (_RequestParameterSpecified)
+    {
+        ChildIdsSignatureStatus.RequestParameter = RequestParameter;
+    }
+    if (_ResourceTypeSpecified)
+    {
+        ChildIdsSignatureStatus.ResourceType = ResourceType;
+    }
+    if (_SelfSpecified)
+    {
+        ChildIdsSignatureStatus.Self = Self;
+    }
+    if (_RevisionSpecified)
+    {
+        ChildIdsSignatureStatus.Revision = Revision;
+    }
+    if (_IdsSignatureStatusSpecified)
+    {
+        ChildIdsSignatureStatus.IdsSignatureStatus = IdsSignatureStatus;
+    }
+    if (_DisplayNameSpecified)
+    {
+        ChildIdsSignatureStatus.DisplayName = DisplayName;
+    }
+    if (_IdSpecified)
+    {
+        ChildIdsSignatureStatus.Id = Id;
+    }
+    if (_TagsSpecified)
+    {
+        ChildIdsSignatureStatus.Tags = Tags;
+    }
+    if (_MarkedForDeleteSpecified)
+    {
+        ChildIdsSignatureStatus.MarkedForDelete = MarkedForDelete;
+    }
                     // Casting to Resource makes this call use the Resource type's Validate.
                     var ChildIdsSignatureStatusValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSignatureStatus).Validate();
             // A null result is treated the same as an empty one, which means the object passed.

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 /// Such an object could for example be modified and passed as an input into the <see cref="PatchChildIdsSignatureVersion" />.
 /// Info: Represents the IDS Signature version number.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ChildIdsSignatureVersion")]
+[Cmdlet(VerbsData.Initialize, "ChildIdsSignatureVersion")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSignatureVersion))]
 public class InitializeChildIdsSignatureVersion : PSCmdlet
 {
@@ -136,6 +136,50 @@ ProcessRecord() {
 
     // The object comes from the default constructor, so its required members begin unset.
     var ChildIdsSignatureVersion = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSignatureVersion();
+    if (_DescriptionSpecified)
+    {
+        ChildIdsSignatureVersion.Description = Description;
+    }
+    if (_MarkForOverrideSpecified)
+    {
+        ChildIdsSignatureVersion.MarkForOverride = MarkForOverride;
+    }
+    if (_RequestParameterSpecified)
+    {
+        ChildIdsSignatureVersion.RequestParameter = RequestParameter;
+    }
+    if (_ResourceTypeSpecified)
+    {
+        ChildIdsSignatureVersion.ResourceType = ResourceType;
+    }
+    if (_IdsSignatureVersionSpecified)
+    {
+        ChildIdsSignatureVersion.IdsSignatureVersion = IdsSignatureVersion;
+    }
+    if (_SelfSpecified)
+    {
+        ChildIdsSignatureVersion.Self = Self;
+    }
+    if (_RevisionSpecified)
+    {
+        ChildIdsSignatureVersion.Revision = Revision;
+    }
+    if (_DisplayNameSpecified)
+    {
+        ChildIdsSignatureVersion.DisplayName = DisplayName;
+    }
+    if (_IdSpecified)
+    {
+        ChildIdsSignatureVersion.Id = Id;
+    }
+    if (_TagsSpecified)
+    {
+        ChildIdsSignatureVersion.Tags = Tags;
+    }
+    if (_MarkedForDeleteSpecified)
+    {
+        ChildIdsSignatureVersion.MarkedForDelete = MarkedForDelete;
+    }
                     // Validate is called through the Resource type, so the Resource type's checks
                     // are the ones used.
                     var ChildIdsSignatureVersionValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSignatureVersion).Validate();

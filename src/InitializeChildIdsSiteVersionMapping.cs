@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 /// Such an object could for example be modified and passed as an input into the <see cref="PatchChildIdsSiteVersionMapping" />.
 /// Info: IDS Signature Version mapping by Site.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ChildIdsSiteVersionMapping")]
+[Cmdlet(VerbsData.Initialize, "ChildIdsSiteVersionMapping")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSiteVersionMapping))]
 public class InitializeChildIdsSiteVersionMapping : PSCmdlet
 {
@@ -137,6 +137,50 @@ ProcessRecord() {
 
     // The default constructor leaves the required members of the new object unset.
     var ChildIdsSiteVersionMapping = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSiteVersionMapping();
+    if (_DescriptionSpecified)
+    {
+        ChildIdsSiteVersionMapping.Description = Description;
+    }
+    if (_MarkForOverrideSpecified)
+    {
+        ChildIdsSiteVersionMapping.MarkForOverride = MarkForOverride;
+    }
+    if (_RequestParameterSpecified)
+    {
+        ChildIdsSiteVersionMapping.RequestParameter = RequestParameter;
+    }
+    if (_ResourceTypeSpecified)
+    {
+        ChildIdsSiteVersionMapping.ResourceType = ResourceType;
+    }
+    if (_SelfSpecified)
+    {
+        ChildIdsSiteVersionMapping.Self = Self;
+    }
+    if (_IdsSiteVersionMappingSpecified)
+    {
+        ChildIdsSiteVersionMapping.IdsSiteVersionMapping = IdsSiteVersionMapping;
+    }
+    if (_RevisionSpecified)
+    {
+        ChildIdsSiteVersionMapping.Revision = Revision;
+    }
+    if (_DisplayNameSpecified)
+    {
+        ChildIdsSiteVersionMapping.DisplayName = DisplayName;
+    }
+    if (_IdSpecified)
+    {
+        ChildIdsSiteVersionMapping.Id = Id;
+    }
+    if (_TagsSpecified)
+    {
+        ChildIdsSiteVersionMapping.Tags = Tags;
+    }
+    if (_MarkedForDeleteSpecified)
+    {
+        ChildIdsSiteVersionMapping.MarkedForDelete = MarkedForDelete;
+    }
                     // Validate runs through the Resource type, so the Resource type's checks
                     // decide the outcome.
                     var ChildIdsSiteVersionMappingValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSiteVersionMapping).Validate();

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 /// Such an object could for example be modified and passed as an input into the <see cref="PatchChildIdsStandaloneHostConfig" />.
 /// Info: Standalone host Configuration for IDS Signature pre-download.
 /// </summary>
-[Cmdlet(VerbsCommon.Initialize, "ChildIdsStandaloneHostConfig")]
+[Cmdlet(VerbsData.Initialize, "ChildIdsStandaloneHostConfig")]
 [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildIdsStandaloneHostConfig))]
 public class InitializeChildIdsStandaloneHostConfig : PSCmdlet
 {
@@ -137,6 +137,50 @@ ProcessRecord() {
 
     // The default constructor leaves the required members of the new object unset.
     var ChildIdsStandaloneHostConfig = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsStandaloneHostConfig();
+    if (_DescriptionSpecified)
+    {
+        ChildIdsStandaloneHostConfig.Description = Description;
+    }
+    if (_MarkForOverrideSpecified)
+    {
+        ChildIdsStandaloneHostConfig.MarkForOverride = MarkForOverride;
+    }
+    if (_RequestParameterSpecified)
+    {
+        ChildIdsStandaloneHostConfig.RequestParameter = RequestParameter;
+    }
+    if (_ResourceTypeSpecified)
+    {
+        ChildIdsStandaloneHostConfig.ResourceType = ResourceType;
+    }
+    if (_SelfSpecified)
+    {
+        ChildIdsStandaloneHostConfig.Self = Self;
+    }
+    if (_IdsStandaloneHostConfigSpecified)
+    {
+        ChildIdsStandaloneHostConfig.IdsStandaloneHostConfig = IdsStandaloneHostConfig;
+    }
+    if (_RevisionSpecified)
+    {
+        ChildIdsStandaloneHostConfig.Revision = Revision;
+    }
+    if (_DisplayNameSpecified)
+    {
+        ChildIdsStandaloneHostConfig.DisplayName = DisplayName;
+    }
+    if (_IdSpecified)
+    {
+        ChildIdsStandaloneHostConfig.Id = Id;
+    }
+    if (_TagsSpecified)
+    {
+        ChildIdsStandaloneHostConfig.Tags = Tags;
+    }
+    if (_MarkedForDeleteSpecified)
+    {
+        ChildIdsStandaloneHostConfig.MarkedForDelete = MarkedForDelete;
+    }
                     // The cast means the Resource type's Validate is the one that runs.
                     var ChildIdsStandaloneHostConfigValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsStandaloneHostConfig).Validate();
             // A null result and an empty result are both treated as no problems.

@@ -4,7 +4,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
 
     /// <summary>
-    /// Cmdlet that emits one ChildIpAddressPoolSubnet built with its default constructor, once for
+    /// Cmdlet that emits one ChildIpAddressPoolSubnet built from the bound parameters, once for
     /// each pipeline record. ConfirmImpact.None means it never asks for confirmation.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ChildIpAddressPoolSubnet", ConfirmImpact = ConfirmImpact.None)]
@@ -176,6 +176,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIpAddressPoolSubnet");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.ChildIpAddressPoolSubnet();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                model.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                model.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
+            if (_IpAddressPoolSubnetSpecified) {
+                model.IpAddressPoolSubnet = IpAddressPoolSubnet;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                model.MarkedForDelete = MarkedForDelete;
+            }
             // The cast selects the Validate reached through the Resource type. A null result
             // counts as no problems.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();

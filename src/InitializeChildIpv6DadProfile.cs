@@ -236,6 +236,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new object on every call, so each pipeline record gets its own
             // ChildIpv6DadProfile.
             ChildIpv6DadProfile childIpv6DadProfile = new ChildIpv6DadProfile();
+            if (_DescriptionSpecified)
+            {
+                childIpv6DadProfile.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                childIpv6DadProfile.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                childIpv6DadProfile.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                childIpv6DadProfile.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                childIpv6DadProfile.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                childIpv6DadProfile.Revision = Revision;
+            }
+            if (_Ipv6DadProfileSpecified)
+            {
+                childIpv6DadProfile.Ipv6DadProfile = Ipv6DadProfile;
+            }
+            if (_DisplayNameSpecified)
+            {
+                childIpv6DadProfile.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                childIpv6DadProfile.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                childIpv6DadProfile.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                childIpv6DadProfile.MarkedForDelete = MarkedForDelete;
+            }
 
             // The null check below lets Validate return null when there is nothing to report.
             IEnumerable<IValidationResult> Results = childIpv6DadProfile.Validate();

@@ -236,6 +236,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new object on every call, so each pipeline record gets its own
             // ChildIpv6NdraProfile.
             ChildIpv6NdraProfile childIpv6NdraProfile = new ChildIpv6NdraProfile();
+            if (_DescriptionSpecified)
+            {
+                childIpv6NdraProfile.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                childIpv6NdraProfile.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                childIpv6NdraProfile.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                childIpv6NdraProfile.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                childIpv6NdraProfile.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                childIpv6NdraProfile.Revision = Revision;
+            }
+            if (_Ipv6NdraProfileSpecified)
+            {
+                childIpv6NdraProfile.Ipv6NdraProfile = Ipv6NdraProfile;
+            }
+            if (_DisplayNameSpecified)
+            {
+                childIpv6NdraProfile.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                childIpv6NdraProfile.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                childIpv6NdraProfile.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                childIpv6NdraProfile.MarkedForDelete = MarkedForDelete;
+            }
 
             // The null check below lets Validate return null when there is nothing to report.
             IEnumerable<IValidationResult> Results = childIpv6NdraProfile.Validate();

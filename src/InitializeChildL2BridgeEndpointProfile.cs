@@ -1,12 +1,7 @@
 using System.Management.Automation;
 using System.Linq;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Serde.Model;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Serde.Binding;
 using Newtonsoft.Json;
-using EvteTo.Binding.OpenApi.Serde.Json;
-using EvteTo.Binding.OpenApi.Serde;
-using EvteTo.Binding.OpenApi.Model.Contract;
 using EvteTo.Binding.OpenApi.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -124,6 +119,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildL2BridgeEndpointProfile");
             var cmdletOutput = new ChildL2BridgeEndpointProfile();
+            if (_DescriptionSpecified) {
+                cmdletOutput.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                cmdletOutput.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                cmdletOutput.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                cmdletOutput.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                cmdletOutput.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                cmdletOutput.Revision = Revision;
+            }
+            if (_L2BridgeEndpointProfileSpecified) {
+                cmdletOutput.L2BridgeEndpointProfile = L2BridgeEndpointProfile;
+            }
+            if (_DisplayNameSpecified) {
+                cmdletOutput.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                cmdletOutput.Id = Id;
+            }
+            if (_TagsSpecified) {
+                cmdletOutput.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                cmdletOutput.MarkedForDelete = MarkedForDelete;
+            }
             // The cast selects the Resource implementation of Validate.
             var validationResults = ((Resource)cmdletOutput).Validate();
             // A null result and an empty result both count as valid, so either lets the object

@@ -225,6 +225,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildL3VpnContext");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildL3VpnContext();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_L3VpnContextSpecified) {
+                result.L3VpnContext = L3VpnContext;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate creating model
             var validationResults = result.Validate();
             // A null result and an empty result both count as valid, so the object is written in

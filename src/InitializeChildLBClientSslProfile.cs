@@ -206,6 +206,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new instance is built on every call, so each invocation returns its own object.
             var oChildLBClientSslProfile = new Bindings.Nsx.Policy.Model.ChildLBClientSslProfile();
+            if (_DescriptionSpecified)
+            {
+                oChildLBClientSslProfile.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                oChildLBClientSslProfile.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                oChildLBClientSslProfile.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                oChildLBClientSslProfile.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                oChildLBClientSslProfile.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                oChildLBClientSslProfile.Revision = Revision;
+            }
+            if (_LBClientSslProfileSpecified)
+            {
+                oChildLBClientSslProfile.LBClientSslProfile = LBClientSslProfile;
+            }
+            if (_DisplayNameSpecified)
+            {
+                oChildLBClientSslProfile.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                oChildLBClientSslProfile.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                oChildLBClientSslProfile.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                oChildLBClientSslProfile.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource makes the call use the Validate defined for Resource, whatever
             // the derived type declares.

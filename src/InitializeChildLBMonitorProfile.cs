@@ -203,6 +203,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new instance is built for every pipeline record, so piped inputs never share an
             // output object.
             var oChildLBMonitorProfile = new Bindings.Nsx.Policy.Model.ChildLBMonitorProfile();
+            if (_LBMonitorProfileSpecified)
+            {
+                oChildLBMonitorProfile.LBMonitorProfile = LBMonitorProfile;
+            }
+            if (_DescriptionSpecified)
+            {
+                oChildLBMonitorProfile.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                oChildLBMonitorProfile.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                oChildLBMonitorProfile.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                oChildLBMonitorProfile.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                oChildLBMonitorProfile.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                oChildLBMonitorProfile.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                oChildLBMonitorProfile.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                oChildLBMonitorProfile.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                oChildLBMonitorProfile.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                oChildLBMonitorProfile.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource makes the call use the Validate defined for Resource, whatever
             // the derived type declares.

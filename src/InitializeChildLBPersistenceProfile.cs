@@ -205,6 +205,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new instance is built on every call, so each invocation returns its own object.
             var oChildLBPersistenceProfile = new Bindings.Nsx.Policy.Model.ChildLBPersistenceProfile();
+            if (_DescriptionSpecified)
+            {
+                oChildLBPersistenceProfile.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                oChildLBPersistenceProfile.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                oChildLBPersistenceProfile.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                oChildLBPersistenceProfile.ResourceType = ResourceType;
+            }
+            if (_LBPersistenceProfileSpecified)
+            {
+                oChildLBPersistenceProfile.LBPersistenceProfile = LBPersistenceProfile;
+            }
+            if (_SelfSpecified)
+            {
+                oChildLBPersistenceProfile.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                oChildLBPersistenceProfile.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                oChildLBPersistenceProfile.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                oChildLBPersistenceProfile.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                oChildLBPersistenceProfile.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                oChildLBPersistenceProfile.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource makes the call use the Validate defined for Resource, whatever
             // the derived type declares.

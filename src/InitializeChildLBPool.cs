@@ -202,6 +202,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new instance is built on every call, so each invocation returns its own object.
             var oChildLBPool = new Bindings.Nsx.Policy.Model.ChildLBPool();
+            if (_DescriptionSpecified)
+            {
+                oChildLBPool.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                oChildLBPool.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                oChildLBPool.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                oChildLBPool.ResourceType = ResourceType;
+            }
+            if (_LBPoolSpecified)
+            {
+                oChildLBPool.LBPool = LBPool;
+            }
+            if (_SelfSpecified)
+            {
+                oChildLBPool.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                oChildLBPool.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                oChildLBPool.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                oChildLBPool.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                oChildLBPool.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                oChildLBPool.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource makes the call use the Validate defined for Resource, whatever
             // the derived type declares.

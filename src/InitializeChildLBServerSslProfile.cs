@@ -202,6 +202,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new instance is built on every call, so each invocation returns its own object.
             var oChildLBServerSslProfile = new Bindings.Nsx.Policy.Model.ChildLBServerSslProfile();
+            if (_DescriptionSpecified)
+            {
+                oChildLBServerSslProfile.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                oChildLBServerSslProfile.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                oChildLBServerSslProfile.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                oChildLBServerSslProfile.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                oChildLBServerSslProfile.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                oChildLBServerSslProfile.Revision = Revision;
+            }
+            if (_LBServerSslProfileSpecified)
+            {
+                oChildLBServerSslProfile.LBServerSslProfile = LBServerSslProfile;
+            }
+            if (_DisplayNameSpecified)
+            {
+                oChildLBServerSslProfile.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                oChildLBServerSslProfile.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                oChildLBServerSslProfile.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                oChildLBServerSslProfile.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource makes the call use the Validate defined for Resource, whatever
             // the derived type declares.

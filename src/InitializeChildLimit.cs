@@ -176,6 +176,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildLimit");
 
             var newObj = new EvteTo.Bindings.Nsx.Policy.Model.ChildLimit();
+            if (_DescriptionSpecified)
+            {
+                newObj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                newObj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                newObj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                newObj.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                newObj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                newObj.Id = Id;
+            }
+            if (_LimitSpecified)
+            {
+                newObj.Limit = Limit;
+            }
+            if (_TagsSpecified)
+            {
+                newObj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                newObj.MarkedForDelete = MarkedForDelete;
+            }
 
             // Validate the created object.
             var validationResults = newObj.Validate();

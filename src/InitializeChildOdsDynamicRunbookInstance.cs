@@ -143,6 +143,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildOdsDynamicRunbookInstance");
             var _builtChildOdsDynamicRunbookInstance = new ChildOdsDynamicRunbookInstance();
+            if (_OdsDynamicRunbookInstanceSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.OdsDynamicRunbookInstance = OdsDynamicRunbookInstance;
+            }
+            if (_DescriptionSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _builtChildOdsDynamicRunbookInstance.MarkedForDelete = MarkedForDelete;
+            }
 
             var _validationResult = _builtChildOdsDynamicRunbookInstance.Validate();
             // A null result and an empty result both count as valid.

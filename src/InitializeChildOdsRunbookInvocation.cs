@@ -143,6 +143,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildOdsRunbookInvocation");
             var _builtChildOdsRunbookInvocation = new ChildOdsRunbookInvocation();
+            if (_DescriptionSpecified)
+            {
+                _builtChildOdsRunbookInvocation.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _builtChildOdsRunbookInvocation.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _builtChildOdsRunbookInvocation.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _builtChildOdsRunbookInvocation.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _builtChildOdsRunbookInvocation.Self = Self;
+            }
+            if (_OdsRunbookInvocationSpecified)
+            {
+                _builtChildOdsRunbookInvocation.OdsRunbookInvocation = OdsRunbookInvocation;
+            }
+            if (_RevisionSpecified)
+            {
+                _builtChildOdsRunbookInvocation.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _builtChildOdsRunbookInvocation.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _builtChildOdsRunbookInvocation.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _builtChildOdsRunbookInvocation.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _builtChildOdsRunbookInvocation.MarkedForDelete = MarkedForDelete;
+            }
 
             var _validationResult = _builtChildOdsRunbookInvocation.Validate();
             // Both null and an empty sequence are treated as valid.

@@ -144,6 +144,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildOdsRunbookInvocationArtifactBatchRequest");
             var _builtChildOdsRunbookInvocationArtifactBatchRequest = new ChildOdsRunbookInvocationArtifactBatchRequest();
+            if (_DescriptionSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.Self = Self;
+            }
+            if (_OdsRunbookInvocationSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.OdsRunbookInvocation = OdsRunbookInvocation;
+            }
+            if (_RevisionSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _builtChildOdsRunbookInvocationArtifactBatchRequest.MarkedForDelete = MarkedForDelete;
+            }
 
             var _validationResult = _builtChildOdsRunbookInvocationArtifactBatchRequest.Validate();
             // A null or empty validation result means success.

@@ -142,6 +142,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildOpsGlobalConfig");
             var _builtChildOpsGlobalConfig = new ChildOpsGlobalConfig();
+            if (_DescriptionSpecified)
+            {
+                _builtChildOpsGlobalConfig.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _builtChildOpsGlobalConfig.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _builtChildOpsGlobalConfig.RequestParameter = RequestParameter;
+            }
+            if (_GlobalConfigSpecified)
+            {
+                _builtChildOpsGlobalConfig.GlobalConfig = GlobalConfig;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _builtChildOpsGlobalConfig.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _builtChildOpsGlobalConfig.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                _builtChildOpsGlobalConfig.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _builtChildOpsGlobalConfig.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _builtChildOpsGlobalConfig.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _builtChildOpsGlobalConfig.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _builtChildOpsGlobalConfig.MarkedForDelete = MarkedForDelete;
+            }
 
             var _validationResult = _builtChildOpsGlobalConfig.Validate();
             // Both null and empty results pass.

@@ -141,6 +141,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildOrg");
             var _builtChildOrg = new ChildOrg();
+            if (_DescriptionSpecified)
+            {
+                _builtChildOrg.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                _builtChildOrg.MarkForOverride = MarkForOverride;
+            }
+            if (_OrgSpecified)
+            {
+                _builtChildOrg.Org = Org;
+            }
+            if (_RequestParameterSpecified)
+            {
+                _builtChildOrg.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _builtChildOrg.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                _builtChildOrg.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                _builtChildOrg.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _builtChildOrg.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                _builtChildOrg.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                _builtChildOrg.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                _builtChildOrg.MarkedForDelete = MarkedForDelete;
+            }
 
             var _validationResult = _builtChildOrg.Validate();
             // A null or empty result is treated as valid.

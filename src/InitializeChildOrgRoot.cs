@@ -300,6 +300,39 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             // A fresh object is built on every call. Because OrgRoot accepts pipeline input, this
             // runs once per piped object, and each one gets its own instance.
             var requestObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildOrgRoot();
+            if (this._OrgRootSpecified) {
+                requestObject.OrgRoot = this.OrgRoot;
+            }
+            if (this._DescriptionSpecified) {
+                requestObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                requestObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                requestObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                requestObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                requestObject.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                requestObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                requestObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                requestObject.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                requestObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                requestObject.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation runs against this newly built instance before anything reaches the
             // pipeline.
             var validationResult = requestObject.Validate();

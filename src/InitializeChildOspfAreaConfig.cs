@@ -293,6 +293,39 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildOspfAreaConfig");
             // A new instance is created per record, so repeated invocations never share an object.
             var requestObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildOspfAreaConfig();
+            if (this._DescriptionSpecified) {
+                requestObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                requestObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                requestObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                requestObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                requestObject.Self = this.Self;
+            }
+            if (this._OspfAreaConfigSpecified) {
+                requestObject.OspfAreaConfig = this.OspfAreaConfig;
+            }
+            if (this._RevisionSpecified) {
+                requestObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                requestObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                requestObject.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                requestObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                requestObject.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation checks the newly created instance, not the bound parameters.
             var validationResult = requestObject.Validate();
             // Null and empty both mean valid. Output is blocked only by at least one result.

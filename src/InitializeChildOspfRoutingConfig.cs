@@ -289,6 +289,39 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildOspfRoutingConfig");
             // A fresh instance is made for each invocation of ProcessRecord.
             var requestObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildOspfRoutingConfig();
+            if (this._DescriptionSpecified) {
+                requestObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                requestObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                requestObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                requestObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                requestObject.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                requestObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                requestObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                requestObject.Id = this.Id;
+            }
+            if (this._OspfRoutingConfigSpecified) {
+                requestObject.OspfRoutingConfig = this.OspfRoutingConfig;
+            }
+            if (this._TagsSpecified) {
+                requestObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                requestObject.MarkedForDelete = this.MarkedForDelete;
+            }
             // Checks the newly built object before it can be emitted.
             var validationResult = requestObject.Validate();
             // Both null and an empty sequence pass. Any result at all fails the object.

@@ -288,6 +288,39 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyBaseHostSwitchProfile");
             // Each call builds its own instance, so separate invocations never share state.
             var requestObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyBaseHostSwitchProfile();
+            if (this._DescriptionSpecified) {
+                requestObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                requestObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                requestObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._PolicyBaseHostSwitchProfileSpecified) {
+                requestObject.PolicyBaseHostSwitchProfile = this.PolicyBaseHostSwitchProfile;
+            }
+            if (this._ResourceTypeSpecified) {
+                requestObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                requestObject.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                requestObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                requestObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                requestObject.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                requestObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                requestObject.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validates the new object before anything is written to the pipeline.
             var validationResult = requestObject.Validate();
             // A null or empty result means valid. A single result is enough to block output.

@@ -263,6 +263,36 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             // None of this cmdlet's parameters is Mandatory or takes pipeline input, so
             // ProcessRecord runs once per invocation and builds one instance.
             var requestObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource();
+            if (this._DescriptionSpecified) {
+                requestObject.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                requestObject.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                requestObject.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                requestObject.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                requestObject.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                requestObject.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                requestObject.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                requestObject.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                requestObject.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                requestObject.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation runs on the freshly created instance before output.
             var validationResult = requestObject.Validate();
             // Null and empty both pass. Any result stops the object from being written.

@@ -207,6 +207,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyEdgeHighAvailabilityProfile");
             ChildPolicyEdgeHighAvailabilityProfile newObject = new ChildPolicyEdgeHighAvailabilityProfile();
+            if (_DescriptionSpecified)
+            {
+                newObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                newObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                newObject.RequestParameter = RequestParameter;
+            }
+            if (_PolicyEdgeHighAvailabilityProfileSpecified)
+            {
+                newObject.PolicyEdgeHighAvailabilityProfile = PolicyEdgeHighAvailabilityProfile;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                newObject.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                newObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                newObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                newObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                newObject.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast makes the call use the Validate defined for Resource. It returns zero or
             // more failures.

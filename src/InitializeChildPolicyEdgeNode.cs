@@ -204,6 +204,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyEdgeNode");
             ChildPolicyEdgeNode newObject = new ChildPolicyEdgeNode();
+            if (_DescriptionSpecified)
+            {
+                newObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                newObject.MarkForOverride = MarkForOverride;
+            }
+            if (_PolicyEdgeNodeSpecified)
+            {
+                newObject.PolicyEdgeNode = PolicyEdgeNode;
+            }
+            if (_RequestParameterSpecified)
+            {
+                newObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                newObject.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                newObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                newObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                newObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                newObject.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource selects that type's Validate. The result can be null, empty, or
             // contain several failures.

@@ -204,6 +204,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyFailureDomain");
             ChildPolicyFailureDomain newObject = new ChildPolicyFailureDomain();
+            if (_DescriptionSpecified)
+            {
+                newObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                newObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                newObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                newObject.Self = Self;
+            }
+            if (_PolicyFailureDomainSpecified)
+            {
+                newObject.PolicyFailureDomain = PolicyFailureDomain;
+            }
+            if (_RevisionSpecified)
+            {
+                newObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                newObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                newObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                newObject.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource selects that type's Validate, whose result may hold several
             // failures.

@@ -6,7 +6,6 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
     using ModelTypes = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -215,6 +214,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             // A new object is built on every pipeline record, so records never share state.
             ModelTypes.ChildPolicyFirewallCPUMemThresholdsProfileBindingMap result = new ModelTypes.ChildPolicyFirewallCPUMemThresholdsProfileBindingMap();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_PolicyFirewallCPUMemThresholdsProfileBindingMapSpecified) {
+                result.PolicyFirewallCPUMemThresholdsProfileBindingMap = PolicyFirewallCPUMemThresholdsProfileBindingMap;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate returns every rule that fails, and this method relies on that result alone
             // to decide whether to emit.
             IEnumerable<IValidationResult> validationResults = result.Validate();

@@ -6,7 +6,6 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
     using ModelTypes = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -213,9 +212,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // This message shows only when debug output is enabled, for example with -Debug.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyFirewallCpuMemThresholdsProfile");
 
-            // The object comes from its parameterless constructor, so the rules below check its
-            // default state.
             ModelTypes.ChildPolicyFirewallCpuMemThresholdsProfile result = new ModelTypes.ChildPolicyFirewallCpuMemThresholdsProfile();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_PolicyFirewallCpuMemThresholdsProfileSpecified) {
+                result.PolicyFirewallCpuMemThresholdsProfile = PolicyFirewallCpuMemThresholdsProfile;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validationResults = result.Validate();
             // A null result is treated the same as an empty one: no errors and the object is
             // emitted.

@@ -6,7 +6,6 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
     using ModelTypes = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -211,9 +210,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Debug-only trace that names the model type being created.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyFirewallFloodProtectionProfileBindingMap");
 
-            // Built with the parameterless constructor, so validation sees default property
-            // values.
             ModelTypes.ChildPolicyFirewallFloodProtectionProfileBindingMap result = new ModelTypes.ChildPolicyFirewallFloodProtectionProfileBindingMap();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_PolicyFirewallFloodProtectionProfileBindingMapSpecified) {
+                result.PolicyFirewallFloodProtectionProfileBindingMap = PolicyFirewallFloodProtectionProfileBindingMap;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validationResults = result.Validate();
             // Null and empty validation results both lead straight to output.
             if (validationResults != null && validationResults.Any()) {

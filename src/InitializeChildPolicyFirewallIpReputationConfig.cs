@@ -6,7 +6,6 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
     using ModelTypes = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -211,6 +210,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             // A fresh default-constructed object is made for every record processed.
             ModelTypes.ChildPolicyFirewallIpReputationConfig result = new ModelTypes.ChildPolicyFirewallIpReputationConfig();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_PolicyFirewallIpReputationConfigSpecified) {
+                result.PolicyFirewallIpReputationConfig = PolicyFirewallIpReputationConfig;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validationResults = result.Validate();
             // A null validation result counts as passing, the same as an empty sequence.
             if (validationResults != null && validationResults.Any()) {

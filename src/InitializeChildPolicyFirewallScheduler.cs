@@ -6,7 +6,6 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Newtonsoft.Json;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime.Protocol;
     using ModelTypes = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
@@ -209,8 +208,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Debug-stream trace naming the type created.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyFirewallScheduler");
 
-            // Default construction means the rules below judge only the object's initial state.
             ModelTypes.ChildPolicyFirewallScheduler result = new ModelTypes.ChildPolicyFirewallScheduler();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_PolicyFirewallSchedulerSpecified) {
+                result.PolicyFirewallScheduler = PolicyFirewallScheduler;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validationResults = result.Validate();
             // Both null and empty results mean success.
             if (validationResults != null && validationResults.Any()) {

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// None means PowerShell never asks for confirmation, whatever the caller's confirm preference
     /// is.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallSessionTimerProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallSessionTimerProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallSessionTimerProfile))]
     public class InitializeChildPolicyFirewallSessionTimerProfile : PSCmdlet {
 
@@ -184,6 +184,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyFirewallSessionTimerProfile");
             var model = new ChildPolicyFirewallSessionTimerProfile();
+            if (this._DescriptionSpecified) {
+                model.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                model.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                model.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                model.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                model.Self = this.Self;
+            }
+            if (this._PolicyFirewallSessionTimerProfileSpecified) {
+                model.PolicyFirewallSessionTimerProfile = this.PolicyFirewallSessionTimerProfile;
+            }
+            if (this._RevisionSpecified) {
+                model.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                model.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                model.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                model.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation is called through the Resource type. Both a null result and an empty one
             // count as a pass.
             var validationResults = ((Resource)model).Validate();

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Registers Initialize-ChildPolicyFirewallSessionTimerProfileBindingMap. Because ConfirmImpact
     /// is None, the command never asks the user to confirm.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyFirewallSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyFirewallSessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyFirewallSessionTimerProfileBindingMap))]
     public class InitializeChildPolicyFirewallSessionTimerProfileBindingMap : PSCmdlet {
 
@@ -187,6 +187,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyFirewallSessionTimerProfileBindingMap");
             var model = new ChildPolicyFirewallSessionTimerProfileBindingMap();
+            if (this._DescriptionSpecified) {
+                model.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                model.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                model.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                model.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                model.Self = this.Self;
+            }
+            if (this._PolicyFirewallSessionTimerProfileBindingMapSpecified) {
+                model.PolicyFirewallSessionTimerProfileBindingMap = this.PolicyFirewallSessionTimerProfileBindingMap;
+            }
+            if (this._RevisionSpecified) {
+                model.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                model.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                model.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                model.MarkedForDelete = this.MarkedForDelete;
+            }
             // Rules are checked through the Resource type. A null result or a result with no
             // entries means the object is valid.
             var validationResults = ((Resource)model).Validate();

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Registers Initialize-ChildPolicyHighPerformanceHostSwitchProfile. With ConfirmImpact None,
     /// the command never shows a confirmation prompt.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyHighPerformanceHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyHighPerformanceHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyHighPerformanceHostSwitchProfile))]
     public class InitializeChildPolicyHighPerformanceHostSwitchProfile : PSCmdlet {
 
@@ -186,6 +186,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyHighPerformanceHostSwitchProfile");
             var model = new ChildPolicyHighPerformanceHostSwitchProfile();
+            if (this._DescriptionSpecified) {
+                model.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                model.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                model.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                model.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                model.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                model.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                model.Id = this.Id;
+            }
+            if (this._PolicyHighPerformanceHostSwitchProfileSpecified) {
+                model.PolicyHighPerformanceHostSwitchProfile = this.PolicyHighPerformanceHostSwitchProfile;
+            }
+            if (this._TagsSpecified) {
+                model.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                model.MarkedForDelete = this.MarkedForDelete;
+            }
             // The check goes through the Resource type's Validate. The code treats null and empty
             // alike as "no broken rules".
             var validationResults = ((Resource)model).Validate();

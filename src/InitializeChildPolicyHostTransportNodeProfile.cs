@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Registers Initialize-ChildPolicyHostTransportNodeProfile. ConfirmImpact None keeps it from
     /// ever asking for confirmation.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyHostTransportNodeProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyHostTransportNodeProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyHostTransportNodeProfile))]
     public class InitializeChildPolicyHostTransportNodeProfile : PSCmdlet {
 
@@ -185,6 +185,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyHostTransportNodeProfile");
             var model = new ChildPolicyHostTransportNodeProfile();
+            if (this._DescriptionSpecified) {
+                model.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                model.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                model.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                model.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                model.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                model.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._PolicyHostTransportNodeProfileSpecified) {
+                model.PolicyHostTransportNodeProfile = this.PolicyHostTransportNodeProfile;
+            }
+            if (this._IdSpecified) {
+                model.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                model.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                model.MarkedForDelete = this.MarkedForDelete;
+            }
             // The object is validated as a Resource. A null or empty collection of results lets it
             // through.
             var validationResults = ((Resource)model).Validate();

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Registers Initialize-ChildPolicyIgmpProfile. The command never asks for confirmation,
     /// because ConfirmImpact is None.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildPolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildPolicyIgmpProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildPolicyIgmpProfile))]
     public class InitializeChildPolicyIgmpProfile : PSCmdlet {
 
@@ -185,6 +185,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyIgmpProfile");
             var model = new ChildPolicyIgmpProfile();
+            if (this._DescriptionSpecified) {
+                model.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                model.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                model.RequestParameter = this.RequestParameter;
+            }
+            if (this._PolicyIgmpProfileSpecified) {
+                model.PolicyIgmpProfile = this.PolicyIgmpProfile;
+            }
+            if (this._ResourceTypeSpecified) {
+                model.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                model.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                model.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                model.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                model.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                model.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validate is reached through the Resource type. A null or empty result is taken as
             // success.
             var validationResults = ((Resource)model).Validate();

@@ -4,8 +4,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Linq;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.OpenApi;
-using EvteTo.VimAutomation.Sdk.Types.V1.OpenApi.Context;
 using System.Collections.Generic;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
@@ -116,6 +114,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyMulticastConfig");
             
             EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyMulticastConfig result = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyMulticastConfig();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_PolicyMulticastConfigSpecified) {
+                result.PolicyMulticastConfig = PolicyMulticastConfig;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> results = result.Validate();
             // A validator returning null is treated as success, the same as an empty sequence.
             if (results != null && results.Any()) {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Builds a ChildPolicySIExcludeList, checks it with the model's own validation and writes it
-    /// to the pipeline; the bound parameters are stored but never copied into the object.
+    /// to the pipeline.
     /// </summary>
     [Cmdlet("Initialize", "ChildPolicySIExcludeList", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicySIExcludeList))]
@@ -72,8 +72,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public int Revision { get { return _Revision; } set { _Revision = value; _RevisionSpecified = true; } }
 
         /// <summary>
-        /// PowerShell refuses to run the command without this value, yet the built object is still
-        /// created empty.
+        /// PowerShell refuses to run the command without this value.
         /// </summary>
         [Parameter(Mandatory = true)]
         public EvteTo.Bindings.Nsx.Policy.Model.PolicySIExcludeList PolicySIExcludeList { get { return _PolicySIExcludeList; } set { _PolicySIExcludeList = value; _PolicySIExcludeListSpecified = true; } }
@@ -95,6 +94,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicySIExcludeList");
             var converted = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicySIExcludeList();
+            if (_DescriptionSpecified)
+            {
+                converted.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                converted.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                converted.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                converted.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                converted.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                converted.Revision = Revision;
+            }
+            if (_PolicySIExcludeListSpecified)
+            {
+                converted.PolicySIExcludeList = PolicySIExcludeList;
+            }
+            if (_DisplayNameSpecified)
+            {
+                converted.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                converted.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                converted.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                converted.MarkedForDelete = MarkedForDelete;
+            }
             // Validation goes through the Resource view of the object, so only the rules exposed
             // there are checked.
             IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();

@@ -2,8 +2,6 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
-using VapiAttr = EvteTo.VimAutomation.Sdk.Interop.V1.Binding.AttributeAttribute;
-using VapiObject = EvteTo.VimAutomation.Sdk.Interop.V1.Binding.VapiStruct;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Net.Http;
 using EvteTo.Sdk.Nsx.Policy;
@@ -223,6 +221,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // This shows only with -Debug or when $DebugPreference allows debug output.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyServiceProfile");
             var StructValue = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyServiceProfile();
+            if (_DescriptionSpecified)
+            {
+                StructValue.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                StructValue.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                StructValue.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                StructValue.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                StructValue.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                StructValue.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                StructValue.DisplayName = DisplayName;
+            }
+            if (_PolicyServiceProfileSpecified)
+            {
+                StructValue.PolicyServiceProfile = PolicyServiceProfile;
+            }
+            if (_IdSpecified)
+            {
+                StructValue.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                StructValue.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                StructValue.MarkedForDelete = MarkedForDelete;
+            }
             // Validate may return null or an empty set when there are no errors. Both cases fall
             // through to output.
             var errors = StructValue.Validate();

@@ -9,8 +9,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Builds a ChildPolicyTransportZone, validates it and writes it out; the parameters are taken
-    /// but not placed in the object.
+    /// Builds a ChildPolicyTransportZone, validates it and writes it out.
     /// </summary>
     [Cmdlet("Initialize", "ChildPolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTransportZone))]
@@ -60,8 +59,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public bool MarkForOverride { get { return _MarkForOverride; } set { _MarkForOverride = value; _MarkForOverrideSpecified = true; } }
 
         /// <summary>
-        /// PowerShell rejects the call when this is missing, although the object built below does
-        /// not use it.
+        /// PowerShell rejects the call when this is missing.
         /// </summary>
         [Parameter(Mandatory = true)]
         public EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZone PolicyTransportZone { get { return _PolicyTransportZone; } set { _PolicyTransportZone = value; _PolicyTransportZoneSpecified = true; } }
@@ -95,6 +93,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTransportZone");
             var converted = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTransportZone();
+            if (_DescriptionSpecified)
+            {
+                converted.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                converted.MarkForOverride = MarkForOverride;
+            }
+            if (_PolicyTransportZoneSpecified)
+            {
+                converted.PolicyTransportZone = PolicyTransportZone;
+            }
+            if (_RequestParameterSpecified)
+            {
+                converted.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                converted.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                converted.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                converted.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                converted.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                converted.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                converted.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                converted.MarkedForDelete = MarkedForDelete;
+            }
             // Validation runs through the Resource view of the object, so only the checks exposed
             // there take part.
             IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();

@@ -95,6 +95,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTransportZoneProfile");
             var converted = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTransportZoneProfile();
+            if (_DescriptionSpecified)
+            {
+                converted.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                converted.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                converted.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                converted.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                converted.Self = Self;
+            }
+            if (_PolicyTransportZoneProfileSpecified)
+            {
+                converted.PolicyTransportZoneProfile = PolicyTransportZoneProfile;
+            }
+            if (_RevisionSpecified)
+            {
+                converted.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                converted.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                converted.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                converted.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                converted.MarkedForDelete = MarkedForDelete;
+            }
             // The check is made through the Resource view of the object, so only the rules
             // available there run.
             IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();

@@ -9,8 +9,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Builds a ChildPolicyUplinkHostSwitchProfile, validates it and writes it out; the parameter
-    /// values are stored but not copied into the object.
+    /// Builds a ChildPolicyUplinkHostSwitchProfile, validates it and writes it out.
     /// </summary>
     [Cmdlet("Initialize", "ChildPolicyUplinkHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyUplinkHostSwitchProfile))]
@@ -78,8 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public String Id { get { return _Id; } set { _Id = value; _IdSpecified = true; } }
 
         /// <summary>
-        /// PowerShell will not run the command without this, even though the object built below
-        /// does not use it.
+        /// PowerShell will not run the command without this.
         /// </summary>
         [Parameter(Mandatory = true)]
         public EvteTo.Bindings.Nsx.Policy.Model.PolicyUplinkHostSwitchProfile PolicyUplinkHostSwitchProfile { get { return _PolicyUplinkHostSwitchProfile; } set { _PolicyUplinkHostSwitchProfile = value; _PolicyUplinkHostSwitchProfileSpecified = true; } }
@@ -95,6 +93,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyUplinkHostSwitchProfile");
             var converted = new EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyUplinkHostSwitchProfile();
+            if (_DescriptionSpecified)
+            {
+                converted.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                converted.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                converted.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                converted.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                converted.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                converted.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                converted.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                converted.Id = Id;
+            }
+            if (_PolicyUplinkHostSwitchProfileSpecified)
+            {
+                converted.PolicyUplinkHostSwitchProfile = PolicyUplinkHostSwitchProfile;
+            }
+            if (_TagsSpecified)
+            {
+                converted.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                converted.MarkedForDelete = MarkedForDelete;
+            }
             // The Resource view of the object does the checking, so only the rules reachable
             // through it apply.
             IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();

@@ -1,7 +1,5 @@
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.Sdk.Nsx.Policy.Initialize.ArgumentCompleter;
-using EvteTo.Sdk.Nsx.Policy.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Linq;
@@ -127,6 +125,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildPortQoSProfileBindingMap");
 
             var o = new ChildPortQoSProfileBindingMap();
+            if (this._PortQoSProfileBindingMapSpecified)
+            {
+                o.PortQoSProfileBindingMap = this.PortQoSProfileBindingMap;
+            }
+            if (this._DescriptionSpecified)
+            {
+                o.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                o.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                o.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                o.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                o.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                o.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                o.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                o.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                o.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                o.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validation passes when the result is either null or empty.
             IEnumerable<IValidationResult> validationResults = o.Validate();
             if (validationResults != null && validationResults.Any())

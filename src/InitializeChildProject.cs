@@ -218,9 +218,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildProject");
-            // The result comes from the parameterless constructor, so Validate below checks the
-            // object in its default state.
             var result = new ChildProject();
+            if(_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if(_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if(_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified) {
+                result.Self = Self;
+            }
+            if(_ProjectSpecified) {
+                result.Project = Project;
+            }
+            if(_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if(_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if(_IdSpecified) {
+                result.Id = Id;
+            }
+            if(_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // An empty list or null both mean the object passed validation. The null check keeps
             // Any() from throwing on a null result.
             var validationResultList = result.Validate();

@@ -216,9 +216,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildProjectIpAddressAllocation");
-            // The result is built with the parameterless constructor, so the check below runs
-            // against its default state.
             var result = new ChildProjectIpAddressAllocation();
+            if(_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if(_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if(_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified) {
+                result.Self = Self;
+            }
+            if(_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if(_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if(_ProjectIpAddressAllocationSpecified) {
+                result.ProjectIpAddressAllocation = ProjectIpAddressAllocation;
+            }
+            if(_IdSpecified) {
+                result.Id = Id;
+            }
+            if(_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             var validationResultList = result.Validate();
             // Validate returning null or an empty list both count as success. The null test keeps
             // Any() from throwing.

@@ -216,9 +216,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildProjectRouteFilter");
-            // The object is built from its default constructor, and that default state is what
-            // Validate examines.
             var result = new ChildProjectRouteFilter();
+            if(_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if(_ProjectRouteFilterSpecified) {
+                result.ProjectRouteFilter = ProjectRouteFilter;
+            }
+            if(_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if(_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified) {
+                result.Self = Self;
+            }
+            if(_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if(_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if(_IdSpecified) {
+                result.Id = Id;
+            }
+            if(_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             var validationResultList = result.Validate();
             // Both a null list and an empty list count as valid. The null guard protects the Any()
             // call.

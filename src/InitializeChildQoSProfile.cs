@@ -218,8 +218,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildQoSProfile");
-            // The parameterless constructor fixes the state that validation checks.
             var result = new ChildQoSProfile();
+            if(_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if(_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if(_QoSProfileSpecified) {
+                result.QoSProfile = QoSProfile;
+            }
+            if(_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified) {
+                result.Self = Self;
+            }
+            if(_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if(_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if(_IdSpecified) {
+                result.Id = Id;
+            }
+            if(_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             var validationResultList = result.Validate();
             // Null and empty results both mean valid. Checking for null first keeps Any() from
             // throwing.

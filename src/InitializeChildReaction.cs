@@ -216,9 +216,40 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildReaction");
-            // Validation is applied to the object exactly as the parameterless constructor leaves
-            // it.
             var result = new ChildReaction();
+            if(_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if(_MarkForOverrideSpecified) {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if(_RequestParameterSpecified) {
+                result.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified) {
+                result.Self = Self;
+            }
+            if(_ReactionSpecified) {
+                result.Reaction = Reaction;
+            }
+            if(_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if(_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if(_IdSpecified) {
+                result.Id = Id;
+            }
+            if(_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified) {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             var validationResultList = result.Validate();
             // A null or empty list means no validation errors. The null test guards the Any()
             // call.

@@ -163,6 +163,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRouteController");
             var c = new ChildRouteController();
+            if (_DescriptionSpecified) {
+                c.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                c.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                c.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                c.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                c.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                c.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                c.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                c.Id = Id;
+            }
+            if (_RouteControllerSpecified) {
+                c.RouteController = RouteController;
+            }
+            if (_TagsSpecified) {
+                c.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                c.MarkedForDelete = MarkedForDelete;
+            }
             // A null result and an empty result both mean the object passed validation.
             var validationResult = c.Validate();
 

@@ -164,6 +164,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRouteControllerBgpNeighborConfig");
             var c = new ChildRouteControllerBgpNeighborConfig();
+            if (_DescriptionSpecified) {
+                c.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                c.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                c.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                c.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                c.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                c.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                c.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                c.Id = Id;
+            }
+            if (_RouteControllerBgpNeighborConfigSpecified) {
+                c.RouteControllerBgpNeighborConfig = RouteControllerBgpNeighborConfig;
+            }
+            if (_TagsSpecified) {
+                c.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                c.MarkedForDelete = MarkedForDelete;
+            }
             // Validate may return null or an empty sequence. Both are treated as success.
             var validationResult = c.Validate();
 

@@ -164,6 +164,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRouteControllerBgpRoutingConfig");
             var c = new ChildRouteControllerBgpRoutingConfig();
+            if (_DescriptionSpecified) {
+                c.Description = Description;
+            }
+            if (_RouteControllerBgpRoutingConfigSpecified) {
+                c.RouteControllerBgpRoutingConfig = RouteControllerBgpRoutingConfig;
+            }
+            if (_MarkForOverrideSpecified) {
+                c.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                c.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                c.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                c.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                c.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                c.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                c.Id = Id;
+            }
+            if (_TagsSpecified) {
+                c.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                c.MarkedForDelete = MarkedForDelete;
+            }
             // Treats both null and an empty result as valid, so either way the object is emitted.
             var validationResult = c.Validate();
 

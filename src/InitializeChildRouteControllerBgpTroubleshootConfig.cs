@@ -162,6 +162,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRouteControllerBgpTroubleshootConfig");
             var c = new ChildRouteControllerBgpTroubleshootConfig();
+            if (_DescriptionSpecified) {
+                c.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                c.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                c.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                c.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                c.Self = Self;
+            }
+            if (_ChildBgpTroubleshootConfigSpecified) {
+                c.ChildBgpTroubleshootConfig = ChildBgpTroubleshootConfig;
+            }
+            if (_RevisionSpecified) {
+                c.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                c.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                c.Id = Id;
+            }
+            if (_TagsSpecified) {
+                c.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                c.MarkedForDelete = MarkedForDelete;
+            }
             // Success is either a null result or an empty one.
             var validationResult = c.Validate();
 

@@ -162,6 +162,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRouteControllerInterface");
             var c = new ChildRouteControllerInterface();
+            if (_DescriptionSpecified) {
+                c.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                c.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                c.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                c.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                c.Self = Self;
+            }
+            if (_RouteControllerInterfaceSpecified) {
+                c.RouteControllerInterface = RouteControllerInterface;
+            }
+            if (_RevisionSpecified) {
+                c.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                c.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                c.Id = Id;
+            }
+            if (_TagsSpecified) {
+                c.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                c.MarkedForDelete = MarkedForDelete;
+            }
             // Null and empty results are both accepted as passing validation.
             var validationResult = c.Validate();
 

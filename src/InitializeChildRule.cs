@@ -148,6 +148,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildRule");
             var obj = new ChildRule();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_RuleSpecified)
+            {
+                obj.Rule = Rule;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = MarkedForDelete;
+            }
             // Validate may return null or an empty sequence; both count as a pass, so the object
             // is written out.
             var validationResults = obj.Validate();

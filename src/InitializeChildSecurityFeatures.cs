@@ -148,6 +148,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSecurityFeatures");
             var obj = new ChildSecurityFeatures();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_SecurityFeaturesSpecified)
+            {
+                obj.SecurityFeatures = SecurityFeatures;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = MarkedForDelete;
+            }
             // A null or empty result from Validate is treated as success and lets the object
             // through to the output.
             var validationResults = obj.Validate();

@@ -147,6 +147,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSecurityPolicy");
             var obj = new ChildSecurityPolicy();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_SecurityPolicySpecified)
+            {
+                obj.SecurityPolicy = SecurityPolicy;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = MarkedForDelete;
+            }
             // Treats both a null and an empty validation result as a pass before writing the
             // object.
             var validationResults = obj.Validate();

@@ -148,6 +148,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSecurityPolicyContainerCluster");
             var obj = new ChildSecurityPolicyContainerCluster();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_SecurityPolicyContainerClusterSpecified)
+            {
+                obj.SecurityPolicyContainerCluster = SecurityPolicyContainerCluster;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = MarkedForDelete;
+            }
             // Validation passes when the result is null or has no entries; only then is the object
             // written.
             var validationResults = obj.Validate();

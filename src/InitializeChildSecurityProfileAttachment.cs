@@ -148,6 +148,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSecurityProfileAttachment");
             var obj = new ChildSecurityProfileAttachment();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_SecurityProfileAttachmentSpecified)
+            {
+                obj.SecurityProfileAttachment = SecurityProfileAttachment;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = MarkedForDelete;
+            }
             // Either a null or an empty result from Validate counts as valid and lets the object
             // be written.
             var validationResults = obj.Validate();

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// PowerShell cmdlet that builds a ChildSecurityStrategy wrapper from its parameters, validates
     /// it and writes it to the pipeline; nothing is sent anywhere, so ConfirmImpact is None.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSecurityStrategy", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSecurityStrategy", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildSecurityStrategy))]
     public class InitializeChildSecurityStrategy : PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// PowerShell cmdlet that builds a ChildSegment wrapper around a required Segment, validates it
     /// and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegment", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegment", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildSegment))]
     public class InitializeChildSegment : PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// PowerShell cmdlet that wraps a SegmentConnectionBindingMap in a
     /// ChildSegmentConnectionBindingMap, validates it and writes the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentConnectionBindingMap", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentConnectionBindingMap", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentConnectionBindingMap))]
     public class InitializeChildSegmentConnectionBindingMap : PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// PowerShell cmdlet that wraps a SegmentDiscoveryProfileBindingMap in a
     /// ChildSegmentDiscoveryProfileBindingMap, validates it and writes the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentDiscoveryProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentDiscoveryProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentDiscoveryProfileBindingMap))]
     public class InitializeChildSegmentDiscoveryProfileBindingMap : PSCmdlet 
     {

@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// PowerShell cmdlet that wraps a required SegmentMonitoringProfileBindingMap in a
     /// ChildSegmentMonitoringProfileBindingMap, validates it and writes the result.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSegmentMonitoringProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSegmentMonitoringProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentMonitoringProfileBindingMap))]
     public class InitializeChildSegmentMonitoringProfileBindingMap : PSCmdlet 
     {

@@ -3,13 +3,8 @@ using Task = System.Threading.Tasks.Task;
 using UriBuilder = System.UriBuilder;
 using Path = System.IO.Path;
 
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1;
 using PSCmdlet = System.Management.Automation.PSCmdlet;
 using CmdLet = System.Management.Automation.CmdletAttribute;
-using Parameter = System.Management.Automation.ParameterAttribute;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -18,26 +13,8 @@ using System.Net.Http.Headers;
 using System.Management.Automation;
 
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.SecuritySchemes;
-using EvteTo.Binding.OpenApi.Model.Documentation;
-using EvteTo.Binding.OpenApi.Model.Execution;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Results;
-using EvteTo.Vcf.Sso.Types.V1.Model;
-using EvteTo.Vcf.Sso.Types.V1.Server;
-using EvteTo.Vcf.Sso.Types.V1.Environment;
-using EvteTo.Vcf.Sso.Types.V1.Axis2;
-using EvteTo.Vcf.Sso.Types.V1.Config;
-using EvteTo.Vcf.Sso.Types.V1.ServiceContext.Axis2;
-using EvteTo.Vcf.Sso.Types.V1;
-using EvteTo.Vcf.Sso.Types.V1.ServiceContext.Rest;
-using EvteTo.Vcf.Sso.Interop.V1;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10Ps;
-using EvteTo.VimAutomation.Common.Interop.V1;
-using EvteTo.VimAutomation.Common.Types.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Bindings.Nsx.Policy.Model;
@@ -46,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <remarks>Input is provided entirely using the parameters of this cmdlet.</remarks>
 
     [CmdLet(
-        VerbsCommon.Initialize, "ChildShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)
+        VerbsData.Initialize, "ChildShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)
     ]
     [System.Management.Automation.OutputTypeAttribute(
         typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildShaDynamicPlugin)
@@ -223,9 +200,52 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildShaDynamicPlugin");
 
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.ChildShaDynamicPlugin();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                obj.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                obj.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_ShaPluginProfileSpecified)
+            {
+                obj.ShaPluginProfile = ShaPluginProfile;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                obj.MarkedForDelete = MarkedForDelete;
+            }
             
-            // Validates the object exactly as constructed on the previous line. A null return is
-            // handled like an empty one.
+            // A null return is handled like an empty one.
             var validationResults = obj.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // All results are emitted before stopping, so multiple problems are reported

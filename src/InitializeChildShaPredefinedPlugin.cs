@@ -155,6 +155,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new record is created on each call, so one call never shares an instance with
             // another.
             ChildShaPredefinedPlugin result = new ChildShaPredefinedPlugin();
+            if (this._DescriptionSpecified) {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                result.Self = this.Self;
+            }
+            if (this._ShaPluginProfileSpecified) {
+                result.ShaPluginProfile = this.ShaPluginProfile;
+            }
+            if (this._RevisionSpecified) {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // The cast selects the Resource-level Validate. A null or empty result counts as
             // valid.
             var e = ((Resource)result).Validate();

@@ -154,6 +154,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildShare");
             ChildShare result = new ChildShare();
+            if (this._DescriptionSpecified) {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified) {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified) {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified) {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified) {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                result.Id = this.Id;
+            }
+            if (this._ShareSpecified) {
+                result.Share = this.Share;
+            }
+            if (this._TagsSpecified) {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified) {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // Validate is called through the Resource type. A null or empty result means the
             // record is accepted.
             var e = ((Resource)result).Validate();

@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
-    using EvteTo.Bindings.Nsx.Policy.Fluent;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System;
@@ -134,6 +133,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSiteToElsServerMapping");
             EvteTo.Bindings.Nsx.Policy.Model.ChildSiteToElsServerMapping vAPIModel = new EvteTo.Bindings.Nsx.Policy.Model.ChildSiteToElsServerMapping();
+            if (_DescriptionSpecified)
+            {
+                vAPIModel.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                vAPIModel.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                vAPIModel.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                vAPIModel.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                vAPIModel.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                vAPIModel.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                vAPIModel.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                vAPIModel.Id = Id;
+            }
+            if (_SiteToElsServerMappingSpecified)
+            {
+                vAPIModel.SiteToElsServerMapping = SiteToElsServerMapping;
+            }
+            if (_TagsSpecified)
+            {
+                vAPIModel.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                vAPIModel.MarkedForDelete = MarkedForDelete;
+            }
 
             // A null result from Validate is treated the same as an empty one, meaning the object
             // is valid.

@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
-    using EvteTo.Bindings.Nsx.Policy.Fluent;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System;
@@ -131,6 +130,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildStandaloneHostIdfwConfiguration");
             EvteTo.Bindings.Nsx.Policy.Model.ChildStandaloneHostIdfwConfiguration vAPIModel = new EvteTo.Bindings.Nsx.Policy.Model.ChildStandaloneHostIdfwConfiguration();
+            if (_DescriptionSpecified)
+            {
+                vAPIModel.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                vAPIModel.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                vAPIModel.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                vAPIModel.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                vAPIModel.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                vAPIModel.Revision = Revision;
+            }
+            if (_StandaloneHostIdfwConfigurationSpecified)
+            {
+                vAPIModel.StandaloneHostIdfwConfiguration = StandaloneHostIdfwConfiguration;
+            }
+            if (_DisplayNameSpecified)
+            {
+                vAPIModel.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                vAPIModel.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                vAPIModel.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                vAPIModel.MarkedForDelete = MarkedForDelete;
+            }
 
             var results = vAPIModel.Validate();
             // Both a null and an empty result set let the object through; any entry at all blocks

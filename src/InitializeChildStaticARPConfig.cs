@@ -1,6 +1,5 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
-    using EvteTo.Bindings.Nsx.Policy.Fluent;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System;
@@ -131,6 +130,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildStaticARPConfig");
             EvteTo.Bindings.Nsx.Policy.Model.ChildStaticARPConfig vAPIModel = new EvteTo.Bindings.Nsx.Policy.Model.ChildStaticARPConfig();
+            if (_StaticARPConfigSpecified)
+            {
+                vAPIModel.StaticARPConfig = StaticARPConfig;
+            }
+            if (_DescriptionSpecified)
+            {
+                vAPIModel.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                vAPIModel.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                vAPIModel.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                vAPIModel.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                vAPIModel.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                vAPIModel.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                vAPIModel.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                vAPIModel.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                vAPIModel.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                vAPIModel.MarkedForDelete = MarkedForDelete;
+            }
 
             var results = vAPIModel.Validate();
             // A null result set is treated as valid, the same as an empty one.

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <example>
     /// <code>PS C:\> Initialize-ChildStaticMimeContent -TlsProfile &lt;EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent&gt; [&lt;CommonParameters&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ChildStaticMimeContent", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildStaticMimeContent", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildStaticMimeContent))]
     public class InitializeChildStaticMimeContent : PSCmdlet
     {
@@ -280,6 +280,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // no effect on the result.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildStaticMimeContent");
             var result = new ChildStaticMimeContent();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_TlsProfileSpecified)
+            {
+                result.TlsProfile = TlsProfile;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate is reached through the Resource base type. A null return is treated the
             // same as an empty one, meaning no errors.
             var results = ((Resource)result).Validate();

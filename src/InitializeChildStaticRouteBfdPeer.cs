@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <example>
     /// <code>PS C:\> Initialize-ChildStaticRouteBfdPeer -BfdPeer &lt;EvteTo.Bindings.Nsx.Policy.Model.StaticRouteBfdPeer&gt; [&lt;CommonParameters&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ChildStaticRouteBfdPeer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildStaticRouteBfdPeer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildStaticRouteBfdPeer))]
     public class InitializeChildStaticRouteBfdPeer : PSCmdlet
     {
@@ -280,6 +280,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // no effect on the result.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildStaticRouteBfdPeer");
             var result = new ChildStaticRouteBfdPeer();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_BfdPeerSpecified)
+            {
+                result.BfdPeer = BfdPeer;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate is reached through the Resource base type. A null return is treated the
             // same as an empty one, meaning no errors.
             var results = ((Resource)result).Validate();

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <example>
     /// <code>PS C:\> Initialize-ChildSubnetConnectionBindingMap -SubnetConnectionBindingMap &lt;EvteTo.Bindings.Nsx.Policy.Model.SubnetConnectionBindingMap&gt; [&lt;CommonParameters&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ChildSubnetConnectionBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildSubnetConnectionBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildSubnetConnectionBindingMap))]
     public class InitializeChildSubnetConnectionBindingMap : PSCmdlet
     {
@@ -281,6 +281,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // no effect on the result.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSubnetConnectionBindingMap");
             var result = new ChildSubnetConnectionBindingMap();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SubnetConnectionBindingMapSpecified)
+            {
+                result.SubnetConnectionBindingMap = SubnetConnectionBindingMap;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate is reached through the Resource base type. A null return is treated the
             // same as an empty one, meaning no errors.
             var results = ((Resource)result).Validate();

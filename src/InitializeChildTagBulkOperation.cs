@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <example>
     /// <code>PS C:\> Initialize-ChildTagBulkOperation -TagBulkOperation &lt;EvteTo.Bindings.Nsx.Policy.Model.TagBulkOperation&gt; [&lt;CommonParameters&gt;]</code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "ChildTagBulkOperation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ChildTagBulkOperation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildTagBulkOperation))]
     public class InitializeChildTagBulkOperation : PSCmdlet
     {
@@ -282,6 +282,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // no effect on the result.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTagBulkOperation");
             var result = new ChildTagBulkOperation();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                result.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_TagBulkOperationSpecified)
+            {
+                result.TagBulkOperation = TagBulkOperation;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = MarkedForDelete;
+            }
             // Validate is reached through the Resource base type. A null return is treated the
             // same as an empty one, meaning no errors.
             var results = ((Resource)result).Validate();

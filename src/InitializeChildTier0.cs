@@ -221,6 +221,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // its own validation pass.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier0");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier0();
+            if (_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                outObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                outObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                outObject.MarkedForDelete = MarkedForDelete;
+            }
+            if (_Tier0Specified)
+            {
+                outObject.Tier0 = Tier0;
+            }
 
             // Validate may return null or an empty sequence. Both count as no errors and let the
             // object through to output.

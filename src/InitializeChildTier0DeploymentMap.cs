@@ -221,6 +221,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // and validation.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier0DeploymentMap");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier0DeploymentMap();
+            if (_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                outObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                outObject.RequestParameter = RequestParameter;
+            }
+            if (_Tier0DeploymentMapSpecified)
+            {
+                outObject.Tier0DeploymentMap = Tier0DeploymentMap;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                outObject.MarkedForDelete = MarkedForDelete;
+            }
 
             // A null result and an empty result are treated alike, as a valid object.
             IEnumerable<IValidationResult> validateResult = outObject.Validate();

@@ -218,6 +218,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // ProcessRecord runs once per pipeline input, so each record yields a separate object.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier0Interface");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier0Interface();
+            if (_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                outObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                outObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if (_Tier0InterfaceSpecified)
+            {
+                outObject.Tier0Interface = Tier0Interface;
+            }
+            if (_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                outObject.MarkedForDelete = MarkedForDelete;
+            }
 
             // Validate returning null is handled like an empty result, and the object is then
             // written.

@@ -218,6 +218,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // time.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier0InterfaceGroup");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier0InterfaceGroup();
+            if (_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                outObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                outObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                outObject.MarkedForDelete = MarkedForDelete;
+            }
+            if (_Tier0InterfaceGroupSpecified)
+            {
+                outObject.Tier0InterfaceGroup = Tier0InterfaceGroup;
+            }
 
             // Null and empty results both mean the object passed validation.
             IEnumerable<IValidationResult> validateResult = outObject.Validate();

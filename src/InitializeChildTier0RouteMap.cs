@@ -218,6 +218,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // each time.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier0RouteMap");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier0RouteMap();
+            if (_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                outObject.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                outObject.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if (_Tier0RouteMapSpecified)
+            {
+                outObject.Tier0RouteMap = Tier0RouteMap;
+            }
+            if (_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                outObject.MarkedForDelete = MarkedForDelete;
+            }
 
             // A null from Validate is treated the same as an empty sequence: no errors.
             IEnumerable<IValidationResult> validateResult = outObject.Validate();

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using vSphere = EvteTo.Sdk.OpenApi.Runtime;
-using EvteTo.Sdk.OpenApi;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Initialize;
 
@@ -204,6 +202,50 @@ ConfirmImpact=ConfirmImpact.None)]
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTier1DeploymentMap");
             var resultValue = new EvteTo.Bindings.Nsx.Policy.Model.ChildTier1DeploymentMap();
+            if (this._DescriptionSpecified)
+            {
+                resultValue.Description = this.Description;
+            }
+            if (this._Tier1DeploymentMapSpecified)
+            {
+                resultValue.Tier1DeploymentMap = this.Tier1DeploymentMap;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                resultValue.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                resultValue.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                resultValue.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                resultValue.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                resultValue.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                resultValue.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                resultValue.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                resultValue.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                resultValue.MarkedForDelete = this.MarkedForDelete;
+            }
             var validationResult = resultValue.Validate();
             // Null and empty results are both treated as passing validation.
             if (validationResult != null && validationResult.Any())

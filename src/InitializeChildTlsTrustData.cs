@@ -5,8 +5,6 @@ using System.Management.Automation;
 using System.ComponentModel;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Runtime.Serializers.Json;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -115,6 +113,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTlsTrustData");
             var output = new ChildTlsTrustData();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                output.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                output.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_TlsTrustDataSpecified) {
+                output.TlsTrustData = TlsTrustData;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                output.MarkedForDelete = MarkedForDelete;
+            }
             // The cast makes Validate run as declared on Resource. A null or empty result means
             // the object is valid.
             IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((Resource)output).Validate();

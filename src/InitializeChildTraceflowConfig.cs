@@ -234,6 +234,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTraceflowConfig");
             EvteTo.Bindings.Nsx.Policy.Model.ChildTraceflowConfig i = new EvteTo.Bindings.Nsx.Policy.Model.ChildTraceflowConfig();
+            if (_DescriptionSpecified)
+            {
+                i.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                i.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                i.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                i.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                i.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                i.Revision = Revision;
+            }
+            if (_TraceflowConfigSpecified)
+            {
+                i.TraceflowConfig = TraceflowConfig;
+            }
+            if (_DisplayNameSpecified)
+            {
+                i.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                i.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                i.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                i.MarkedForDelete = MarkedForDelete;
+            }
             
             // The cast to Resource selects that type's Validate for the new object. A null result
             // and an empty result both count as valid.

@@ -231,6 +231,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGateway");
             EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGateway i = new EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGateway();
+            if (_DescriptionSpecified)
+            {
+                i.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                i.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                i.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                i.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                i.Self = Self;
+            }
+            if (_TransitGatewaySpecified)
+            {
+                i.TransitGateway = TransitGateway;
+            }
+            if (_RevisionSpecified)
+            {
+                i.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                i.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                i.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                i.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                i.MarkedForDelete = MarkedForDelete;
+            }
             
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();
             // A null result and an empty sequence are both treated as "no errors".

@@ -231,6 +231,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayAttachment");
             EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayAttachment i = new EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayAttachment();
+            if (_TransitGatewayAttachmentSpecified)
+            {
+                i.TransitGatewayAttachment = TransitGatewayAttachment;
+            }
+            if (_DescriptionSpecified)
+            {
+                i.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                i.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                i.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                i.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                i.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                i.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                i.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                i.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                i.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                i.MarkedForDelete = MarkedForDelete;
+            }
             
             // Validates through the Resource type. A null result and an empty result both pass.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();

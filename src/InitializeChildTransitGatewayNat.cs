@@ -230,6 +230,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayNat");
             EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayNat i = new EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayNat();
+            if (_DescriptionSpecified)
+            {
+                i.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                i.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                i.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                i.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                i.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                i.Revision = Revision;
+            }
+            if (_TransitGatewayNatSpecified)
+            {
+                i.TransitGatewayNat = TransitGatewayNat;
+            }
+            if (_DisplayNameSpecified)
+            {
+                i.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                i.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                i.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                i.MarkedForDelete = MarkedForDelete;
+            }
             
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();
             // A null or empty result from Validate counts as success.

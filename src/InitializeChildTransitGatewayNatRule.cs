@@ -229,6 +229,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayNatRule");
             EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayNatRule i = new EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewayNatRule();
+            if (_DescriptionSpecified)
+            {
+                i.Description = Description;
+            }
+            if (_MarkForOverrideSpecified)
+            {
+                i.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified)
+            {
+                i.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                i.ResourceType = ResourceType;
+            }
+            if (_TransitGatewayNatRuleSpecified)
+            {
+                i.TransitGatewayNatRule = TransitGatewayNatRule;
+            }
+            if (_SelfSpecified)
+            {
+                i.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                i.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                i.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                i.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                i.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified)
+            {
+                i.MarkedForDelete = MarkedForDelete;
+            }
             
             // The validation goes through Resource. A null return and an empty return are both
             // treated as valid.

@@ -213,9 +213,52 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // ProcessRecord runs once for each pipeline input record, so every record gets its own
             // new object, its own validation and its own output.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewaySecurityFeatures");
-            // The object is built with the parameterless constructor. None of the bound parameter
-            // fields above are read on this path.
+            // The object is built with the parameterless constructor.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildTransitGatewaySecurityFeatures();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._TransitGatewaySecurityFeaturesSpecified)
+            {
+                result.TransitGatewaySecurityFeatures = this.TransitGatewaySecurityFeatures;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // A null result from Validate is treated the same as an empty one: the object is
             // written to the pipeline.
             IEnumerable<IValidationResult> invalidImports = result.Validate();

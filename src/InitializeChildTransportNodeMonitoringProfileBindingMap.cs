@@ -212,9 +212,52 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // One object is created, validated and emitted per pipeline record, since
             // ProcessRecord is called once per input.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTransportNodeMonitoringProfileBindingMap");
-            // The parameterless constructor is used here, and the stored parameter fields are not
-            // read in this method.
+            // The parameterless constructor is used here.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildTransportNodeMonitoringProfileBindingMap();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._TransportNodeMonitoringProfileBindingMapSpecified)
+            {
+                result.TransportNodeMonitoringProfileBindingMap = this.TransportNodeMonitoringProfileBindingMap;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // A null from Validate counts as "no problems", the same as an empty sequence.
             IEnumerable<IValidationResult> invalidImports = result.Validate();
             if (invalidImports != null && invalidImports.Any())

@@ -209,9 +209,52 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // This runs for each pipeline input record, producing a fresh object each time.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildTunnel");
-            // The object comes from the parameterless constructor, and no bound parameter is read
-            // afterwards in this method.
+            // The object comes from the parameterless constructor.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildTunnel();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._TunnelSpecified)
+            {
+                result.Tunnel = this.Tunnel;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // A null return is handled like an empty result, so the object is then emitted.
             IEnumerable<IValidationResult> invalidImports = result.Validate();
             if (invalidImports != null && invalidImports.Any())

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -203,6 +202,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildVMTagReplicationPolicy");
             var returnModel = new EvteTo.Bindings.Nsx.Policy.Model.ChildVMTagReplicationPolicy();
+            if(_DescriptionSpecified)
+            {
+                returnModel.Description = Description;
+            }
+            if(_MarkForOverrideSpecified)
+            {
+                returnModel.MarkForOverride = MarkForOverride;
+            }
+            if(_RequestParameterSpecified)
+            {
+                returnModel.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                returnModel.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified)
+            {
+                returnModel.Self = Self;
+            }
+            if(_RevisionSpecified)
+            {
+                returnModel.Revision = Revision;
+            }
+            if(_DisplayNameSpecified)
+            {
+                returnModel.DisplayName = DisplayName;
+            }
+            if(_VMTagReplicationPolicySpecified)
+            {
+                returnModel.VMTagReplicationPolicy = VMTagReplicationPolicy;
+            }
+            if(_IdSpecified)
+            {
+                returnModel.Id = Id;
+            }
+            if(_TagsSpecified)
+            {
+                returnModel.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified)
+            {
+                returnModel.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validations = returnModel.Validate();
             // A null result counts as no errors, so only a non-empty sequence blocks output.
             if(validations != null && validations.Any())

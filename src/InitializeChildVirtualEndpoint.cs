@@ -209,9 +209,52 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // This runs once per pipeline record, so each input yields its own validated object.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildVirtualEndpoint");
-            // The object is constructed without arguments, and the parameter fields are not read
-            // here.
+            // The object is constructed without arguments.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildVirtualEndpoint();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
+            if (this._VirtualEndpointSpecified)
+            {
+                result.VirtualEndpoint = this.VirtualEndpoint;
+            }
             // A null return is accepted and treated as no validation errors.
             IEnumerable<IValidationResult> invalidImports = result.Validate();
             if (invalidImports != null && invalidImports.Any())

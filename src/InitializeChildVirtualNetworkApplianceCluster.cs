@@ -210,9 +210,52 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // This is called for every pipeline input record, creating and validating a separate
             // object each time.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildVirtualNetworkApplianceCluster");
-            // The object is built with the parameterless constructor. The bound fields above are
-            // not consulted in this method.
+            // The object is built with the parameterless constructor.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ChildVirtualNetworkApplianceCluster();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._MarkForOverrideSpecified)
+            {
+                result.MarkForOverride = this.MarkForOverride;
+            }
+            if (this._RequestParameterSpecified)
+            {
+                result.RequestParameter = this.RequestParameter;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._VirtualNetworkApplianceClusterSpecified)
+            {
+                result.VirtualNetworkApplianceCluster = this.VirtualNetworkApplianceCluster;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._MarkedForDeleteSpecified)
+            {
+                result.MarkedForDelete = this.MarkedForDelete;
+            }
             // Null from Validate is treated as an empty result set.
             IEnumerable<IValidationResult> invalidImports = result.Validate();
             if (invalidImports != null && invalidImports.Any())

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -201,6 +200,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildVniPoolConfig");
             var returnModel = new EvteTo.Bindings.Nsx.Policy.Model.ChildVniPoolConfig();
+            if(_VniPoolConfigSpecified)
+            {
+                returnModel.VniPoolConfig = VniPoolConfig;
+            }
+            if(_DescriptionSpecified)
+            {
+                returnModel.Description = Description;
+            }
+            if(_MarkForOverrideSpecified)
+            {
+                returnModel.MarkForOverride = MarkForOverride;
+            }
+            if(_RequestParameterSpecified)
+            {
+                returnModel.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                returnModel.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified)
+            {
+                returnModel.Self = Self;
+            }
+            if(_RevisionSpecified)
+            {
+                returnModel.Revision = Revision;
+            }
+            if(_DisplayNameSpecified)
+            {
+                returnModel.DisplayName = DisplayName;
+            }
+            if(_IdSpecified)
+            {
+                returnModel.Id = Id;
+            }
+            if(_TagsSpecified)
+            {
+                returnModel.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified)
+            {
+                returnModel.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validations = returnModel.Validate();
             // Null validation results are treated the same as an empty set.
             if(validations != null && validations.Any())

@@ -2,7 +2,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -200,6 +199,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildVpcAttachment");
             var returnModel = new EvteTo.Bindings.Nsx.Policy.Model.ChildVpcAttachment();
+            if(_DescriptionSpecified)
+            {
+                returnModel.Description = Description;
+            }
+            if(_MarkForOverrideSpecified)
+            {
+                returnModel.MarkForOverride = MarkForOverride;
+            }
+            if(_RequestParameterSpecified)
+            {
+                returnModel.RequestParameter = RequestParameter;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                returnModel.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified)
+            {
+                returnModel.Self = Self;
+            }
+            if(_RevisionSpecified)
+            {
+                returnModel.Revision = Revision;
+            }
+            if(_DisplayNameSpecified)
+            {
+                returnModel.DisplayName = DisplayName;
+            }
+            if(_VpcAttachmentSpecified)
+            {
+                returnModel.VpcAttachment = VpcAttachment;
+            }
+            if(_IdSpecified)
+            {
+                returnModel.Id = Id;
+            }
+            if(_TagsSpecified)
+            {
+                returnModel.Tags = Tags;
+            }
+            if(_MarkedForDeleteSpecified)
+            {
+                returnModel.MarkedForDelete = MarkedForDelete;
+            }
             IEnumerable<IValidationResult> validations = returnModel.Validate();
             // Both null and empty results count as valid.
             if(validations != null && validations.Any())

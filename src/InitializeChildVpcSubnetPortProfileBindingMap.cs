@@ -181,6 +181,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildVpcSubnetPortProfileBindingMap");
 
 			var result = new ChildVpcSubnetPortProfileBindingMap();
+			if (_DescriptionSpecified)
+			{
+				result.Description = Description;
+			}
+			if (_MarkForOverrideSpecified)
+			{
+				result.MarkForOverride = MarkForOverride;
+			}
+			if (_RequestParameterSpecified)
+			{
+				result.RequestParameter = RequestParameter;
+			}
+			if (_VpcSubnetPortProfileBindingMapSpecified)
+			{
+				result.VpcSubnetPortProfileBindingMap = VpcSubnetPortProfileBindingMap;
+			}
+			if (_ResourceTypeSpecified)
+			{
+				result.ResourceType = ResourceType;
+			}
+			if (_SelfSpecified)
+			{
+				result.Self = Self;
+			}
+			if (_RevisionSpecified)
+			{
+				result.Revision = Revision;
+			}
+			if (_DisplayNameSpecified)
+			{
+				result.DisplayName = DisplayName;
+			}
+			if (_IdSpecified)
+			{
+				result.Id = Id;
+			}
+			if (_TagsSpecified)
+			{
+				result.Tags = Tags;
+			}
+			if (_MarkedForDeleteSpecified)
+			{
+				result.MarkedForDelete = MarkedForDelete;
+			}
 
 			// The cast selects Validate as declared on Resource, so the checks that run are those
 			// Resource defines for this object.

@@ -62,6 +62,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 			{
 				((ConstraintValue)result).ResourceType = ResourceType;
 			}
+			if (_ValuesSpecified)
+			{
+				result.Values = Values;
+			}
 
 			// Validation runs through the ConstraintValue base, after ResourceType has been
 			// assigned.

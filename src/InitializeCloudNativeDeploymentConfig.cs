@@ -208,6 +208,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CloudNativeDeploymentConfig");
 
 			var result = new CloudNativeDeploymentConfig();
+			if (_DescriptionSpecified)
+			{
+				result.Description = Description;
+			}
+			if (_SelfSpecified)
+			{
+				result.Self = Self;
+			}
+			if (_DeploymentActionSpecified)
+			{
+				result.DeploymentAction = DeploymentAction;
+			}
+			if (_VersionSpecified)
+			{
+				result.Version = Version;
+			}
+			if (_DisplayNameSpecified)
+			{
+				result.DisplayName = DisplayName;
+			}
+			if (_ChildrenSpecified)
+			{
+				result.Children = Children;
+			}
+			if (_TagsSpecified)
+			{
+				result.Tags = Tags;
+			}
+			if (_ClusterIdSpecified)
+			{
+				result.ClusterId = ClusterId;
+			}
+			if (_StorageClassSpecified)
+			{
+				result.StorageClass = StorageClass;
+			}
+			if (_ResourceTypeSpecified)
+			{
+				result.ResourceType = ResourceType;
+			}
+			if (_RevisionSpecified)
+			{
+				result.Revision = Revision;
+			}
+			if (_KubeconfInfoSpecified)
+			{
+				result.KubeconfInfo = KubeconfInfo;
+			}
+			if (_IdSpecified)
+			{
+				result.Id = Id;
+			}
 
 			// The cast selects Validate as declared on Resource, so the checks that run are those
 			// Resource defines.

@@ -60,6 +60,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 			{
 				((BaseSpan)result).Type = Type;
 			}
+			if (_SpanPathSpecified)
+			{
+				result.SpanPath = SpanPath;
+			}
 
 			// Validation uses the BaseSpan checks after Type is set.
 			var __validations = ((BaseSpan)result).Validate();

@@ -22,7 +22,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             plane including its version and the list of nodes.
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterControlPlane", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusterControlPlane", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ClusterControlPlane))]
     public class InitializeClusterControlPlane : PSCmdlet {
 
@@ -245,6 +245,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 // A fresh model object is built on every call to ProcessRecord, so no state
                 // carries over between pipeline inputs.
                 var var = new ClusterControlPlane();
+                if (_DescriptionSpecified) {
+                    var.Description = Description;
+                }
+                if (_SelfSpecified) {
+                    var.Self = Self;
+                }
+                if (_DisplayNameSpecified) {
+                    var.DisplayName = DisplayName;
+                }
+                if (_ChildrenSpecified) {
+                    var.Children = Children;
+                }
+                if (_TagsSpecified) {
+                    var.Tags = Tags;
+                }
+                if (_ResourceTypeSpecified) {
+                    var.ResourceType = ResourceType;
+                }
+                if (_RevisionSpecified) {
+                    var.Revision = Revision;
+                }
+                if (_NodeTypeSpecified) {
+                    var.NodeType = NodeType;
+                }
+                if (_NodeIdSpecified) {
+                    var.NodeId = NodeId;
+                }
+                if (_IdSpecified) {
+                    var.Id = Id;
+                }
+                if (_VhcPathSpecified) {
+                    var.VhcPath = VhcPath;
+                }
+                if (_CertificateSpecified) {
+                    var.Certificate = Certificate;
+                }
                 // Validate may return null or an empty list when there are no problems; both are
                 // treated as valid.
                 var errors = var.Validate();

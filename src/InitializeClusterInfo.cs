@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             for creating dependencies.
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusterInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ClusterInfo))]
     public class InitializeClusterInfo : PSCmdlet {
 

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             while configuring clusterManager.
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusterNodeVMDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ClusterNodeVMDeploymentConfig))]
     public class InitializeClusterNodeVMDeploymentConfig : PSCmdlet {
 

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             while configuring clusterManager.
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterNodeVMDeploymentRequest", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusterNodeVMDeploymentRequest", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ClusterNodeVMDeploymentRequest))]
     public class InitializeClusterNodeVMDeploymentRequest : PSCmdlet {
 

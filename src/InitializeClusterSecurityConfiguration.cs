@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             &lt;/p&gt; 
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterSecurityConfiguration", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusterSecurityConfiguration", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ClusterSecurityConfiguration))]
     public class InitializeClusterSecurityConfiguration : PSCmdlet {
 
@@ -210,6 +210,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusterSecurityConfiguration");
                 // Validation below runs against this newly constructed object.
                 var var = new ClusterSecurityConfiguration();
+                if (_DescriptionSpecified) {
+                    var.Description = Description;
+                }
+                if (_SelfSpecified) {
+                    var.Self = Self;
+                }
+                if (_DisplayNameSpecified) {
+                    var.DisplayName = DisplayName;
+                }
+                if (_FeaturesSpecified) {
+                    var.Features = Features;
+                }
+                if (_ChildrenSpecified) {
+                    var.Children = Children;
+                }
+                if (_TagsSpecified) {
+                    var.Tags = Tags;
+                }
+                if (_ClusterSpecified) {
+                    var.Cluster = Cluster;
+                }
+                if (_ResourceTypeSpecified) {
+                    var.ResourceType = ResourceType;
+                }
+                if (_RevisionSpecified) {
+                    var.Revision = Revision;
+                }
+                if (_IdSpecified) {
+                    var.Id = Id;
+                }
                 var errors = var.Validate();
                 if (errors != null && errors.Any()) {
 

@@ -17,7 +17,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             cluster node VMs).
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusterSecurityFeature", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusterSecurityFeature", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ClusterSecurityFeature))]
     public class InitializeClusterSecurityFeature : PSCmdlet {
 

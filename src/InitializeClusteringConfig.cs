@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             Model to capture control plane clustering related configuration.
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ClusteringConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ClusteringConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ClusteringConfig))]
     public class InitializeClusteringConfig : PSCmdlet {
 

@@ -336,6 +336,74 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BgpRoutingConfig");
             var ret = new BgpRoutingConfig();
+            if (_EcmpSpecified)
+            {
+                ret.Ecmp = Ecmp;
+            }
+            if (_RouteAggregationsSpecified)
+            {
+                ret.RouteAggregations = RouteAggregations;
+            }
+            if (_DescriptionSpecified)
+            {
+                ret.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                ret.Self = Self;
+            }
+            if (_IbgpAdminDistanceSpecified)
+            {
+                ret.IbgpAdminDistance = IbgpAdminDistance;
+            }
+            if (_EbgpAdminDistanceSpecified)
+            {
+                ret.EbgpAdminDistance = EbgpAdminDistance;
+            }
+            if (_DisplayNameSpecified)
+            {
+                ret.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                ret.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                ret.Tags = Tags;
+            }
+            if (_GracefulRestartConfigSpecified)
+            {
+                ret.GracefulRestartConfig = GracefulRestartConfig;
+            }
+            if (_EnabledSpecified)
+            {
+                ret.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                ret.ResourceType = ResourceType;
+            }
+            if (_InterSrIbgpSpecified)
+            {
+                ret.InterSrIbgp = InterSrIbgp;
+            }
+            if (_RevisionSpecified)
+            {
+                ret.Revision = Revision;
+            }
+            if (_LocalAsNumSpecified)
+            {
+                ret.LocalAsNum = LocalAsNum;
+            }
+            if (_MultipathRelaxSpecified)
+            {
+                ret.MultipathRelax = MultipathRelax;
+            }
+            if (_IdSpecified)
+            {
+                ret.Id = Id;
+            }
             // Any validation failures go through the same error path as in the other cmdlets. All
             // of them are written, followed by one terminating ArgumentException.
             var validationResult = ret.Validate();
@@ -502,6 +570,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BgpTroubleshootConfig");
             var ret = new BgpTroubleshootConfig();
+            if (_DescriptionSpecified)
+            {
+                ret.Description = Description;
+            }
+            if (_BfdControlPktDiagnosticsSpecified)
+            {
+                ret.BfdControlPktDiagnostics = BfdControlPktDiagnostics;
+            }
+            if (_SelfSpecified)
+            {
+                ret.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                ret.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                ret.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                ret.Tags = Tags;
+            }
+            if (_BgpSessionDiagnosticsSpecified)
+            {
+                ret.BgpSessionDiagnostics = BgpSessionDiagnostics;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                ret.ResourceType = ResourceType;
+            }
+            if (_SystemDiagnosticsSpecified)
+            {
+                ret.SystemDiagnostics = SystemDiagnostics;
+            }
+            if (_RevisionSpecified)
+            {
+                ret.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                ret.Id = Id;
+            }
             var validationResult = ret.Validate();
             if (validationResult != null && validationResult.Any())
             {
@@ -624,6 +736,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_FrameSizeSpecified)
             {
                 ret.FrameSize = FrameSize;
+            }
+            if (_PayloadSpecified)
+            {
+                ret.Payload = Payload;
             }
             // The checks below run against the object after the packet fields above have been
             // assigned.
@@ -802,6 +918,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BridgeConnection");
             var ret = new BridgeConnection();
+            if (_DescriptionSpecified)
+            {
+                ret.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                ret.Self = Self;
+            }
+            if (_VlanTransportZonePathSpecified)
+            {
+                ret.VlanTransportZonePath = VlanTransportZonePath;
+            }
+            if (_DisplayNameSpecified)
+            {
+                ret.DisplayName = DisplayName;
+            }
+            if (_VlanIdsSpecified)
+            {
+                ret.VlanIds = VlanIds;
+            }
+            if (_ChildrenSpecified)
+            {
+                ret.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                ret.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                ret.ResourceType = ResourceType;
+            }
+            if (_BridgeProfilePathSpecified)
+            {
+                ret.BridgeProfilePath = BridgeProfilePath;
+            }
+            if (_RevisionSpecified)
+            {
+                ret.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                ret.Id = Id;
+            }
             // Any problem found here produces the same per-error report and terminating exception
             // as in the other cmdlets.
             var validationResult = ret.Validate();

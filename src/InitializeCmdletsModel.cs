@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet Initialize-Project. It builds a Project, validates it through the Resource base, and
     /// writes it to the pipeline. ConfirmImpact.None means no confirmation prompt is ever raised.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Project", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Project", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.Project))]
     public class InitializeProject : PSCmdlet
     {
@@ -257,6 +257,26 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // -Debug.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Project");
             var dataValue = new Project();
+            if (_DescriptionSpecified) { dataValue.Description = Description; }
+            if (_VpcDeploymentScopeSpecified) { dataValue.VpcDeploymentScope = VpcDeploymentScope; }
+            if (_DedicatedResourcesSpecified) { dataValue.DedicatedResources = DedicatedResources; }
+            if (_SelfSpecified) { dataValue.Self = Self; }
+            if (_Tier0sSpecified) { dataValue.Tier0s = Tier0s; }
+            if (_IdSuffixSpecified) { dataValue.IdSuffix = IdSuffix; }
+            if (_LimitsSpecified) { dataValue.Limits = Limits; }
+            if (_DisplayNameSpecified) { dataValue.DisplayName = DisplayName; }
+            if (_ChildrenSpecified) { dataValue.Children = Children; }
+            if (_TagsSpecified) { dataValue.Tags = Tags; }
+            if (_ResourceTypeSpecified) { dataValue.ResourceType = ResourceType; }
+            if (_ActivateDefaultDfwRulesSpecified) { dataValue.ActivateDefaultDfwRules = ActivateDefaultDfwRules; }
+            if (_VcFolderSpecified) { dataValue.VcFolder = VcFolder; }
+            if (_LogLabeledExternalResourcesSpecified) { dataValue.LogLabeledExternalResources = LogLabeledExternalResources; }
+            if (_TgwExternalConnectionsSpecified) { dataValue.TgwExternalConnections = TgwExternalConnections; }
+            if (_SiteInfosSpecified) { dataValue.SiteInfos = SiteInfos; }
+            if (_RevisionSpecified) { dataValue.Revision = Revision; }
+            if (_ShortIdSpecified) { dataValue.ShortId = ShortId; }
+            if (_IdSpecified) { dataValue.Id = Id; }
+            if (_ExternalIpv4BlocksSpecified) { dataValue.ExternalIpv4Blocks = ExternalIpv4Blocks; }
          
             // Validation goes through the Resource base type, so the rules checked are the ones
             // Resource.Validate applies to this instance.
@@ -289,7 +309,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet Initialize-ProjectIpAddressAllocation. It follows the same build, validate,
     /// write-or-throw pattern as Initialize-Project.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ProjectIpAddressAllocation", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ProjectIpAddressAllocation", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ProjectIpAddressAllocation))]
     public class InitializeProjectIpAddressAllocation : PSCmdlet
     {
@@ -432,6 +452,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ProjectIpAddressAllocation");
             var dataValue = new ProjectIpAddressAllocation();
+            if (_DescriptionSpecified) { dataValue.Description = Description; }
+            if (_SelfSpecified) { dataValue.Self = Self; }
+            if (_DisplayNameSpecified) { dataValue.DisplayName = DisplayName; }
+            if (_ChildrenSpecified) { dataValue.Children = Children; }
+            if (_IpBlockSpecified) { dataValue.IpBlock = IpBlock; }
+            if (_TagsSpecified) { dataValue.Tags = Tags; }
+            if (_ResourceTypeSpecified) { dataValue.ResourceType = ResourceType; }
+            if (_AllocationIpsSpecified) { dataValue.AllocationIps = AllocationIps; }
+            if (_RevisionSpecified) { dataValue.Revision = Revision; }
+            if (_IdSpecified) { dataValue.Id = Id; }
+            if (_AllocationSizeSpecified) { dataValue.AllocationSize = AllocationSize; }
          
             // Validation goes through the Resource base type, the same as for Project.
             var validationResults = ((Resource)dataValue).Validate();
@@ -457,7 +488,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet Initialize-ProjectRouteFilter. ProjectsList and MatchPrefixList are mandatory
     /// parameters, so PowerShell prompts for them or fails before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ProjectRouteFilter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ProjectRouteFilter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ProjectRouteFilter))]
     public class InitializeProjectRouteFilter : PSCmdlet
     {
@@ -590,6 +621,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ProjectRouteFilter");
             var dataValue = new ProjectRouteFilter();
+            if (_DescriptionSpecified) { dataValue.Description = Description; }
+            if (_SelfSpecified) { dataValue.Self = Self; }
+            if (_ProjectsListSpecified) { dataValue.ProjectsList = ProjectsList; }
+            if (_DisplayNameSpecified) { dataValue.DisplayName = DisplayName; }
+            if (_ChildrenSpecified) { dataValue.Children = Children; }
+            if (_TagsSpecified) { dataValue.Tags = Tags; }
+            if (_ResourceTypeSpecified) { dataValue.ResourceType = ResourceType; }
+            if (_RevisionSpecified) { dataValue.Revision = Revision; }
+            if (_MatchPrefixListSpecified) { dataValue.MatchPrefixList = MatchPrefixList; }
+            if (_IdSpecified) { dataValue.Id = Id; }
          
             // Validation goes through the Resource base type. Any problems lead to the errors and
             // exception below.
@@ -614,7 +655,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet Initialize-PropertyItem. Field and Type are mandatory. All other properties are
     /// copied only when bound.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PropertyItem", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PropertyItem", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.PropertyItem))]
     public class InitializePropertyItem : PSCmdlet
     {
@@ -823,7 +864,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Cmdlet Initialize-ProtocolVersion. Enabled and Name are both mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ProtocolVersion", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ProtocolVersion", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ProtocolVersion))]
     public class InitializeProtocolVersion : PSCmdlet
     {
@@ -894,7 +935,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// calling it with no arguments yields an object that holds only its own defaults, provided
     /// validation passes.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ProviderAdvertiseOutBoundNetworks", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ProviderAdvertiseOutBoundNetworks", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.ProviderAdvertiseOutBoundNetworks))]
     public class InitializeProviderAdvertiseOutBoundNetworks : PSCmdlet
     {

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             request.
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "ColumnItem", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ColumnItem", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ColumnItem))]
     public class InitializeColumnItem : PSCmdlet {
 

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     ///             Common Agent TCP Endpoint information containing IP address and port
     /// 
     /// </remarks>
-    [Cmdlet(VerbsCommon.Initialize, "CommonAgentEndpointInfo", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "CommonAgentEndpointInfo", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(CommonAgentEndpointInfo))]
     public class InitializeCommonAgentEndpointInfo : PSCmdlet {
 

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Runtime.ExceptionServices;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common.Util10Ps;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -194,6 +193,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new object per call, so objects emitted from separate pipeline records never share
             // state.
             var result = new CommonAgentHostConfigurationInfo();
+            if (_PrivateIpRangeSpecified)
+            {
+                result.PrivateIpRange = PrivateIpRange;
+            }
+            if (_IngressEndpointSpecified)
+            {
+                result.IngressEndpoint = IngressEndpoint;
+            }
+            if (_SiteIdSpecified)
+            {
+                result.SiteId = SiteId;
+            }
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_KafkaEndpointSpecified)
+            {
+                result.KafkaEndpoint = KafkaEndpoint;
+            }
+            if (_KafkaCertificateSpecified)
+            {
+                result.KafkaCertificate = KafkaCertificate;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_TruststoreSpecified)
+            {
+                result.Truststore = Truststore;
+            }
+            if (_IngressCertificateSpecified)
+            {
+                result.IngressCertificate = IngressCertificate;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_NsxClusterIdSpecified)
+            {
+                result.NsxClusterId = NsxClusterId;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
             // Invoke validate method
             var validateResult = ((Resource)result).Validate();
             // A null result and an empty result both mean the object passed. Only a non-empty

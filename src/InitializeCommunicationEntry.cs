@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Runtime.ExceptionServices;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common.Util10Ps;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -227,6 +226,82 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CommunicationEntry");
             // A fresh entry per record, so separate pipeline inputs never share an entry object.
             var result = new CommunicationEntry();
+            if (_ActionSpecified)
+            {
+                result.Action = Action;
+            }
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DirectionSpecified)
+            {
+                result.Direction = Direction;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                result.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_DisabledSpecified)
+            {
+                result.Disabled = Disabled;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_NotesSpecified)
+            {
+                result.Notes = Notes;
+            }
+            if (_LoggedSpecified)
+            {
+                result.Logged = Logged;
+            }
+            if (_DestinationGroupsSpecified)
+            {
+                result.DestinationGroups = DestinationGroups;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_ServicesSpecified)
+            {
+                result.Services = Services;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                result.Scope = Scope;
+            }
+            if (_SourceGroupsSpecified)
+            {
+                result.SourceGroups = SourceGroups;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagSpecified)
+            {
+                result.Tag = Tag;
+            }
             // Invoke validate method
             var validateResult = ((Resource)result).Validate();
             // A null or empty validation result counts as success.

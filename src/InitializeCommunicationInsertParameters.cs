@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Runtime.ExceptionServices;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common.Util10Ps;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

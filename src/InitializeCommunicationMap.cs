@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Runtime.ExceptionServices;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common.Util10Ps;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -126,6 +125,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CommunicationMap");
             // A fresh map per record, so pipeline inputs never share map objects.
             var result = new CommunicationMap();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_CategorySpecified)
+            {
+                result.Category = Category;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_CommunicationEntriesSpecified)
+            {
+                result.CommunicationEntries = CommunicationEntries;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_PrecedenceSpecified)
+            {
+                result.Precedence = Precedence;
+            }
             // Invoke validate method
             var validateResult = ((Resource)result).Validate();
             // A null or empty result means the map passed.

@@ -5,7 +5,6 @@ using System.Management.Automation;
 using System.Runtime.ExceptionServices;
 using EvteTo.Sdk.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common.Util10Ps;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -110,6 +109,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CommunityList");
             // A fresh list object per record, so separate inputs never share state.
             var result = new CommunityList();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_CommunitiesSpecified)
+            {
+                result.Communities = Communities;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Invoke validate method
             var validateResult = ((Resource)result).Validate();
             // Null or empty means valid. Only listed failures stop the record.

@@ -100,9 +100,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ConnectivityPolicy");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ConnectivityPolicy();
+            if(_GroupSpecified)
+            {
+                outObject.Group = Group;
+            }
+            if(_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if(_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if(_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                outObject.Children = Children;
+            }
+            if(_ConnectivityScopeSpecified)
+            {
+                outObject.ConnectivityScope = ConnectivityScope;
+            }
+            if(_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if(_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
 
-            // Validation runs on the object as constructed here. A null or empty result list means
-            // no problems.
+            // A null or empty result list means no problems.
             var validationResults = outObject.Validate();
             if (validationResults != null && validationResults.Any())
             {

@@ -44,6 +44,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ConsolidatedStatusNsxT");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ConsolidatedStatusNsxT();
+            if(_AlarmSpecified)
+            {
+                outObject.Alarm = Alarm;
+            }
+            if(_ConsolidatedStatusSpecified)
+            {
+                outObject.ConsolidatedStatus = ConsolidatedStatus;
+            }
+            if(_EnforcedStatusSpecified)
+            {
+                outObject.EnforcedStatus = EnforcedStatus;
+            }
 
             // A null result from Validate counts as no problems.
             var validationResults = outObject.Validate();

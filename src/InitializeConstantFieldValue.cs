@@ -6,7 +6,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Builds a ConstantFieldValue, copying ResourceType onto it, and outputs it only if validation
+    /// Builds a ConstantFieldValue, copying ResourceType and Constant onto it, and outputs it only if validation
     /// passes.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ConstantFieldValue")]
@@ -41,6 +41,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if(_ResourceTypeSpecified)
             {
                 outObject.ResourceType = ResourceType;
+            }
+            if(_ConstantSpecified)
+            {
+                outObject.Constant = Constant;
             }
 
             // Null or empty results mean the object is valid.

@@ -132,9 +132,64 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Constraint");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.Constraint();
+            if(_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if(_MessageSpecified)
+            {
+                outObject.Message = Message;
+            }
+            if(_TargetOwnerTypeSpecified)
+            {
+                outObject.TargetOwnerType = TargetOwnerType;
+            }
+            if(_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if(_TargetSpecified)
+            {
+                outObject.Target = Target;
+            }
+            if(_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                outObject.Children = Children;
+            }
+            if(_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if(_ConstraintExpressionSpecified)
+            {
+                outObject.ConstraintExpression = ConstraintExpression;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if(_TargetsSpecified)
+            {
+                outObject.Targets = Targets;
+            }
+            if(_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if(_ConstraintExpressionsSpecified)
+            {
+                outObject.ConstraintExpressions = ConstraintExpressions;
+            }
+            if(_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
 
-            // Validation covers the object as constructed here. A null result is treated like an
-            // empty one.
+            // A null result is treated like an empty one.
             var validationResults = outObject.Validate();
             if (validationResults != null && validationResults.Any())
             {

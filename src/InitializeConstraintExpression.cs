@@ -74,6 +74,34 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ConstraintExpression");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ConstraintExpression();
+            if(_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if(_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if(_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if(_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if(_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
+            if(_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
 
             // A null or empty result list means no validation problems.
             var validationResults = outObject.Validate();

@@ -92,6 +92,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ConstraintGlobalConfig");
             var outObject = new EvteTo.Bindings.Nsx.Policy.Model.ConstraintGlobalConfig();
+            if(_DescriptionSpecified)
+            {
+                outObject.Description = Description;
+            }
+            if(_SelfSpecified)
+            {
+                outObject.Self = Self;
+            }
+            if(_DisplayNameSpecified)
+            {
+                outObject.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                outObject.Children = Children;
+            }
+            if(_TagsSpecified)
+            {
+                outObject.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                outObject.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified)
+            {
+                outObject.Revision = Revision;
+            }
+            if(_IncludeSystemResourcesSpecified)
+            {
+                outObject.IncludeSystemResources = IncludeSystemResources;
+            }
+            if(_IdSpecified)
+            {
+                outObject.Id = Id;
+            }
 
             // Validate may return null, which is treated as no problems.
             var validationResults = outObject.Validate();

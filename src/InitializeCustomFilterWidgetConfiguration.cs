@@ -302,6 +302,87 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CustomFilterWidgetConfiguration");
             var resource = new CustomFilterWidgetConfiguration();
+            if (LegendSpecified) {
+                resource.Legend = Legend;
+            }
+            if (DescriptionSpecified) {
+                resource.Description = Description;
+            }
+            if (DrilldownIdSpecified) {
+                resource.DrilldownId = DrilldownId;
+            }
+            if (IconsSpecified) {
+                resource.Icons = Icons;
+            }
+            if (DatasourcesSpecified) {
+                resource.Datasources = Datasources;
+            }
+            if (SelfSpecified) {
+                resource.Self = Self;
+            }
+            if (SharedSpecified) {
+                resource.Shared = Shared;
+            }
+            if (SpanSpecified) {
+                resource.Span = Span;
+            }
+            if (IsDrilldownSpecified) {
+                resource.IsDrilldown = IsDrilldown;
+            }
+            if (FiltersSpecified) {
+                resource.Filters = Filters;
+            }
+            if (ShowHeaderSpecified) {
+                resource.ShowHeader = ShowHeader;
+            }
+            if (DisplayNameSpecified) {
+                resource.DisplayName = DisplayName;
+            }
+            if (TagsSpecified) {
+                resource.Tags = Tags;
+            }
+            if (ConditionSpecified) {
+                resource.Condition = Condition;
+            }
+            if (PlotConfigsSpecified) {
+                resource.PlotConfigs = PlotConfigs;
+            }
+            if (ResourceTypeSpecified) {
+                resource.ResourceType = ResourceType;
+            }
+            if (UiComponentIdentifierSpecified) {
+                resource.UiComponentIdentifier = UiComponentIdentifier;
+            }
+            if (WeightSpecified) {
+                resource.Weight = Weight;
+            }
+            if (RowspanSpecified) {
+                resource.Rowspan = Rowspan;
+            }
+            if (RevisionSpecified) {
+                resource.Revision = Revision;
+            }
+            if (FilterSpecified) {
+                resource.VarFilter = VarFilter;
+            }
+            if (FilterValueRequiredSpecified) {
+                resource.FilterValueRequired = FilterValueRequired;
+            }
+            if (AliasSpecified) {
+                resource.Alias = Alias;
+            }
+            if (FooterSpecified) {
+                resource.Footer = Footer;
+            }
+            if (DefaultFilterValueSpecified) {
+                resource.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (FeatureSetSpecified) {
+                resource.FeatureSet = FeatureSet;
+            }
+            if (IdSpecified) {
+                resource.Id = Id;
+            }
             // Validate is called once, and its result is enumerated again by Any and by the loop.
             // Keep it a materialised collection so both passes see the same failures.
             var validationResults = resource.Validate();

@@ -137,6 +137,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CustomSignatureModification");
             var resource = new CustomSignatureModification();
+            if (OverriddenSignatureSpecified) {
+                resource.OverriddenSignature = OverriddenSignature;
+            }
+            if (DescriptionSpecified) {
+                resource.Description = Description;
+            }
+            if (SelfSpecified) {
+                resource.Self = Self;
+            }
+            if (DisplayNameSpecified) {
+                resource.DisplayName = DisplayName;
+            }
+            if (ChildrenSpecified) {
+                resource.Children = Children;
+            }
+            if (TagsSpecified) {
+                resource.Tags = Tags;
+            }
+            if (ResourceTypeSpecified) {
+                resource.ResourceType = ResourceType;
+            }
+            if (SignatureIdSpecified) {
+                resource.SignatureId = SignatureId;
+            }
+            if (RawSignatureSpecified) {
+                resource.RawSignature = RawSignature;
+            }
+            if (RevisionSpecified) {
+                resource.Revision = Revision;
+            }
+            if (IdSpecified) {
+                resource.Id = Id;
+            }
             var validationResults = resource.Validate();
             // The null check comes first, so Any never runs on a null result.
             if (validationResults != null && validationResults.Any()) {

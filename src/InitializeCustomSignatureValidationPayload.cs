@@ -137,6 +137,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CustomSignatureValidationPayload");
             var resource = new CustomSignatureValidationPayload();
+            if (DescriptionSpecified) {
+                resource.Description = Description;
+            }
+            if (SelfSpecified) {
+                resource.Self = Self;
+            }
+            if (ModifiedSignaturesSpecified) {
+                resource.ModifiedSignatures = ModifiedSignatures;
+            }
+            if (RevertOverriddenSignaturesSpecified) {
+                resource.RevertOverriddenSignatures = RevertOverriddenSignatures;
+            }
+            if (DisplayNameSpecified) {
+                resource.DisplayName = DisplayName;
+            }
+            if (ChildrenSpecified) {
+                resource.Children = Children;
+            }
+            if (DeletedSignaturesSpecified) {
+                resource.DeletedSignatures = DeletedSignatures;
+            }
+            if (TagsSpecified) {
+                resource.Tags = Tags;
+            }
+            if (ResourceTypeSpecified) {
+                resource.ResourceType = ResourceType;
+            }
+            if (RevisionSpecified) {
+                resource.Revision = Revision;
+            }
+            if (IdSpecified) {
+                resource.Id = Id;
+            }
             var validationResults = resource.Validate();
             // A null validation result is treated the same as an empty one, so the object is
             // written.

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -205,6 +202,84 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // A fresh model object is built on every ProcessRecord call, so piped items never
             // share state through the output.
             var local = new EvteTo.Bindings.Nsx.Policy.Model.CustomWidgetConfiguration();
+            if (this._LegendSpecified) {
+            local.Legend = this.Legend;
+            }
+            if (this._DescriptionSpecified) {
+            local.Description = this.Description;
+            }
+            if (this._DrilldownIdSpecified) {
+            local.DrilldownId = this.DrilldownId;
+            }
+            if (this._IconsSpecified) {
+            local.Icons = this.Icons;
+            }
+            if (this._DatasourcesSpecified) {
+            local.Datasources = this.Datasources;
+            }
+            if (this._SelfSpecified) {
+            local.Self = this.Self;
+            }
+            if (this._SharedSpecified) {
+            local.Shared = this.Shared;
+            }
+            if (this._SpanSpecified) {
+            local.Span = this.Span;
+            }
+            if (this._IsDrilldownSpecified) {
+            local.IsDrilldown = this.IsDrilldown;
+            }
+            if (this._FiltersSpecified) {
+            local.Filters = this.Filters;
+            }
+            if (this._ShowHeaderSpecified) {
+            local.ShowHeader = this.ShowHeader;
+            }
+            if (this._DisplayNameSpecified) {
+            local.DisplayName = this.DisplayName;
+            }
+            if (this._TagsSpecified) {
+            local.Tags = this.Tags;
+            }
+            if (this._ConditionSpecified) {
+            local.Condition = this.Condition;
+            }
+            if (this._PlotConfigsSpecified) {
+            local.PlotConfigs = this.PlotConfigs;
+            }
+            if (this._ResourceTypeSpecified) {
+            local.ResourceType = this.ResourceType;
+            }
+            if (this._UiComponentIdentifierSpecified) {
+            local.UiComponentIdentifier = this.UiComponentIdentifier;
+            }
+            if (this._WeightSpecified) {
+            local.Weight = this.Weight;
+            }
+            if (this._RowspanSpecified) {
+            local.Rowspan = this.Rowspan;
+            }
+            if (this._RevisionSpecified) {
+            local.Revision = this.Revision;
+            }
+            if (this._FilterSpecified) {
+            local.VarFilter = this.VarFilter;
+            }
+            if (this._FilterValueRequiredSpecified) {
+            local.FilterValueRequired = this.FilterValueRequired;
+            }
+            if (this._FooterSpecified) {
+            local.Footer = this.Footer;
+            }
+            if (this._DefaultFilterValueSpecified) {
+            local.DefaultFilterValue = this.DefaultFilterValue;
+            }
+            if (this._FeatureSetSpecified) {
+            local.FeatureSet = this.FeatureSet;
+            }
+            if (this._IdSpecified) {
+            local.Id = this.Id;
+            }
 
             // Validate runs on the object exactly as it stands at this point. Whatever it reports
             // is surfaced before the cmdlet stops.

@@ -3,9 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -84,6 +81,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             if (this._ResourceTypeSpecified) {
             local.ResourceType = this.ResourceType;
+            }
+            if (this._UsernameSpecified) {
+            local.Username = this.Username;
+            }
+            if (this._ThumbprintSpecified) {
+            local.Thumbprint = this.Thumbprint;
+            }
+            if (this._PasswordSpecified) {
+            local.Password = this.Password;
             }
 
             // Validate runs on the finished object, so it checks the combination of assigned

@@ -4,9 +4,6 @@ using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Common;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -110,6 +107,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DeploymentRegistry");
             // A new model object is built on every ProcessRecord call.
             var local = new EvteTo.Bindings.Nsx.Policy.Model.DeploymentRegistry();
+            if (this._DescriptionSpecified) {
+            local.Description = this.Description;
+            }
+            if (this._CertificateIdSpecified) {
+            local.CertificateId = this.CertificateId;
+            }
+            if (this._SelfSpecified) {
+            local.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+            local.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+            local.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+            local.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified) {
+            local.ResourceType = this.ResourceType;
+            }
+            if (this._HelmRepoSpecified) {
+            local.HelmRepo = this.HelmRepo;
+            }
+            if (this._DockerRegistrySpecified) {
+            local.DockerRegistry = this.DockerRegistry;
+            }
+            if (this._RevisionSpecified) {
+            local.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+            local.Id = this.Id;
+            }
 
             // Validate is applied to the object exactly as it stands at this point. Its reported
             // failures are the ones the user sees.

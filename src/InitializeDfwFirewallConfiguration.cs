@@ -338,6 +338,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Each call starts from a fresh object, so no state from an earlier record carries
             // over.
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.DfwFirewallConfiguration();
+            if (_DisableAutoDraftsSpecified) {
+                result.DisableAutoDrafts = DisableAutoDrafts;
+            }
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_IdfwEnabledSpecified) {
+                result.IdfwEnabled = IdfwEnabled;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_GlobalAddrsetModeEnabledSpecified) {
+                result.GlobalAddrsetModeEnabled = GlobalAddrsetModeEnabled;
+            }
+            if (_IdfwEventLogScraperEnabledSpecified) {
+                result.IdfwEventLogScraperEnabled = IdfwEventLogScraperEnabled;
+            }
+            if (_GlobalMacsetOptimizationModeEnabledSpecified) {
+                result.GlobalMacsetOptimizationModeEnabled = GlobalMacsetOptimizationModeEnabled;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_IdfwLoginsightEnabledSpecified) {
+                result.IdfwLoginsightEnabled = IdfwLoginsightEnabled;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_EnforceDuplicateSequenceNumberCheckSpecified) {
+                result.EnforceDuplicateSequenceNumberCheck = EnforceDuplicateSequenceNumberCheck;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_EnableFirewallSpecified) {
+                result.EnableFirewall = EnableFirewall;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             // Validation runs through the Resource base type, so only the rules seen from that
             // type are checked here.
             var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

@@ -182,6 +182,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DhcpRelayConfig");
             // A new object is created on each call, so separate records do not share state.
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.DhcpRelayConfig();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ServerAddressesSpecified) {
+                result.ServerAddresses = ServerAddresses;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             // Validation goes through the Resource base type, so only the checks visible from that
             // type run here.
             var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

@@ -183,6 +183,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DhcpServerConfig");
             EvteTo.Bindings.Nsx.Policy.Model.DhcpServerConfig resource = new EvteTo.Bindings.Nsx.Policy.Model.DhcpServerConfig();
+            if (this._DescriptionSpecified) {
+                resource.Description = this.Description;
+            }
+            if (this._ServerAddressSpecified) {
+                resource.ServerAddress = this.ServerAddress;
+            }
+            if (this._SelfSpecified) {
+                resource.Self = this.Self;
+            }
+            if (this._EdgeClusterPathSpecified) {
+                resource.EdgeClusterPath = this.EdgeClusterPath;
+            }
+            if (this._DisplayNameSpecified) {
+                resource.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                resource.Children = this.Children;
+            }
+            if (this._PreferredEdgePathsSpecified) {
+                resource.PreferredEdgePaths = this.PreferredEdgePaths;
+            }
+            if (this._TagsSpecified) {
+                resource.Tags = this.Tags;
+            }
+            if (this._ServerAddressesSpecified) {
+                resource.ServerAddresses = this.ServerAddresses;
+            }
+            if (this._ResourceTypeSpecified) {
+                resource.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                resource.Revision = this.Revision;
+            }
+            if (this._EnableStandbyRelocationSpecified) {
+                resource.EnableStandbyRelocation = this.EnableStandbyRelocation;
+            }
+            if (this._IdSpecified) {
+                resource.Id = this.Id;
+            }
+            if (this._LeaseTimeSpecified) {
+                resource.LeaseTime = this.LeaseTime;
+            }
             // Validate is called through the Resource base type, so the checks are those defined
             // for Resource.
             var validationOutput = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) resource).Validate();

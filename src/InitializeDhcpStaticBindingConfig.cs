@@ -108,6 +108,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfig");
             EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfig resource = new EvteTo.Bindings.Nsx.Policy.Model.DhcpStaticBindingConfig();
+            if (this._DescriptionSpecified) {
+                resource.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                resource.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+                resource.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                resource.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                resource.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified) {
+                resource.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                resource.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                resource.Id = this.Id;
+            }
             // Validation goes through the Resource base type's Validate.
             var validationOutput = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) resource).Validate();
             // Validate the constructed object at initialziation time

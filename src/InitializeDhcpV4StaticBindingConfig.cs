@@ -182,6 +182,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DhcpV4StaticBindingConfig");
             EvteTo.Bindings.Nsx.Policy.Model.DhcpV4StaticBindingConfig resource = new EvteTo.Bindings.Nsx.Policy.Model.DhcpV4StaticBindingConfig();
+            if (this._GatewayAddressSpecified) {
+                resource.GatewayAddress = this.GatewayAddress;
+            }
+            if (this._OptionsSpecified) {
+                resource.Options = this.Options;
+            }
+            if (this._DescriptionSpecified) {
+                resource.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                resource.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+                resource.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                resource.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                resource.Tags = this.Tags;
+            }
+            if (this._HostNameSpecified) {
+                resource.HostName = this.HostName;
+            }
+            if (this._ResourceTypeSpecified) {
+                resource.ResourceType = this.ResourceType;
+            }
+            if (this._MacAddressSpecified) {
+                resource.MacAddress = this.MacAddress;
+            }
+            if (this._RevisionSpecified) {
+                resource.Revision = this.Revision;
+            }
+            if (this._IpAddressSpecified) {
+                resource.IpAddress = this.IpAddress;
+            }
+            if (this._IdSpecified) {
+                resource.Id = this.Id;
+            }
+            if (this._LeaseTimeSpecified) {
+                resource.LeaseTime = this.LeaseTime;
+            }
             // Validation runs through the Resource base type's Validate.
             var validationOutput = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) resource).Validate();
             // Validate the constructed object at initialziation time

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection.Formatters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -11,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// ConfirmImpact.None means it never asks for confirmation, since it changes nothing outside
     /// the session.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DhcpV6StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DhcpV6StaticBindingConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DhcpV6StaticBindingConfig))]
     public class InitializeDhcpV6StaticBindingConfig: PSCmdlet
     {
@@ -296,6 +295,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DhcpV6StaticBindingConfig");
 
             global::EvteTo.Bindings.Nsx.Policy.Model.DhcpV6StaticBindingConfig obj = new global::EvteTo.Bindings.Nsx.Policy.Model.DhcpV6StaticBindingConfig();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_PreferredTimeSpecified)
+            {
+                obj.PreferredTime = PreferredTime;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_DnsNameserversSpecified)
+            {
+                obj.DnsNameservers = DnsNameservers;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_MacAddressSpecified)
+            {
+                obj.MacAddress = MacAddress;
+            }
+            if (_DomainNamesSpecified)
+            {
+                obj.DomainNames = DomainNames;
+            }
+            if (_SntpServersSpecified)
+            {
+                obj.SntpServers = SntpServers;
+            }
+            if (_IpAddressesSpecified)
+            {
+                obj.IpAddresses = IpAddresses;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_LeaseTimeSpecified)
+            {
+                obj.LeaseTime = LeaseTime;
+            }
 
             // Validate is reached through the Resource base type. The errors are checked for null
             // as well as for being empty, so either result counts as valid.

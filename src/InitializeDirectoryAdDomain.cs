@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection.Formatters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -10,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a DirectoryAdDomain, validates it and writes it to the pipeline. It has
     /// the same validate-then-emit flow as the other Initialize cmdlets.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryAdDomain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryAdDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdDomain))]
     public class InitializeDirectoryAdDomain: PSCmdlet
     {
@@ -277,6 +276,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdDomain");
 
             global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdDomain obj = new global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdDomain();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_LdapServersSpecified)
+            {
+                obj.LdapServers = LdapServers;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_SyncSettingsSpecified)
+            {
+                obj.SyncSettings = SyncSettings;
+            }
+            if (_NameSpecified)
+            {
+                obj.Name = Name;
+            }
+            if (_SelectiveSyncSettingsSpecified)
+            {
+                obj.SelectiveSyncSettings = SelectiveSyncSettings;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_BaseDistinguishedNameSpecified)
+            {
+                obj.BaseDistinguishedName = BaseDistinguishedName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_NetbiosNameSpecified)
+            {
+                obj.NetbiosName = NetbiosName;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_EventLogScraperEnabledSpecified)
+            {
+                obj.EventLogScraperEnabled = EventLogScraperEnabled;
+            }
 
             // Validation runs through the Resource base type. A null or empty result means the
             // object is written.

@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection.Formatters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet that builds a DirectoryAdGroup, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryAdGroup", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryAdGroup", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdGroup))]
     public class InitializeDirectoryAdGroup: PSCmdlet
     {
@@ -270,6 +269,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdGroup");
 
             global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdGroup obj = new global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryAdGroup();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_DomainNameSpecified)
+            {
+                obj.DomainName = DomainName;
+            }
+            if (_DistinguishedNameSpecified)
+            {
+                obj.DistinguishedName = DistinguishedName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_ObjectGuidSpecified)
+            {
+                obj.ObjectGuid = ObjectGuid;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_DomainIdSpecified)
+            {
+                obj.DomainId = DomainId;
+            }
+            if (_DomainSyncNodeIdSpecified)
+            {
+                obj.DomainSyncNodeId = DomainSyncNodeId;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_IsGlobalSpecified)
+            {
+                obj.IsGlobal = IsGlobal;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_SecureIdSpecified)
+            {
+                obj.SecureId = SecureId;
+            }
 
             // Validated as a Resource. Both a null and an empty error collection count as success.
             var errors = (obj as global::EvteTo.Bindings.Nsx.Policy.Model.Resource).Validate();

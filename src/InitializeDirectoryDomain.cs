@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection.Formatters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet that builds a DirectoryDomain, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryDomain", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryDomain))]
     public class InitializeDirectoryDomain: PSCmdlet
     {
@@ -183,6 +182,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DirectoryDomain");
 
             global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryDomain obj = new global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryDomain();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_LdapServersSpecified)
+            {
+                obj.LdapServers = LdapServers;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_NameSpecified)
+            {
+                obj.Name = Name;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
 
             // A null or empty error result from Resource validation lets the object through.
             var errors = (obj as global::EvteTo.Bindings.Nsx.Policy.Model.Resource).Validate();

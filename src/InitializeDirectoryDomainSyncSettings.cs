@@ -1,15 +1,14 @@
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection.Formatters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds DirectoryDomainSyncSettings. Unlike the resource cmdlets, it copies only
-    /// the parameters that were actually bound onto the object.
+    /// Cmdlet that builds DirectoryDomainSyncSettings. It copies only the parameters that were
+    /// actually bound onto the object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryDomainSyncSettings", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryDomainSyncSettings", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryDomainSyncSettings))]
     public class InitializeDirectoryDomainSyncSettings: PSCmdlet
     {

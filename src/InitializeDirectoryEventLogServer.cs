@@ -2,14 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Reflection.Formatters;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet that builds a DirectoryEventLogServer, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "DirectoryEventLogServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "DirectoryEventLogServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryEventLogServer))]
     public class InitializeDirectoryEventLogServer: PSCmdlet
     {
@@ -234,6 +233,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DirectoryEventLogServer");
 
             global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryEventLogServer obj = new global::EvteTo.Bindings.Nsx.Policy.Model.DirectoryEventLogServer();
+            if (_StatusSpecified)
+            {
+                obj.Status = Status;
+            }
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_DomainNameSpecified)
+            {
+                obj.DomainName = DomainName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_HostSpecified)
+            {
+                obj.VarHost = VarHost;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_UsernameSpecified)
+            {
+                obj.Username = Username;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_PasswordSpecified)
+            {
+                obj.Password = Password;
+            }
 
             // Validated through the Resource base type; a null or empty error collection lets the
             // object be written.

@@ -186,6 +186,70 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug(String.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.DirectoryLdapServer"));
             var model = new EvteTo.Bindings.Nsx.Policy.Model.DirectoryLdapServer();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_ThumbprintSpecified)
+            {
+                model.Thumbprint = Thumbprint;
+            }
+            if (_PortSpecified)
+            {
+                model.Port = Port;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_ProtocolSpecified)
+            {
+                model.Protocol = Protocol;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_PasswordSpecified)
+            {
+                model.Password = Password;
+            }
+            if (_CertificatePathSpecified)
+            {
+                model.CertificatePath = CertificatePath;
+            }
+            if (_DomainNameSpecified)
+            {
+                model.DomainName = DomainName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_HostSpecified)
+            {
+                model.VarHost = VarHost;
+            }
+            if (_UseCertificateSpecified)
+            {
+                model.UseCertificate = UseCertificate;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_UsernameSpecified)
+            {
+                model.Username = Username;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
 
             // Validation runs on the object as the model constructor left it.
             var results = model.Validate();

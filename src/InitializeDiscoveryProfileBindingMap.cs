@@ -105,6 +105,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug(String.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.DiscoveryProfileBindingMap"));
             var model = new EvteTo.Bindings.Nsx.Policy.Model.DiscoveryProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
 
             var results = model.Validate();
             // Null and empty results are both accepted as success.

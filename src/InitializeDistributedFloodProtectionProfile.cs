@@ -164,6 +164,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug(String.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.DistributedFloodProtectionProfile"));
             var model = new EvteTo.Bindings.Nsx.Policy.Model.DistributedFloodProtectionProfile();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_IcmpActiveFlowLimitSpecified)
+            {
+                model.IcmpActiveFlowLimit = IcmpActiveFlowLimit;
+            }
+            if (_UdpActiveFlowLimitSpecified)
+            {
+                model.UdpActiveFlowLimit = UdpActiveFlowLimit;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_EnableRstSpoofingSpecified)
+            {
+                model.EnableRstSpoofing = EnableRstSpoofing;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_TcpHalfOpenConnLimitSpecified)
+            {
+                model.TcpHalfOpenConnLimit = TcpHalfOpenConnLimit;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_EnableSyncacheSpecified)
+            {
+                model.EnableSyncache = EnableSyncache;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_OtherActiveConnLimitSpecified)
+            {
+                model.OtherActiveConnLimit = OtherActiveConnLimit;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
 
             var results = model.Validate();
             // Null results are treated as success.

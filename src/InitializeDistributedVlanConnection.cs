@@ -154,6 +154,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug(String.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.DistributedVlanConnection"));
             var model = new EvteTo.Bindings.Nsx.Policy.Model.DistributedVlanConnection();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_GatewayAddressesSpecified)
+            {
+                model.GatewayAddresses = GatewayAddresses;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_SubnetExtensionConnectionSpecified)
+            {
+                model.SubnetExtensionConnection = SubnetExtensionConnection;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_VlanIdSpecified)
+            {
+                model.VlanId = VlanId;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_RestrictedAvailabilitySpecified)
+            {
+                model.RestrictedAvailability = RestrictedAvailability;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
+            if (_AssociatedIpBlockPathsSpecified)
+            {
+                model.AssociatedIpBlockPaths = AssociatedIpBlockPaths;
+            }
 
             var results = model.Validate();
             // Null and empty results both mean success.

@@ -167,6 +167,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug(String.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.DistributedVxlanConnection"));
             var model = new EvteTo.Bindings.Nsx.Policy.Model.DistributedVxlanConnection();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_L3VniSpecified)
+            {
+                model.L3Vni = L3Vni;
+            }
+            if (_RouteControllerPathSpecified)
+            {
+                model.RouteControllerPath = RouteControllerPath;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_RouteTargetsSpecified)
+            {
+                model.RouteTargets = RouteTargets;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_RouteDistinguisherSpecified)
+            {
+                model.RouteDistinguisher = RouteDistinguisher;
+            }
+            if (_DirectPathSpecified)
+            {
+                model.DirectPath = DirectPath;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_ConnectivityTypeSpecified)
+            {
+                model.ConnectivityType = ConnectivityType;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
 
             var results = model.Validate();
             // Null results are accepted as success.

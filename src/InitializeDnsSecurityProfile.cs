@@ -145,6 +145,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DnsSecurityProfile");
             var localContent = new DnsSecurityProfile();
+            if (_DescriptionSpecified) {
+                localContent.Description = Description;
+            }
+            if (_SelfSpecified) {
+                localContent.Self = Self;
+            }
+            if (_TtlSpecified) {
+                localContent.Ttl = Ttl;
+            }
+            if (_DisplayNameSpecified) {
+                localContent.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                localContent.Children = Children;
+            }
+            if (_TagsSpecified) {
+                localContent.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                localContent.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                localContent.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                localContent.Id = Id;
+            }
             // Validation runs on the object exactly as it is built here. A null or empty result
             // means it passed.
             var validationResults = localContent.Validate();

@@ -161,6 +161,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DnsSecurityProfileBindingMap");
             var localContent = new DnsSecurityProfileBindingMap();
+            if (_DescriptionSpecified) {
+                localContent.Description = Description;
+            }
+            if (_SelfSpecified) {
+                localContent.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                localContent.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified) {
+                localContent.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified) {
+                localContent.Children = Children;
+            }
+            if (_TagsSpecified) {
+                localContent.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                localContent.ResourceType = ResourceType;
+            }
+            if (_ProfilePathSpecified) {
+                localContent.ProfilePath = ProfilePath;
+            }
+            if (_RevisionSpecified) {
+                localContent.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                localContent.Id = Id;
+            }
             // A null or empty result from Validate counts as success. Any other result ends the
             // call with errors.
             var validationResults = localContent.Validate();

@@ -125,6 +125,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Domain");
             var localContent = new Domain();
+            if (_DescriptionSpecified) {
+                localContent.Description = Description;
+            }
+            if (_SelfSpecified) {
+                localContent.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                localContent.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                localContent.Children = Children;
+            }
+            if (_TagsSpecified) {
+                localContent.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                localContent.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                localContent.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                localContent.Id = Id;
+            }
             // Checks the Domain as built here. Both a null result and an empty result mean valid.
             var validationResults = localContent.Validate();
             if (validationResults != null && validationResults.Any())

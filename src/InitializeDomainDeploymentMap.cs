@@ -142,6 +142,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DomainDeploymentMap");
             var localContent = new DomainDeploymentMap();
+            if (_DescriptionSpecified) {
+                localContent.Description = Description;
+            }
+            if (_SelfSpecified) {
+                localContent.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                localContent.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                localContent.Children = Children;
+            }
+            if (_EnforcementPointPathSpecified) {
+                localContent.EnforcementPointPath = EnforcementPointPath;
+            }
+            if (_TagsSpecified) {
+                localContent.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                localContent.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                localContent.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                localContent.Id = Id;
+            }
             // Validation of the DomainDeploymentMap as built here. A null or empty result means it
             // passed.
             var validationResults = localContent.Validate();

@@ -564,6 +564,126 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DonutConfiguration");
 
             EvteTo.Bindings.Nsx.Policy.Model.DonutConfiguration item = new EvteTo.Bindings.Nsx.Policy.Model.DonutConfiguration();
+            if (_LegendSpecified)
+            {
+                item.Legend = Legend;
+            }
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_DrilldownIdSpecified)
+            {
+                item.DrilldownId = DrilldownId;
+            }
+            if (_DisplayCountSpecified)
+            {
+                item.DisplayCount = DisplayCount;
+            }
+            if (_LabelSpecified)
+            {
+                item.Label = Label;
+            }
+            if (_IconsSpecified)
+            {
+                item.Icons = Icons;
+            }
+            if (_DatasourcesSpecified)
+            {
+                item.Datasources = Datasources;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_CountSpecified)
+            {
+                item.Count = Count;
+            }
+            if (_SharedSpecified)
+            {
+                item.Shared = Shared;
+            }
+            if (_SpanSpecified)
+            {
+                item.Span = Span;
+            }
+            if (_IsDrilldownSpecified)
+            {
+                item.IsDrilldown = IsDrilldown;
+            }
+            if (_FiltersSpecified)
+            {
+                item.Filters = Filters;
+            }
+            if (_ShowHeaderSpecified)
+            {
+                item.ShowHeader = ShowHeader;
+            }
+            if (_SectionsSpecified)
+            {
+                item.Sections = Sections;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_ConditionSpecified)
+            {
+                item.Condition = Condition;
+            }
+            if (_PlotConfigsSpecified)
+            {
+                item.PlotConfigs = PlotConfigs;
+            }
+            if (_NavigationSpecified)
+            {
+                item.Navigation = Navigation;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_WeightSpecified)
+            {
+                item.Weight = Weight;
+            }
+            if (_RowspanSpecified)
+            {
+                item.Rowspan = Rowspan;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_FilterSpecified)
+            {
+                item.VarFilter = VarFilter;
+            }
+            if (_FilterValueRequiredSpecified)
+            {
+                item.FilterValueRequired = FilterValueRequired;
+            }
+            if (_FooterSpecified)
+            {
+                item.Footer = Footer;
+            }
+            if (_DefaultFilterValueSpecified)
+            {
+                item.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified)
+            {
+                item.FeatureSet = FeatureSet;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
 			// Validation runs on the built object before it is written. An invalid object
 			// therefore never reaches the pipeline.
 			IEnumerable<IValidationResult> validationResults = item.Validate();

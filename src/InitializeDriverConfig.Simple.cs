@@ -117,6 +117,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             {
                 item.HighPerformanceConfigType = HighPerformanceConfigType;
             }
+            if (_DriverInfoSpecified)
+            {
+                item.DriverInfo = DriverInfo;
+            }
 			// Any validation failure becomes one error per result followed by a terminating
 			// ArgumentException.
 			IEnumerable<IValidationResult> validationResults = item.Validate();

@@ -86,6 +86,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             {
                 item.Condition = Condition;
             }
+            if (_AllowSearchSpecified)
+            {
+                item.AllowSearch = AllowSearch;
+            }
 			// An object that fails validation is never written. Each failure is reported before
 			// the throw.
 			IEnumerable<IValidationResult> validationResults = item.Validate();

@@ -488,6 +488,102 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // The result is built from a fresh instance on every record, so nothing carries over
             // between records.
             var Result = new DropdownFilterWidgetConfiguration();
+            if(_LegendSpecified) {
+                Result.Legend = Legend;
+            }
+            if(_DescriptionSpecified) {
+                Result.Description = Description;
+            }
+            if(_DrilldownIdSpecified) {
+                Result.DrilldownId = DrilldownId;
+            }
+            if(_IconsSpecified) {
+                Result.Icons = Icons;
+            }
+            if(_DatasourcesSpecified) {
+                Result.Datasources = Datasources;
+            }
+            if(_SelfSpecified) {
+                Result.Self = Self;
+            }
+            if(_SharedSpecified) {
+                Result.Shared = Shared;
+            }
+            if(_SpanSpecified) {
+                Result.Span = Span;
+            }
+            if(_IsDrilldownSpecified) {
+                Result.IsDrilldown = IsDrilldown;
+            }
+            if(_DefaultValueSpecified) {
+                Result.DefaultValue = DefaultValue;
+            }
+            if(_FiltersSpecified) {
+                Result.Filters = Filters;
+            }
+            if(_ShowHeaderSpecified) {
+                Result.ShowHeader = ShowHeader;
+            }
+            if(_DropdownFilterPlotConfigSpecified) {
+                Result.DropdownFilterPlotConfig = DropdownFilterPlotConfig;
+            }
+            if(_StaticFiltersSpecified) {
+                Result.StaticFilters = StaticFilters;
+            }
+            if(_DisplayNameSpecified) {
+                Result.DisplayName = DisplayName;
+            }
+            if(_TagsSpecified) {
+                Result.Tags = Tags;
+            }
+            if(_ConditionSpecified) {
+                Result.Condition = Condition;
+            }
+            if(_PlotConfigsSpecified) {
+                Result.PlotConfigs = PlotConfigs;
+            }
+            if(_StaticFilterConditionSpecified) {
+                Result.StaticFilterCondition = StaticFilterCondition;
+            }
+            if(_PlaceholderMsgSpecified) {
+                Result.PlaceholderMsg = PlaceholderMsg;
+            }
+            if(_ResourceTypeSpecified) {
+                Result.ResourceType = ResourceType;
+            }
+            if(_WeightSpecified) {
+                Result.Weight = Weight;
+            }
+            if(_RowspanSpecified) {
+                Result.Rowspan = Rowspan;
+            }
+            if(_RevisionSpecified) {
+                Result.Revision = Revision;
+            }
+            if(_FilterSpecified) {
+                Result.VarFilter = VarFilter;
+            }
+            if(_FilterValueRequiredSpecified) {
+                Result.FilterValueRequired = FilterValueRequired;
+            }
+            if(_AliasSpecified) {
+                Result.Alias = Alias;
+            }
+            if(_FooterSpecified) {
+                Result.Footer = Footer;
+            }
+            if(_DefaultFilterValueSpecified) {
+                Result.DefaultFilterValue = DefaultFilterValue;
+            }
+            if(_FeatureSetSpecified) {
+                Result.FeatureSet = FeatureSet;
+            }
+            if(_IdSpecified) {
+                Result.Id = Id;
+            }
+            if(_DropdownItemSpecified) {
+                Result.DropdownItem = DropdownItem;
+            }
             
            // Validation goes through the Resource base type, so only the rules defined there are
            // checked.

@@ -52,6 +52,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if(_IndicatorTypeSpecified) {
                 ((DscpIndicator)Result).IndicatorType = IndicatorType;
             }
+            if(_DscpBitSpecified) {
+                Result._DscpBit = DscpBit;
+            }
             
            // Validate is called through DscpIndicator, so the base type's rules are applied.
            var ValidationResult = ((DscpIndicator)Result).Validate();

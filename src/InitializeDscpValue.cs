@@ -50,6 +50,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if(_IndicatorTypeSpecified) {
                 ((DscpIndicator)Result).IndicatorType = IndicatorType;
             }
+            if(_DscpValueSpecified) {
+                Result._DscpValue = DscpValue;
+            }
             
            // Validation goes through the DscpIndicator view of the result.
            var ValidationResult = ((DscpIndicator)Result).Validate();

@@ -154,6 +154,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DynamicIpAddressReservation");
             var Result = new DynamicIpAddressReservation();
+            if(_DescriptionSpecified) {
+                Result.Description = Description;
+            }
+            if(_SelfSpecified) {
+                Result.Self = Self;
+            }
+            if(_NumberOfIpsSpecified) {
+                Result.NumberOfIps = NumberOfIps;
+            }
+            if(_DisplayNameSpecified) {
+                Result.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                Result.Children = Children;
+            }
+            if(_TagsSpecified) {
+                Result.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified) {
+                Result.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified) {
+                Result.Revision = Revision;
+            }
+            if(_IdSpecified) {
+                Result.Id = Id;
+            }
             
            // The result is validated as a Resource, so only the rules of that base type apply.
            var ValidationResult = ((Resource)Result).Validate();

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// <para type="description"> The options exposed by the PowerCLI command to build an Object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EgressRateLimiter" , ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EgressRateLimiter" , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EgressRateLimiter))]
     public class InitializeEgressRateLimiter : PSCmdlet
     {
@@ -119,6 +119,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if(_ResourceTypeSpecified)
             {
                 model.ResourceType = ResourceType;
+            }
+            if(_BurstSizeSpecified)
+            {
+                model.BurstSize = BurstSize;
+            }
+            if(_PeakBandwidthSpecified)
+            {
+                model.PeakBandwidth = PeakBandwidth;
+            }
+            if(_AverageBandwidthSpecified)
+            {
+                model.AverageBandwidth = AverageBandwidth;
             }
 
             // Validate model

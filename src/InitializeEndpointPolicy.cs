@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// <para type="description"> The options exposed by the PowerCLI command to build an Object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EndpointPolicy" , ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EndpointPolicy" , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EndpointPolicy))]
     public class InitializeEndpointPolicy : PSCmdlet
     {
@@ -187,6 +187,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The model is built fresh on every record, so no state carries over between pipeline
             // inputs.
             var model = new EvteTo.Bindings.Nsx.Policy.Model.EndpointPolicy();
+            if(_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if(_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if(_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if(_SequenceNumberSpecified)
+            {
+                model.SequenceNumber = SequenceNumber;
+            }
+            if(_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if(_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if(_IdSpecified)
+            {
+                model.Id = Id;
+            }
+            if(_EndpointRulesSpecified)
+            {
+                model.EndpointRules = EndpointRules;
+            }
 
             // Validate model
             IEnumerable<IValidationResult> results = model.Validate();

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// <para type="description"> The options exposed by the PowerCLI command to build an Object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EndpointRule" , ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EndpointRule" , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EndpointRule))]
     public class InitializeEndpointRule : PSCmdlet
     {
@@ -202,6 +202,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new instance is built per record, so pipeline inputs never share a model.
             var model = new EvteTo.Bindings.Nsx.Policy.Model.EndpointRule();
+            if(_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if(_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if(_GroupsSpecified)
+            {
+                model.Groups = Groups;
+            }
+            if(_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if(_SequenceNumberSpecified)
+            {
+                model.SequenceNumber = SequenceNumber;
+            }
+            if(_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if(_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if(_ServiceProfilesSpecified)
+            {
+                model.ServiceProfiles = ServiceProfiles;
+            }
+            if(_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if(_IdSpecified)
+            {
+                model.Id = Id;
+            }
 
             // Validate model
             IEnumerable<IValidationResult> results = model.Validate();

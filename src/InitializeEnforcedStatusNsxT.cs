@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// <para type="description"> The options exposed by the PowerCLI command to build an Object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcedStatusNsxT" , ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcedStatusNsxT" , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcedStatusNsxT))]
     public class InitializeEnforcedStatusNsxT : PSCmdlet
     {

@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// <para type="description"> The options exposed by the PowerCLI command to build an Object</para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "EnforcementPoint" , ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "EnforcementPoint" , ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint))]
     public class InitializeEnforcementPoint : PSCmdlet
     {
@@ -187,6 +187,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new instance is built for every record.
             var model = new EvteTo.Bindings.Nsx.Policy.Model.EnforcementPoint();
+            if(_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if(_AutoEnforceSpecified)
+            {
+                model.AutoEnforce = AutoEnforce;
+            }
+            if(_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if(_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if(_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if(_IdSpecified)
+            {
+                model.Id = Id;
+            }
+            if(_ConnectionInfoSpecified)
+            {
+                model.ConnectionInfo = ConnectionInfo;
+            }
 
             // Validate model
             IEnumerable<IValidationResult> results = model.Validate();

@@ -234,6 +234,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.EntityInstanceCountConstraintExpression");
 
             EntityInstanceCountConstraintExpression data = new EntityInstanceCountConstraintExpression();
+            if (this._TargetResourceTypeSpecified) {
+                data.TargetResourceType = this.TargetResourceType;
+            }
+            if (this._OperatorSpecified) {
+                data.Operator = this.Operator;
+            }
+            if (this._DescriptionSpecified) {
+                data.Description = this.Description;
+            }
+            if (this._ResourceTypeSpecified) {
+                data.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                data.Self = this.Self;
+            }
+            if (this._CountSpecified) {
+                data.Count = this.Count;
+            }
+            if (this._RevisionSpecified) {
+                data.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                data.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                data.Id = this.Id;
+            }
+            if (this._TagsSpecified) {
+                data.Tags = this.Tags;
+            }
 
             // The cast to Resource selects the Validate declared on Resource rather than any
             // member of the same name on the derived type.

@@ -211,6 +211,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.EtherTypeServiceEntry");
 
             EtherTypeServiceEntry data = new EtherTypeServiceEntry();
+            if (this._DescriptionSpecified) {
+                data.Description = this.Description;
+            }
+            if (this._EtherTypeSpecified) {
+                data.EtherType = this.EtherType;
+            }
+            if (this._SelfSpecified) {
+                data.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+                data.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                data.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                data.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified) {
+                data.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                data.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                data.Id = this.Id;
+            }
 
             // The cast to Resource selects the Validate declared on Resource.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) data).Validate();

@@ -143,6 +143,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.EvpnConfig");
             EvteTo.Bindings.Nsx.Policy.Model.EvpnConfig value = new EvteTo.Bindings.Nsx.Policy.Model.EvpnConfig();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._EncapsulationMethodSpecified)
+            {
+                value.EncapsulationMethod = this.EncapsulationMethod;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._AdvancedConfigSpecified)
+            {
+                value.AdvancedConfig = this.AdvancedConfig;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._ModeSpecified)
+            {
+                value.Mode = this.Mode;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
 
             // Validate is called through the Resource type, so the checks that run are those
             // Resource exposes for this object.

@@ -129,6 +129,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.EvpnEncapConfig");
             EvteTo.Bindings.Nsx.Policy.Model.EvpnEncapConfig value = new EvteTo.Bindings.Nsx.Policy.Model.EvpnEncapConfig();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._EvpnTenantConfigPathSpecified)
+            {
+                value.EvpnTenantConfigPath = this.EvpnTenantConfigPath;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._VniPoolPathSpecified)
+            {
+                value.VniPoolPath = this.VniPoolPath;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
 
             // The call goes through Resource, so the checks are the ones Resource defines for this
             // object.

@@ -137,6 +137,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.EvpnTenantConfig");
             EvteTo.Bindings.Nsx.Policy.Model.EvpnTenantConfig value = new EvteTo.Bindings.Nsx.Policy.Model.EvpnTenantConfig();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._TransportZonePathSpecified)
+            {
+                value.TransportZonePath = this.TransportZonePath;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._MappingsSpecified)
+            {
+                value.Mappings = this.Mappings;
+            }
+            if (this._VniPoolPathSpecified)
+            {
+                value.VniPoolPath = this.VniPoolPath;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
 
             // Validation runs through Resource. Any result makes the command fail instead of
             // emitting the object.

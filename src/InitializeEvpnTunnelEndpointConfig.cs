@@ -134,6 +134,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.EvpnTunnelEndpointConfig");
             EvteTo.Bindings.Nsx.Policy.Model.EvpnTunnelEndpointConfig value = new EvteTo.Bindings.Nsx.Policy.Model.EvpnTunnelEndpointConfig();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._LocalAddressesSpecified)
+            {
+                value.LocalAddresses = this.LocalAddresses;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._MtuSpecified)
+            {
+                value.Mtu = this.Mtu;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._EdgePathSpecified)
+            {
+                value.EdgePath = this.EdgePath;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
 
             // Validated through the Resource type. A null or empty result means the object is
             // emitted.

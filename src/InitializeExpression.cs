@@ -108,6 +108,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Expression");
             EvteTo.Bindings.Nsx.Policy.Model.Expression value = new EvteTo.Bindings.Nsx.Policy.Model.Expression();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
 
             // Validate is called through Resource, so the checks are those exposed on that type.
             IEnumerable<IValidationResult> results = ((Resource)value).Validate();

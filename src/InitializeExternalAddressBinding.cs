@@ -3,20 +3,15 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
     /// External interface IP.<p>
     /// Description: Used in NAT rule.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "ExternalAddressBinding", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ExternalAddressBinding", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ExternalAddressBinding))]
     public class InitializeExternalAddressBinding : PSCmdlet {
         /// <summary>

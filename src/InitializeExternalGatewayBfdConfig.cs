@@ -3,13 +3,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -17,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Description: Use this API to configure BFD on the external interface
     /// of Tier-0 or Tier-1 router.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "ExternalGatewayBfdConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ExternalGatewayBfdConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ExternalGatewayBfdConfig))]
     public class InitializeExternalGatewayBfdConfig : PSCmdlet {
         /// <summary>

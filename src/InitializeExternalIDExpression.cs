@@ -5,13 +5,8 @@ using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -29,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// These external IDs list are apply to virtual machine external ID only
     /// and not bare metal external ID.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "ExternalIDExpression", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ExternalIDExpression", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ExternalIDExpression))]
     public class InitializeExternalIDExpression : PSCmdlet {
         /// <summary>
@@ -229,6 +224,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ExternalIDExpression");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.ExternalIDExpression();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ExternalIdsSpecified) {
+                result.ExternalIds = ExternalIds;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_MemberTypeSpecified) {
+                result.MemberType = MemberType;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             // Calls Validate through the Resource type, so the call is bound against that type's
             // member.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) result).Validate();

@@ -4,13 +4,8 @@ using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -18,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Description: Host node describes a fabric host that is a ESX or KVM or
     /// RHEL KVM host.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "FabricHostNode", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FabricHostNode", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FabricHostNode))]
     public class InitializeFabricHostNode : PSCmdlet {
         /// <summary>

@@ -4,20 +4,15 @@ using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
     /// A node&amp;#39;s opt-in status for a feature.<p>
     /// Description: A node&amp;#39;s opt-in status for a feature.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "FeatureOptIn", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FeatureOptIn", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FeatureOptIn))]
     public class InitializeFeatureOptIn : PSCmdlet {
         /// <summary>
@@ -176,6 +171,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FeatureOptIn");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.FeatureOptIn();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_HostTnMinOsVersionSpecified) {
+                result.HostTnMinOsVersion = HostTnMinOsVersion;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
             // Calls Validate through the Resource type, so the call is bound against that type's
             // member.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) result).Validate();

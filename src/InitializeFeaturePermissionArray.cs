@@ -4,13 +4,8 @@ using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
 using System.Collections.Generic;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -20,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// authorization function, only one of context and auth_info can exist,
     /// otherwise a model error may occur.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "FeaturePermissionArray", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FeaturePermissionArray", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FeaturePermissionArray))]
     public class InitializeFeaturePermissionArray : PSCmdlet {
         /// <summary>

@@ -3,13 +3,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -19,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// edge. It will have a dependent Tier-0/Tier-1 node deployed across the
     /// locales.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "FederationConnectivityConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FederationConnectivityConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FederationConnectivityConfig))]
     public class InitializeFederationConnectivityConfig : PSCmdlet {
         /// <summary>

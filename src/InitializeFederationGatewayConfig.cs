@@ -3,13 +3,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Impl;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.ComponentModel;
 using System.Management.Automation.Language;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Messaging;
-using EvteTo.VimAutomation.Sdk.Util10;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
@@ -20,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Tier-1 created by the user. It will inherit the same properties as a
     /// normal Tier-1.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, Suffix = "FederationGatewayConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FederationGatewayConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FederationGatewayConfig))]
     public class InitializeFederationGatewayConfig : PSCmdlet {
         /// <summary>

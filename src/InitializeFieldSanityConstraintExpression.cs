@@ -10,15 +10,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.Nsx.Policy.Model;
 
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 
     /// Initializer for FieldSanityConstraintExpression
-    [Cmdlet(VerbsCommon.Initialize, "FieldSanityConstraintExpression", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldSanityConstraintExpression", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(model.FieldSanityConstraintExpression))]
     public class InitializeFieldSanityConstraintExpression : PSCmdlet {
         
@@ -172,6 +169,33 @@ using model = EvteTo.Bindings.Nsx.Policy.Model;
             
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FieldSanityConstraintExpression");
             model.FieldSanityConstraintExpression resourceObj = new model.FieldSanityConstraintExpression();
+            if (_OperatorSpecified) {
+                resourceObj.Operator = this.Operator;
+            }
+            if (_DescriptionSpecified) {
+                resourceObj.Description = this.Description;
+            }
+            if (_ResourceTypeSpecified) {
+                resourceObj.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                resourceObj.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                resourceObj.Revision = this.Revision;
+            }
+            if (_ChecksSpecified) {
+                resourceObj.Checks = this.Checks;
+            }
+            if (_DisplayNameSpecified) {
+                resourceObj.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                resourceObj.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                resourceObj.Tags = this.Tags;
+            }
             // A null result from Validate is treated the same as an empty one, meaning the object
             // is valid.
             IEnumerable<IValidationResult> result = resourceObj.Validate();

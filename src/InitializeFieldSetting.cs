@@ -10,15 +10,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.Nsx.Policy.Model;
 
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 
     /// Initializer for FieldSetting
-    [Cmdlet(VerbsCommon.Initialize, "FieldSetting", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldSetting", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(model.FieldSetting))]
     public class InitializeFieldSetting : PSCmdlet {
         

@@ -10,15 +10,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.Nsx.Policy.Model;
 
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 
     /// Initializer for FieldSettingValue
-    [Cmdlet(VerbsCommon.Initialize, "FieldSettingValue", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldSettingValue", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(model.FieldSettingValue))]
     public class InitializeFieldSettingValue : PSCmdlet {
         

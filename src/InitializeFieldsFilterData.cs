@@ -10,15 +10,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.Nsx.Policy.Model;
 
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 
     /// Initializer for FieldsFilterData
-    [Cmdlet(VerbsCommon.Initialize, "FieldsFilterData", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldsFilterData", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(model.FieldsFilterData))]
     public class InitializeFieldsFilterData : PSCmdlet {
         
@@ -89,9 +86,17 @@ using model = EvteTo.Bindings.Nsx.Policy.Model;
             
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FieldsFilterData");
             model.FieldsFilterData resourceObj = new model.FieldsFilterData();
-            // ResourceType is the only property copied onto the new FieldsFilterData.
             if (_ResourceTypeSpecified) {
                 resourceObj.ResourceType = this.ResourceType;
+            }
+            if (_TransportInfoSpecified) {
+                resourceObj.TransportInfo = this.TransportInfo;
+            }
+            if (_NetworkInfoSpecified) {
+                resourceObj.NetworkInfo = this.NetworkInfo;
+            }
+            if (_IpInfoSpecified) {
+                resourceObj.IpInfo = this.IpInfo;
             }
             // A null or empty result means the object passes, and it is written out.
             IEnumerable<IValidationResult> result = resourceObj.Validate();

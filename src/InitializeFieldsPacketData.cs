@@ -10,15 +10,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.Nsx.Policy.Model;
 
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 
     /// Initializer for FieldsPacketData
-    [Cmdlet(VerbsCommon.Initialize, "FieldsPacketData", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FieldsPacketData", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(model.FieldsPacketData))]
     public class InitializeFieldsPacketData : PSCmdlet {
         
@@ -178,8 +175,7 @@ using model = EvteTo.Bindings.Nsx.Policy.Model;
             
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FieldsPacketData");
             model.FieldsPacketData resourceObj = new model.FieldsPacketData();
-            // Only TransportType, Routed, ResourceType and FrameSize are copied onto the model,
-            // and each only when it was bound.
+            // Each property is copied onto the model only when it was bound.
             if (_TransportTypeSpecified) {
                 resourceObj.TransportType = this.TransportType;
             }
@@ -191,6 +187,24 @@ using model = EvteTo.Bindings.Nsx.Policy.Model;
             }
             if (_FrameSizeSpecified) {
                 resourceObj.FrameSize = this.FrameSize;
+            }
+            if (_Ipv6HeaderSpecified) {
+                resourceObj.Ipv6Header = this.Ipv6Header;
+            }
+            if (_ArpHeaderSpecified) {
+                resourceObj.ArpHeader = this.ArpHeader;
+            }
+            if (_PayloadSpecified) {
+                resourceObj.Payload = this.Payload;
+            }
+            if (_EthHeaderSpecified) {
+                resourceObj.EthHeader = this.EthHeader;
+            }
+            if (_IpHeaderSpecified) {
+                resourceObj.IpHeader = this.IpHeader;
+            }
+            if (_TransportHeaderSpecified) {
+                resourceObj.TransportHeader = this.TransportHeader;
             }
             // Validation sees just the copied fields, with the rest left at model defaults.
             IEnumerable<IValidationResult> result = resourceObj.Validate();

@@ -10,15 +10,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.Nsx.Policy.Model;
 
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 
     /// Initializer for FileTransferAuthenticationScheme
-    [Cmdlet(VerbsCommon.Initialize, "FileTransferAuthenticationScheme", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FileTransferAuthenticationScheme", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(model.FileTransferAuthenticationScheme))]
     public class InitializeFileTransferAuthenticationScheme : PSCmdlet {
         

@@ -10,15 +10,12 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using EvteTo.Sdk.Utility;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
-using EvteTo.Binding.Nsx.Policy.Model;
 
 using model = EvteTo.Bindings.Nsx.Policy.Model;
 
 
     /// Initializer for FileTransferProtocol
-    [Cmdlet(VerbsCommon.Initialize, "FileTransferProtocol", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FileTransferProtocol", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(model.FileTransferProtocol))]
     public class InitializeFileTransferProtocol : PSCmdlet {
         

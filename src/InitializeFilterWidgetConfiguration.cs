@@ -346,8 +346,111 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FilterWidgetConfiguration");
 
-            // The model's constructor decides the starting state that Validate() checks.
             var _finalModel = new EvteTo.Bindings.Nsx.Policy.Model.FilterWidgetConfiguration();
+            if (_LegendSpecified)
+            {
+                _finalModel.Legend = Legend;
+            }
+            if (_DescriptionSpecified)
+            {
+                _finalModel.Description = Description;
+            }
+            if (_DrilldownIdSpecified)
+            {
+                _finalModel.DrilldownId = DrilldownId;
+            }
+            if (_IconsSpecified)
+            {
+                _finalModel.Icons = Icons;
+            }
+            if (_DatasourcesSpecified)
+            {
+                _finalModel.Datasources = Datasources;
+            }
+            if (_SelfSpecified)
+            {
+                _finalModel.Self = Self;
+            }
+            if (_SharedSpecified)
+            {
+                _finalModel.Shared = Shared;
+            }
+            if (_SpanSpecified)
+            {
+                _finalModel.Span = Span;
+            }
+            if (_IsDrilldownSpecified)
+            {
+                _finalModel.IsDrilldown = IsDrilldown;
+            }
+            if (_FiltersSpecified)
+            {
+                _finalModel.Filters = Filters;
+            }
+            if (_ShowHeaderSpecified)
+            {
+                _finalModel.ShowHeader = ShowHeader;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _finalModel.DisplayName = DisplayName;
+            }
+            if (_TagsSpecified)
+            {
+                _finalModel.Tags = Tags;
+            }
+            if (_ConditionSpecified)
+            {
+                _finalModel.Condition = Condition;
+            }
+            if (_PlotConfigsSpecified)
+            {
+                _finalModel.PlotConfigs = PlotConfigs;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _finalModel.ResourceType = ResourceType;
+            }
+            if (_WeightSpecified)
+            {
+                _finalModel.Weight = Weight;
+            }
+            if (_RowspanSpecified)
+            {
+                _finalModel.Rowspan = Rowspan;
+            }
+            if (_RevisionSpecified)
+            {
+                _finalModel.Revision = Revision;
+            }
+            if (_FilterSpecified)
+            {
+                _finalModel.VarFilter = VarFilter;
+            }
+            if (_FilterValueRequiredSpecified)
+            {
+                _finalModel.FilterValueRequired = FilterValueRequired;
+            }
+            if (_AliasSpecified)
+            {
+                _finalModel.Alias = Alias;
+            }
+            if (_FooterSpecified)
+            {
+                _finalModel.Footer = Footer;
+            }
+            if (_DefaultFilterValueSpecified)
+            {
+                _finalModel.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified)
+            {
+                _finalModel.FeatureSet = FeatureSet;
+            }
+            if (_IdSpecified)
+            {
+                _finalModel.Id = Id;
+            }
 
             var _result = _finalModel.Validate();
 

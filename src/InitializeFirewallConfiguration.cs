@@ -172,6 +172,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FirewallConfiguration");
 
             var _finalModel = new EvteTo.Bindings.Nsx.Policy.Model.FirewallConfiguration();
+            if (_DisableAutoDraftsSpecified)
+            {
+                _finalModel.DisableAutoDrafts = DisableAutoDrafts;
+            }
+            if (_DescriptionSpecified)
+            {
+                _finalModel.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _finalModel.Self = Self;
+            }
+            if (_GlobalAddrsetModeEnabledSpecified)
+            {
+                _finalModel.GlobalAddrsetModeEnabled = GlobalAddrsetModeEnabled;
+            }
+            if (_GlobalMacsetOptimizationModeEnabledSpecified)
+            {
+                _finalModel.GlobalMacsetOptimizationModeEnabled = GlobalMacsetOptimizationModeEnabled;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _finalModel.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _finalModel.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _finalModel.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _finalModel.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                _finalModel.Revision = Revision;
+            }
+            if (_EnableFirewallSpecified)
+            {
+                _finalModel.EnableFirewall = EnableFirewall;
+            }
+            if (_IdSpecified)
+            {
+                _finalModel.Id = Id;
+            }
 
             // Validation runs on the model object, so its rules apply to whatever state it holds
             // at this point.

@@ -49,6 +49,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             {
                 _finalModel.SamplingType = SamplingType;
             }
+            if (_MatchNumberSpecified)
+            {
+                _finalModel.MatchNumber = MatchNumber;
+            }
 
             var _result = _finalModel.Validate();
 

@@ -174,6 +174,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfile");
 
             var _finalModel = new EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfile();
+            if (_DescriptionSpecified)
+            {
+                _finalModel.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _finalModel.Self = Self;
+            }
+            if (_IcmpActiveFlowLimitSpecified)
+            {
+                _finalModel.IcmpActiveFlowLimit = IcmpActiveFlowLimit;
+            }
+            if (_UdpActiveFlowLimitSpecified)
+            {
+                _finalModel.UdpActiveFlowLimit = UdpActiveFlowLimit;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _finalModel.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _finalModel.Children = Children;
+            }
+            if (_TcpHalfOpenConnLimitSpecified)
+            {
+                _finalModel.TcpHalfOpenConnLimit = TcpHalfOpenConnLimit;
+            }
+            if (_TagsSpecified)
+            {
+                _finalModel.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _finalModel.ResourceType = ResourceType;
+            }
+            if (_OtherActiveConnLimitSpecified)
+            {
+                _finalModel.OtherActiveConnLimit = OtherActiveConnLimit;
+            }
+            if (_RevisionSpecified)
+            {
+                _finalModel.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                _finalModel.Id = Id;
+            }
 
             // Validation runs on the model object, so its own rules decide what counts as valid
             // here.

@@ -130,6 +130,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap");
 
             var _finalModel = new EvteTo.Bindings.Nsx.Policy.Model.FloodProtectionProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                _finalModel.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _finalModel.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _finalModel.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _finalModel.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _finalModel.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _finalModel.ResourceType = ResourceType;
+            }
+            if (_ProfilePathSpecified)
+            {
+                _finalModel.ProfilePath = ProfilePath;
+            }
+            if (_RevisionSpecified)
+            {
+                _finalModel.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                _finalModel.Id = Id;
+            }
 
             // Validation runs on the model object, so its own rules decide whether the command
             // goes on.

@@ -29,7 +29,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// &#160;&#160;&#160;&#160;-Actions $valueActions#`<br />
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "Footer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Footer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.Footer))]
     public class InitializeFooter : PSCmdlet {
 

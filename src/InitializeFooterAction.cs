@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// &#160;&#160;&#160;&#160;-Url $valueUrl#`<br />
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "FooterAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FooterAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FooterAction))]
     public class InitializeFooterAction : PSCmdlet {
 

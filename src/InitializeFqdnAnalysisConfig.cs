@@ -31,7 +31,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// &#160;&#160;&#160;&#160;-Id $valueId#'analysis-config-luwu'#`<br />
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "FqdnAnalysisConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FqdnAnalysisConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FqdnAnalysisConfig))]
     public class InitializeFqdnAnalysisConfig : PSCmdlet {
 
@@ -232,6 +232,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FqdnAnalysisConfig");
             var initializedFqdnAnalysisConfig = new EvteTo.Bindings.Nsx.Policy.Model.FqdnAnalysisConfig();
+            if (_DescriptionSpecified) {
+                initializedFqdnAnalysisConfig.Description = Description;
+            }
+            if (_SelfSpecified) {
+                initializedFqdnAnalysisConfig.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                initializedFqdnAnalysisConfig.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                initializedFqdnAnalysisConfig.Children = Children;
+            }
+            if (_TagsSpecified) {
+                initializedFqdnAnalysisConfig.Tags = Tags;
+            }
+            if (_EnabledSpecified) {
+                initializedFqdnAnalysisConfig.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified) {
+                initializedFqdnAnalysisConfig.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                initializedFqdnAnalysisConfig.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                initializedFqdnAnalysisConfig.Id = Id;
+            }
 
             // A null result from Validate is accepted and treated as having no errors.
             IEnumerable<IValidationResult> validationResults = initializedFqdnAnalysisConfig.Validate();

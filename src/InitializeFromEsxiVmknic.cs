@@ -28,7 +28,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// &#160;&#160;&#160;&#160;-ResourceType $valueResourceType#required#`<br />
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "FromEsxiVmknic", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "FromEsxiVmknic", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.FromEsxiVmknic))]
     public class InitializeFromEsxiVmknic : PSCmdlet {
 

@@ -41,7 +41,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// &#160;&#160;&#160;&#160;-Id $valueId#'gateway-connection'#`<br />
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayConnection", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayConnection", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayConnection))]
     public class InitializeGatewayConnection : PSCmdlet {
 
@@ -346,6 +346,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GatewayConnection");
             var initializedGatewayConnection = new EvteTo.Bindings.Nsx.Policy.Model.GatewayConnection();
+            if (_NatConfigSpecified) {
+                initializedGatewayConnection.NatConfig = NatConfig;
+            }
+            if (_DescriptionSpecified) {
+                initializedGatewayConnection.Description = Description;
+            }
+            if (_Tier0PathSpecified) {
+                initializedGatewayConnection.Tier0Path = Tier0Path;
+            }
+            if (_SelfSpecified) {
+                initializedGatewayConnection.Self = Self;
+            }
+            if (_AggregateRoutesSpecified) {
+                initializedGatewayConnection.AggregateRoutes = AggregateRoutes;
+            }
+            if (_AdvertiseOutboundRouteFiltersSpecified) {
+                initializedGatewayConnection.AdvertiseOutboundRouteFilters = AdvertiseOutboundRouteFilters;
+            }
+            if (_DisplayNameSpecified) {
+                initializedGatewayConnection.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                initializedGatewayConnection.Children = Children;
+            }
+            if (_TagsSpecified) {
+                initializedGatewayConnection.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                initializedGatewayConnection.ResourceType = ResourceType;
+            }
+            if (_AdvertiseOutboundNetworksSpecified) {
+                initializedGatewayConnection.AdvertiseOutboundNetworks = AdvertiseOutboundNetworks;
+            }
+            if (_RevisionSpecified) {
+                initializedGatewayConnection.Revision = Revision;
+            }
+            if (_InboundRemoteNetworksSpecified) {
+                initializedGatewayConnection.InboundRemoteNetworks = InboundRemoteNetworks;
+            }
+            if (_IdSpecified) {
+                initializedGatewayConnection.Id = Id;
+            }
 
             // A null result counts as no errors.
             IEnumerable<IValidationResult> validationResults = initializedGatewayConnection.Validate();

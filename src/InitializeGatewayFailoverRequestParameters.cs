@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// &#160;&#160;&#160;&#160;-EnforcementPointPath $valueEnforcementPointPath#'/infra/sites/site1/enforcement-points/ep1'#`<br />
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayFailoverRequestParameters", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayFailoverRequestParameters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayFailoverRequestParameters))]
     public class InitializeGatewayFailoverRequestParameters : PSCmdlet {
 

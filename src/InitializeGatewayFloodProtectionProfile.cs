@@ -35,7 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// &#160;&#160;&#160;&#160;-Id $valueId#'MyFloodProtectionProfile'#`<br />
     /// </code>
     /// </example>
-    [Cmdlet(VerbsCommon.Initialize, "GatewayFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "GatewayFloodProtectionProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.GatewayFloodProtectionProfile))]
     public class InitializeGatewayFloodProtectionProfile : PSCmdlet {
 
@@ -317,6 +317,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GatewayFloodProtectionProfile");
             var initializedGatewayFloodProtectionProfile = new EvteTo.Bindings.Nsx.Policy.Model.GatewayFloodProtectionProfile();
+            if (_DescriptionSpecified) {
+                initializedGatewayFloodProtectionProfile.Description = Description;
+            }
+            if (_SelfSpecified) {
+                initializedGatewayFloodProtectionProfile.Self = Self;
+            }
+            if (_IcmpActiveFlowLimitSpecified) {
+                initializedGatewayFloodProtectionProfile.IcmpActiveFlowLimit = IcmpActiveFlowLimit;
+            }
+            if (_UdpActiveFlowLimitSpecified) {
+                initializedGatewayFloodProtectionProfile.UdpActiveFlowLimit = UdpActiveFlowLimit;
+            }
+            if (_DisplayNameSpecified) {
+                initializedGatewayFloodProtectionProfile.DisplayName = DisplayName;
+            }
+            if (_NatActiveConnLimitSpecified) {
+                initializedGatewayFloodProtectionProfile.NatActiveConnLimit = NatActiveConnLimit;
+            }
+            if (_ChildrenSpecified) {
+                initializedGatewayFloodProtectionProfile.Children = Children;
+            }
+            if (_TcpHalfOpenConnLimitSpecified) {
+                initializedGatewayFloodProtectionProfile.TcpHalfOpenConnLimit = TcpHalfOpenConnLimit;
+            }
+            if (_TagsSpecified) {
+                initializedGatewayFloodProtectionProfile.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                initializedGatewayFloodProtectionProfile.ResourceType = ResourceType;
+            }
+            if (_OtherActiveConnLimitSpecified) {
+                initializedGatewayFloodProtectionProfile.OtherActiveConnLimit = OtherActiveConnLimit;
+            }
+            if (_RevisionSpecified) {
+                initializedGatewayFloodProtectionProfile.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                initializedGatewayFloodProtectionProfile.Id = Id;
+            }
 
             // A null result from Validate counts as valid.
             IEnumerable<IValidationResult> validationResults = initializedGatewayFloodProtectionProfile.Validate();

@@ -169,6 +169,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GatewayGeneralSecurityProfile");
             var result = new GatewayGeneralSecurityProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_EnableDoubleFlowSpecified)
+            {
+                result.EnableDoubleFlow = EnableDoubleFlow;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Validate is called through the Resource view of the object, and its result is
             // treated as a list of problems; an empty list counts as success.
             if (((Resource)result).Validate() is IEnumerable<IValidationResult> errors && errors.Any())

@@ -298,6 +298,74 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GatewayPolicy");
             var result = new GatewayPolicy();
+            if (_StatefulSpecified)
+            {
+                result.Stateful = Stateful;
+            }
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_CategorySpecified)
+            {
+                result.Category = Category;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_LockedSpecified)
+            {
+                result.Locked = Locked;
+            }
+            if (_TcpStrictSpecified)
+            {
+                result.TcpStrict = TcpStrict;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                result.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_CommentsSpecified)
+            {
+                result.Comments = Comments;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RulesSpecified)
+            {
+                result.Rules = Rules;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                result.Scope = Scope;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_SchedulerPathSpecified)
+            {
+                result.SchedulerPath = SchedulerPath;
+            }
             // Validation runs through the Resource view of the object; a non-empty result means
             // the object is rejected.
             if (((Resource)result).Validate() is IEnumerable<IValidationResult> errors && errors.Any())

@@ -215,6 +215,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GatewayQosProfile");
             var result = new GatewayQosProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_CommittedBandwitdthSpecified)
+            {
+                result.CommittedBandwitdth = CommittedBandwitdth;
+            }
+            if (_ExcessActionSpecified)
+            {
+                result.ExcessAction = ExcessAction;
+            }
+            if (_CommittedBandwidthSpecified)
+            {
+                result.CommittedBandwidth = CommittedBandwidth;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_BurstSizeSpecified)
+            {
+                result.BurstSize = BurstSize;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Validation runs through the Resource view of the object; any reported problem blocks
             // output.
             if (((Resource)result).Validate() is IEnumerable<IValidationResult> errors && errors.Any())

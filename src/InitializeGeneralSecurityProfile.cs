@@ -145,6 +145,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GeneralSecurityProfile");
 
             var output = new EvteTo.Bindings.Nsx.Policy.Model.GeneralSecurityProfile();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
             // Validate is called through the Resource type. Its result decides whether anything is
             // written to the pipeline.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();

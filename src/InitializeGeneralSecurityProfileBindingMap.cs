@@ -157,6 +157,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GeneralSecurityProfileBindingMap");
 
             var output = new EvteTo.Bindings.Nsx.Policy.Model.GeneralSecurityProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_ProfilePathSpecified)
+            {
+                output.ProfilePath = ProfilePath;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
             // Validate is called through the Resource type. A null or empty result means the
             // object passes.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();

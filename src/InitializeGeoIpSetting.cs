@@ -151,6 +151,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GeoIpSetting");
 
             var output = new EvteTo.Bindings.Nsx.Policy.Model.GeoIpSetting();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
+            if (_AutoDownloadSpecified)
+            {
+                output.AutoDownload = AutoDownload;
+            }
             // Validate is called through the Resource type. A null or empty result counts as
             // valid.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();

@@ -181,6 +181,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GeoLocationExpression");
 
             var output = new EvteTo.Bindings.Nsx.Policy.Model.GeoLocationExpression();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_ExcludeSpecified)
+            {
+                output.Exclude = Exclude;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_MemberGroupPathsSpecified)
+            {
+                output.MemberGroupPaths = MemberGroupPaths;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_CountryCodeSpecified)
+            {
+                output.CountryCode = CountryCode;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
             // Validate is called through the Resource type. The outcome decides between output and
             // failure.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();

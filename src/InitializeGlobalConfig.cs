@@ -460,6 +460,87 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GlobalConfig");
             GlobalConfig item = new GlobalConfig();
+            if (_RemoteTunnelPhysicalMtuSpecified) {
+                item.RemoteTunnelPhysicalMtu = RemoteTunnelPhysicalMtu;
+            }
+            if (_LbEcmpSpecified) {
+                item.LbEcmp = LbEcmp;
+            }
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_GlobalReplicationModeEnabledSpecified) {
+                item.GlobalReplicationModeEnabled = GlobalReplicationModeEnabled;
+            }
+            if (_ExternalGatewayBfdSpecified) {
+                item.ExternalGatewayBfd = ExternalGatewayBfd;
+            }
+            if (_FipsSpecified) {
+                item.Fips = Fips;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_ArpLimitPerGatewaySpecified) {
+                item.ArpLimitPerGateway = ArpLimitPerGateway;
+            }
+            if (_MtuSpecified) {
+                item.Mtu = Mtu;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_L3ForwardingModeSpecified) {
+                item.L3ForwardingMode = L3ForwardingMode;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_IsInheritedSpecified) {
+                item.IsInherited = IsInherited;
+            }
+            if (_TepGroupConfigSpecified) {
+                item.TepGroupConfig = TepGroupConfig;
+            }
+            if (_VdrMacNestedSpecified) {
+                item.VdrMacNested = VdrMacNested;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_PhysicalUplinkMtuSpecified) {
+                item.PhysicalUplinkMtu = PhysicalUplinkMtu;
+            }
+            if (_AllowChangingVdrMacInUseSpecified) {
+                item.AllowChangingVdrMacInUse = AllowChangingVdrMacInUse;
+            }
+            if (_SiteInfosSpecified) {
+                item.SiteInfos = SiteInfos;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_TgwTransitSubnetPrefixLengthSpecified) {
+                item.TgwTransitSubnetPrefixLength = TgwTransitSubnetPrefixLength;
+            }
+            if (_DefaultHostSwitchModeSpecified) {
+                item.DefaultHostSwitchMode = DefaultHostSwitchMode;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
+            if (_UplinkMtuThresholdSpecified) {
+                item.UplinkMtuThreshold = UplinkMtuThreshold;
+            }
+            if (_VdrMacSpecified) {
+                item.VdrMac = VdrMac;
+            }
+            if (_OperationCollectorsSpecified) {
+                item.OperationCollectors = OperationCollectors;
+            }
 
 			// A null result is treated the same as an empty one, as "no problems".
 			System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = item.Validate();

@@ -175,6 +175,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GlobalDfwConfiguration");
             GlobalDfwConfiguration item = new GlobalDfwConfiguration();
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_EnableFirewallSpecified) {
+                item.EnableFirewall = EnableFirewall;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
 
 			System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = item.Validate();
 			// A null result counts as no problems. The sequence is read twice, here and in the

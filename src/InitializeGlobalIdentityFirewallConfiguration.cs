@@ -177,6 +177,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GlobalIdentityFirewallConfiguration");
             GlobalIdentityFirewallConfiguration item = new GlobalIdentityFirewallConfiguration();
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_IdfwSiteMappingDbMigrationSpecified) {
+                item.IdfwSiteMappingDbMigration = IdfwSiteMappingDbMigration;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
 
 			System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = item.Validate();
 			// Null results are treated as success. Any and foreach each enumerate the sequence, so

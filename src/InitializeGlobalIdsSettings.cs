@@ -190,6 +190,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSettings");
             GlobalIdsSettings item = new GlobalIdsSettings();
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_EnableCustomSignaturesSpecified) {
+                item.EnableCustomSignatures = EnableCustomSignatures;
+            }
+            if (_AutoUpdateSpecified) {
+                item.AutoUpdate = AutoUpdate;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
 
 			System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = item.Validate();
 			// A null or empty result means success. The sequence is enumerated twice, so it must

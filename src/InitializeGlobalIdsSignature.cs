@@ -205,6 +205,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GlobalIdsSignature");
             GlobalIdsSignature item = new GlobalIdsSignature();
+            if (_ActionSpecified) {
+                item.Action = Action;
+            }
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_EnableSpecified) {
+                item.Enable = Enable;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_SignatureIdSpecified) {
+                item.SignatureId = SignatureId;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
 
 			System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = item.Validate();
 			// A null result is treated as success. Any and foreach both enumerate the results, so

@@ -134,6 +134,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GlobalManager");
 
             GlobalManager result = new GlobalManager();
+            if (_DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (_ModeSpecified)
+            {
+                result.Mode = this.Mode;
+            }
+            if (_FailIfRttExceededSpecified)
+            {
+                result.FailIfRttExceeded = this.FailIfRttExceeded;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (_MaximumRttSpecified)
+            {
+                result.MaximumRtt = this.MaximumRtt;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (_ConnectionInfoSpecified)
+            {
+                result.ConnectionInfo = this.ConnectionInfo;
+            }
             // The cast selects the Validate defined on Resource, so the checks that run are the
             // base resource checks.
             IEnumerable<IValidationResult> results = ((Resource)result).Validate();

@@ -102,6 +102,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GlobalManagerConfig");
 
             GlobalManagerConfig result = new GlobalManagerConfig();
+            if (_DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (_RtepConfigSpecified)
+            {
+                result.RtepConfig = this.RtepConfig;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = this.Id;
+            }
             // Validation runs through the Resource base type, so the base resource rules decide
             // whether the object is emitted.
             IEnumerable<IValidationResult> results = ((Resource)result).Validate();

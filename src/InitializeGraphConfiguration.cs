@@ -573,6 +573,142 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // The model is created fresh on each pipeline record, so no state carries over from
             // one input object to the next.
             GraphConfiguration model = new GraphConfiguration();
+            if(_LegendSpecified)
+            {
+                model.Legend = Legend;
+            }
+            if(_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if(_DisplayXValueSpecified)
+            {
+                model.DisplayXValue = DisplayXValue;
+            }
+            if(_DrilldownIdSpecified)
+            {
+                model.DrilldownId = DrilldownId;
+            }
+            if(_IconsSpecified)
+            {
+                model.Icons = Icons;
+            }
+            if(_DatasourcesSpecified)
+            {
+                model.Datasources = Datasources;
+            }
+            if(_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if(_SharedSpecified)
+            {
+                model.Shared = Shared;
+            }
+            if(_SpanSpecified)
+            {
+                model.Span = Span;
+            }
+            if(_IsDrilldownSpecified)
+            {
+                model.IsDrilldown = IsDrilldown;
+            }
+            if(_FiltersSpecified)
+            {
+                model.Filters = Filters;
+            }
+            if(_ShowHeaderSpecified)
+            {
+                model.ShowHeader = ShowHeader;
+            }
+            if(_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if(_GraphsSpecified)
+            {
+                model.Graphs = Graphs;
+            }
+            if(_AxesSpecified)
+            {
+                model.Axes = Axes;
+            }
+            if(_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if(_XValueTypeSpecified)
+            {
+                model.XValueType = XValueType;
+            }
+            if(_ConditionSpecified)
+            {
+                model.Condition = Condition;
+            }
+            if(_PlotConfigsSpecified)
+            {
+                model.PlotConfigs = PlotConfigs;
+            }
+            if(_LineChartPlotConfigsSpecified)
+            {
+                model.LineChartPlotConfigs = LineChartPlotConfigs;
+            }
+            if(_SubTypeSpecified)
+            {
+                model.SubType = SubType;
+            }
+            if(_NavigationSpecified)
+            {
+                model.Navigation = Navigation;
+            }
+            if(_YValueTypeSpecified)
+            {
+                model.YValueType = YValueType;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if(_WeightSpecified)
+            {
+                model.Weight = Weight;
+            }
+            if(_RowspanSpecified)
+            {
+                model.Rowspan = Rowspan;
+            }
+            if(_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if(_FilterSpecified)
+            {
+                model.VarFilter = VarFilter;
+            }
+            if(_FilterValueRequiredSpecified)
+            {
+                model.FilterValueRequired = FilterValueRequired;
+            }
+            if(_FooterSpecified)
+            {
+                model.Footer = Footer;
+            }
+            if(_DefaultFilterValueSpecified)
+            {
+                model.DefaultFilterValue = DefaultFilterValue;
+            }
+            if(_FeatureSetSpecified)
+            {
+                model.FeatureSet = FeatureSet;
+            }
+            if(_IdSpecified)
+            {
+                model.Id = Id;
+            }
+            if(_GraphsColorsSpecified)
+            {
+                model.GraphsColors = GraphsColors;
+            }
 
             // The cast makes the call use the Resource-typed Validate, so its checks are the ones
             // that decide whether the object is written.

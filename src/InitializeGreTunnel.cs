@@ -280,6 +280,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // A new GreTunnel is built for each input record, and the Resource-typed validation
             // below decides whether it is written.
             GreTunnel model = new GreTunnel();
+            if(_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if(_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if(_MtuSpecified)
+            {
+                model.Mtu = Mtu;
+            }
+            if(_TunnelKeepaliveSpecified)
+            {
+                model.TunnelKeepalive = TunnelKeepalive;
+            }
+            if(_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if(_TunnelAddressSpecified)
+            {
+                model.TunnelAddress = TunnelAddress;
+            }
+            if(_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if(_EnabledSpecified)
+            {
+                model.Enabled = Enabled;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if(_DestinationAddressSpecified)
+            {
+                model.DestinationAddress = DestinationAddress;
+            }
+            if(_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if(_IdSpecified)
+            {
+                model.Id = Id;
+            }
 
             // The cast to Resource picks the base Validate, so the checks come from Resource's
             // rules.

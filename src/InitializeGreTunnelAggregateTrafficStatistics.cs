@@ -73,6 +73,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_ResourceTypeSpecified) {
                 ((AggregateTunnelTrafficStatistics) model).ResourceType = this.ResourceType;
             }
+            if (_TunnelPolicyPathSpecified) {
+                model.TunnelPolicyPath = this.TunnelPolicyPath;
+            }
+            if (_TrafficSummarySpecified) {
+                model.TrafficSummary = this.TrafficSummary;
+            }
 
             // Validation goes through the same base cast, so the base class rules decide whether
             // the model is written.

@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvtetoPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {

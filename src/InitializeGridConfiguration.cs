@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvtetoPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
@@ -320,6 +319,90 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GridConfiguration");
             var outValue = new EvteTo.Bindings.Nsx.Policy.Model.GridConfiguration();
+            if (_RowListFieldsSpecified) {
+                outValue.RowListFields = RowListFields;
+            }
+            if (_LegendSpecified) {
+                outValue.Legend = Legend;
+            }
+            if (_DescriptionSpecified) {
+                outValue.Description = Description;
+            }
+            if (_PageSizeSpecified) {
+                outValue.PageSize = PageSize;
+            }
+            if (_DrilldownIdSpecified) {
+                outValue.DrilldownId = DrilldownId;
+            }
+            if (_IconsSpecified) {
+                outValue.Icons = Icons;
+            }
+            if (_DatasourcesSpecified) {
+                outValue.Datasources = Datasources;
+            }
+            if (_SelfSpecified) {
+                outValue.Self = Self;
+            }
+            if (_SharedSpecified) {
+                outValue.Shared = Shared;
+            }
+            if (_SpanSpecified) {
+                outValue.Span = Span;
+            }
+            if (_IsDrilldownSpecified) {
+                outValue.IsDrilldown = IsDrilldown;
+            }
+            if (_FiltersSpecified) {
+                outValue.Filters = Filters;
+            }
+            if (_ShowHeaderSpecified) {
+                outValue.ShowHeader = ShowHeader;
+            }
+            if (_DisplayNameSpecified) {
+                outValue.DisplayName = DisplayName;
+            }
+            if (_TagsSpecified) {
+                outValue.Tags = Tags;
+            }
+            if (_ConditionSpecified) {
+                outValue.Condition = Condition;
+            }
+            if (_PlotConfigsSpecified) {
+                outValue.PlotConfigs = PlotConfigs;
+            }
+            if (_ColumnsSpecified) {
+                outValue.Columns = Columns;
+            }
+            if (_ResourceTypeSpecified) {
+                outValue.ResourceType = ResourceType;
+            }
+            if (_WeightSpecified) {
+                outValue.Weight = Weight;
+            }
+            if (_RowspanSpecified) {
+                outValue.Rowspan = Rowspan;
+            }
+            if (_RevisionSpecified) {
+                outValue.Revision = Revision;
+            }
+            if (_FilterSpecified) {
+                outValue.VarFilter = VarFilter;
+            }
+            if (_FilterValueRequiredSpecified) {
+                outValue.FilterValueRequired = FilterValueRequired;
+            }
+            if (_FooterSpecified) {
+                outValue.Footer = Footer;
+            }
+            if (_DefaultFilterValueSpecified) {
+                outValue.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified) {
+                outValue.FeatureSet = FeatureSet;
+            }
+            if (_IdSpecified) {
+                outValue.Id = Id;
+            }
             // Validation is called through the Resource base type.
             var outCastValue = outValue as EvteTo.Bindings.Nsx.Policy.Model.Resource;
             var valids = outCastValue.Validate();

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Runtime.Protocol;
 using EvtetoPolicyModel = EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
@@ -132,6 +131,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GroupDiscoveryProfileBindingMap");
             var outValue = new EvteTo.Bindings.Nsx.Policy.Model.GroupDiscoveryProfileBindingMap();
+            if (_DescriptionSpecified) {
+                outValue.Description = Description;
+            }
+            if (_SelfSpecified) {
+                outValue.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                outValue.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified) {
+                outValue.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified) {
+                outValue.Children = Children;
+            }
+            if (_TagsSpecified) {
+                outValue.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                outValue.ResourceType = ResourceType;
+            }
+            if (_ProfilePathSpecified) {
+                outValue.ProfilePath = ProfilePath;
+            }
+            if (_RevisionSpecified) {
+                outValue.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                outValue.Id = Id;
+            }
             // Validation is called through the Resource base type.
             var outCastValue = outValue as EvteTo.Bindings.Nsx.Policy.Model.Resource;
             var valids = outCastValue.Validate();

@@ -202,6 +202,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GroupScopeExpression");
 
             var result = new EvteTo.Bindings.Nsx.Policy.Model.GroupScopeExpression();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_ScopePathSpecified)
+            {
+                result.ScopePath = ScopePath;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ScopeTypeSpecified)
+            {
+                result.ScopeType = ScopeType;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Validate is called through the Resource base type, so the checks that run are the
             // ones that type defines for the object.
             var __results = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

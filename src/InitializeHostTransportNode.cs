@@ -224,6 +224,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new object per record, so consecutive pipeline items never share state.
             var HostTransportNode = new EvteTo.Bindings.Nsx.Policy.Model.HostTransportNode();
+            if (_NodeDeploymentInfoSpecified)
+            {
+                HostTransportNode.NodeDeploymentInfo = NodeDeploymentInfo;
+            }
+            if (_DescriptionSpecified)
+            {
+                HostTransportNode.Description = Description;
+            }
+            if (_HostSwitchSpecSpecified)
+            {
+                HostTransportNode.HostSwitchSpec = HostSwitchSpec;
+            }
+            if (_SelfSpecified)
+            {
+                HostTransportNode.Self = Self;
+            }
+            if (_DiscoveredNodeIdForCreateSpecified)
+            {
+                HostTransportNode.DiscoveredNodeIdForCreate = DiscoveredNodeIdForCreate;
+            }
+            if (_DisplayNameSpecified)
+            {
+                HostTransportNode.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                HostTransportNode.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                HostTransportNode.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                HostTransportNode.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                HostTransportNode.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                HostTransportNode.Id = Id;
+            }
 
             // Validation is called through the Resource base type, so the checks applied are the
             // ones Resource.Validate defines for this object.

@@ -307,6 +307,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A new object per record, so nothing is shared between pipeline items.
             var HostTransportNodeCollection = new EvteTo.Bindings.Nsx.Policy.Model.HostTransportNodeCollection();
+            if (_DescriptionSpecified)
+            {
+                HostTransportNodeCollection.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                HostTransportNodeCollection.Self = Self;
+            }
+            if (_ComputeCollectionIdSpecified)
+            {
+                HostTransportNodeCollection.ComputeCollectionId = ComputeCollectionId;
+            }
+            if (_DisplayNameSpecified)
+            {
+                HostTransportNodeCollection.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                HostTransportNodeCollection.Children = Children;
+            }
+            if (_MigrationToLagSpecified)
+            {
+                HostTransportNodeCollection.MigrationToLag = MigrationToLag;
+            }
+            if (_TagsSpecified)
+            {
+                HostTransportNodeCollection.Tags = Tags;
+            }
+            if (_SubClusterConfigSpecified)
+            {
+                HostTransportNodeCollection.SubClusterConfig = SubClusterConfig;
+            }
+            if (_TransportNodeProfileIdSpecified)
+            {
+                HostTransportNodeCollection.TransportNodeProfileId = TransportNodeProfileId;
+            }
+            if (_NetworkSpanPathsSpecified)
+            {
+                HostTransportNodeCollection.NetworkSpanPaths = NetworkSpanPaths;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                HostTransportNodeCollection.ResourceType = ResourceType;
+            }
+            if (_EnableNsxOnDvpgSpecified)
+            {
+                HostTransportNodeCollection.EnableNsxOnDvpg = EnableNsxOnDvpg;
+            }
+            if (_HasNvdsSpecified)
+            {
+                HostTransportNodeCollection.HasNvds = HasNvds;
+            }
+            if (_RevisionSpecified)
+            {
+                HostTransportNodeCollection.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                HostTransportNodeCollection.Id = Id;
+            }
 
             // Validation goes through the Resource base type, so the checks applied are those
             // Resource.Validate defines for this object.

@@ -8,15 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Runtime.Serialization.Json;
     using System.Management.Automation;
     using System.Security.Cryptography.X509Certificates;
-    using EvteTo.SDK.ServiceContext;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Conversion.Helpers;
 
     /// <summary>
     /// Initialize &lt;code&gt;ICMPTypeServiceEntry&lt;/code&gt; object.
     /// &lt;p&gt;&lt;code&gt;ICMPTypeServiceEntry&lt;/code&gt;&lt;/p&gt;&lt;p&gt;ICMP type NSService entry&lt;/p&gt;
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ICMPTypeServiceEntry", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ICMPTypeServiceEntry", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ICMPTypeServiceEntry))]
     public class InitializeICMPTypeServiceEntry : PSCmdlet
     {
@@ -212,6 +210,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ICMPTypeServiceEntry");
             ICMPTypeServiceEntry _ICMPTypeServiceEntry = new ICMPTypeServiceEntry();
+            if (_DescriptionSpecified)
+            {
+                _ICMPTypeServiceEntry.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _ICMPTypeServiceEntry.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _ICMPTypeServiceEntry.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _ICMPTypeServiceEntry.Children = Children;
+            }
+            if (_ProtocolSpecified)
+            {
+                _ICMPTypeServiceEntry.Protocol = Protocol;
+            }
+            if (_TagsSpecified)
+            {
+                _ICMPTypeServiceEntry.Tags = Tags;
+            }
+            if (_IcmpCodeSpecified)
+            {
+                _ICMPTypeServiceEntry.IcmpCode = IcmpCode;
+            }
+            if (_IcmpTypeSpecified)
+            {
+                _ICMPTypeServiceEntry.IcmpType = IcmpType;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _ICMPTypeServiceEntry.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                _ICMPTypeServiceEntry.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                _ICMPTypeServiceEntry.Id = Id;
+            }
 
             // The cast makes the call go through the Validate method as typed on Resource, not
             // through any member of the same name declared on ICMPTypeServiceEntry itself.

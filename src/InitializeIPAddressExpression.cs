@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utils.Serialization;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -106,6 +105,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPAddressExpression");
             EvteTo.Bindings.Nsx.Policy.Model.IPAddressExpression _result = new EvteTo.Bindings.Nsx.Policy.Model.IPAddressExpression();
+            if (_DescriptionSpecified) {
+                _result.Description = this.Description;
+            }
+            if (_SelfSpecified) {
+                _result.Self = this.Self;
+            }
+            if (_DisplayNameSpecified) {
+                _result.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                _result.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                _result.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                _result.ResourceType = this.ResourceType;
+            }
+            if (_IpAddressesSpecified) {
+                _result.IpAddresses = this.IpAddresses;
+            }
+            if (_RevisionSpecified) {
+                _result.Revision = this.Revision;
+            }
+            if (_IdSpecified) {
+                _result.Id = this.Id;
+            }
             // The object's own Validate decides the outcome. The parameter attributes do not.
             IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = _result.Validate();
             // A null result and an empty result both count as valid.

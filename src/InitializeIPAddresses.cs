@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utils.Serialization;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {

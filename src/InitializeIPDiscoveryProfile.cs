@@ -4,14 +4,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Collections.Generic;
     using System.Linq;
     using Newtonsoft.Json;
-    using EvteTo.Binding.Struct.Json;
-    using EvteTo.Binding.Runtime.Authentication.OAuth;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     using System.Collections;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 
     /// <summary>
@@ -261,6 +258,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPDiscoveryProfile");
 
             EvteTo.Bindings.Nsx.Policy.Model.IPDiscoveryProfile resultObject = new EvteTo.Bindings.Nsx.Policy.Model.IPDiscoveryProfile();
+            if (_ArpNdBindingTimeoutSpecified)
+            {
+                resultObject.ArpNdBindingTimeout = this.ArpNdBindingTimeout;
+            }
+            if (_DescriptionSpecified)
+            {
+                resultObject.Description = this.Description;
+            }
+            if (_IpV4DiscoveryOptionsSpecified)
+            {
+                resultObject.IpV4DiscoveryOptions = this.IpV4DiscoveryOptions;
+            }
+            if (_DuplicateIpDetectionSpecified)
+            {
+                resultObject.DuplicateIpDetection = this.DuplicateIpDetection;
+            }
+            if (_SelfSpecified)
+            {
+                resultObject.Self = this.Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultObject.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultObject.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultObject.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultObject.ResourceType = this.ResourceType;
+            }
+            if (_TofuEnabledSpecified)
+            {
+                resultObject.TofuEnabled = this.TofuEnabled;
+            }
+            if (_RevisionSpecified)
+            {
+                resultObject.Revision = this.Revision;
+            }
+            if (_IpV6DiscoveryOptionsSpecified)
+            {
+                resultObject.IpV6DiscoveryOptions = this.IpV6DiscoveryOptions;
+            }
+            if (_IdSpecified)
+            {
+                resultObject.Id = this.Id;
+            }
 
             // Validate runs on the object in its current state. Every violation it returns is
             // reported before the throw.

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Linq;
-    using EvtetoComponentValidator = EvteTo.Binding.OpenApi.Model.Validation.ComponentValidator;
     using EvteTo.Bindings.Nsx.Policy.Model;
     
     /// <summary>
@@ -180,6 +179,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfile");
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfile result = new EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWCollectorProfile();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_IpfixDfwCollectorsSpecified) {
+                result.IpfixDfwCollectors = IpfixDfwCollectors;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             
             // Validation goes through the Resource base type. Null and an empty sequence are both
             // treated as success.

@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Linq;
-    using EvtetoComponentValidator = EvteTo.Binding.OpenApi.Model.Validation.ComponentValidator;
     using EvteTo.Bindings.Nsx.Policy.Model;
     
     /// <summary>
@@ -234,6 +233,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWProfile");
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWProfile result = new EvteTo.Bindings.Nsx.Policy.Model.IPFIXDFWProfile();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_ActiveFlowExportTimeoutSpecified) {
+                result.ActiveFlowExportTimeout = ActiveFlowExportTimeout;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_PrioritySpecified) {
+                result.Priority = Priority;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_IpfixDfwCollectorProfilePathSpecified) {
+                result.IpfixDfwCollectorProfilePath = IpfixDfwCollectorProfilePath;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_ObservationDomainIdSpecified) {
+                result.ObservationDomainId = ObservationDomainId;
+            }
             
             // The Resource cast picks the base Validate. Null or no entries means the object is
             // emitted.

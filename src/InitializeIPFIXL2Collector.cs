@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Linq;
-    using EvtetoComponentValidator = EvteTo.Binding.OpenApi.Model.Validation.ComponentValidator;
     using EvteTo.Bindings.Nsx.Policy.Model;
     
     /// <summary>
@@ -197,6 +196,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2Collector");
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2Collector result = new EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2Collector();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_CollectorPortSpecified) {
+                result.CollectorPort = CollectorPort;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_CollectorIpAddressSpecified) {
+                result.CollectorIpAddress = CollectorIpAddress;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             
             // Validation runs through the Resource base type. Null or empty results both count as
             // success.

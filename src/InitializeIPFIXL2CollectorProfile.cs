@@ -7,7 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Linq;
-    using EvtetoComponentValidator = EvteTo.Binding.OpenApi.Model.Validation.ComponentValidator;
     using EvteTo.Bindings.Nsx.Policy.Model;
     
     /// <summary>
@@ -179,6 +178,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2CollectorProfile");
             EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2CollectorProfile result = new EvteTo.Bindings.Nsx.Policy.Model.IPFIXL2CollectorProfile();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IpfixL2CollectorsSpecified) {
+                result.IpfixL2Collectors = IpfixL2Collectors;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             
             // The Resource cast selects the base Validate. Null and empty results both mean no
             // problems.

@@ -317,6 +317,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug text names the model type built here, so it shows up in -Debug output.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnIkeProfile");
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnIkeProfile();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_DhGroupsSpecified)
+            {
+                obj.DhGroups = DhGroups;
+            }
+            if (_IkeVersionSpecified)
+            {
+                obj.IkeVersion = IkeVersion;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_EncryptionAlgorithmsSpecified)
+            {
+                obj.EncryptionAlgorithms = EncryptionAlgorithms;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_DigestAlgorithmsSpecified)
+            {
+                obj.DigestAlgorithms = DigestAlgorithms;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_SaLifeTimeSpecified)
+            {
+                obj.SaLifeTime = SaLifeTime;
+            }
             // The cast to Resource makes the call use the Validate defined for Resource rather
             // than any other Validate overload on the model.
             var response = ((Resource)obj).Validate();

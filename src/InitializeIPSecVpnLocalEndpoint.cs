@@ -323,6 +323,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug text names the model type built by this command.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnLocalEndpoint");
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnLocalEndpoint();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_TrustCaPathsSpecified)
+            {
+                obj.TrustCaPaths = TrustCaPaths;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TrustCrlPathsSpecified)
+            {
+                obj.TrustCrlPaths = TrustCrlPaths;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_LocalIdSpecified)
+            {
+                obj.LocalId = LocalId;
+            }
+            if (_LocalAddressSpecified)
+            {
+                obj.LocalAddress = LocalAddress;
+            }
+            if (_CertificatePathSpecified)
+            {
+                obj.CertificatePath = CertificatePath;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                obj.Scope = Scope;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
             // The cast to Resource makes the call use the Resource definition of Validate.
             var response = ((Resource)obj).Validate();
             // A null result counts as success, the same as an empty list.

@@ -318,6 +318,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug text names the model type built by this command.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnRule");
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnRule();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_DestinationsSpecified)
+            {
+                obj.Destinations = Destinations;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                obj.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_LoggedSpecified)
+            {
+                obj.Logged = Logged;
+            }
+            if (_EnabledSpecified)
+            {
+                obj.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SourcesSpecified)
+            {
+                obj.Sources = Sources;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
             // The cast to Resource makes the call use the Resource definition of Validate.
             var response = ((Resource)obj).Validate();
             // A null result from Validate counts as success.

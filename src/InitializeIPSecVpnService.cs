@@ -277,6 +277,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnService");
             EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnService result = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnService();
+            if(_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if(_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if(_HaSyncSpecified)
+            {
+                result.HaSync = HaSync;
+            }
+            if(_IkeLogLevelSpecified)
+            {
+                result.IkeLogLevel = IkeLogLevel;
+            }
+            if(_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if(_BypassRulesSpecified)
+            {
+                result.BypassRules = BypassRules;
+            }
+            if(_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if(_EnabledSpecified)
+            {
+                result.Enabled = Enabled;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if(_IdSpecified)
+            {
+                result.Id = Id;
+            }
 
             // Validate is called through the Resource type, so the rules come from that
             // declaration.

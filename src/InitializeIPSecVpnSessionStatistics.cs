@@ -117,6 +117,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
             ((EvteTo.Bindings.Nsx.Policy.Model.L3VpnStatisticsPerEnforcementPoint)result).ResourceType = ResourceType;
             }
+            if (_IkeTrafficStatisticsSpecified)
+            {
+            result.IkeTrafficStatistics = IkeTrafficStatistics;
+            }
+            if (_IkeStatusSpecified)
+            {
+            result.IkeStatus = IkeStatus;
+            }
+            if (_AggregateTrafficCountersSpecified)
+            {
+            result.AggregateTrafficCounters = AggregateTrafficCounters;
+            }
 
             // Validate is called through L3VpnStatisticsPerEnforcementPoint, the same type
             // ResourceType was assigned through.

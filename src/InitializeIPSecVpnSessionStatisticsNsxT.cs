@@ -129,6 +129,26 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSessionStatisticsNsxT");
             EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSessionStatisticsNsxT result = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSessionStatisticsNsxT();
+            if(_IkeTrafficStatisticsSpecified)
+            {
+                result.IkeTrafficStatistics = IkeTrafficStatistics;
+            }
+            if(_AlarmSpecified)
+            {
+                result.Alarm = Alarm;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if(_IkeStatusSpecified)
+            {
+                result.IkeStatus = IkeStatus;
+            }
+            if(_AggregateTrafficCountersSpecified)
+            {
+                result.AggregateTrafficCounters = AggregateTrafficCounters;
+            }
 
             // Validation goes through PolicyRuntimeInfoPerEP, so only that type's rules are
             // checked.

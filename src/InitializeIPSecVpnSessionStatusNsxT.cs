@@ -110,6 +110,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSessionStatusNsxT");
             EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSessionStatusNsxT result = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnSessionStatusNsxT();
+            if(_AlarmSpecified)
+            {
+                result.Alarm = Alarm;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if(_IkeStatusSpecified)
+            {
+                result.IkeStatus = IkeStatus;
+            }
+            if(_AggregateTrafficCountersSpecified)
+            {
+                result.AggregateTrafficCounters = AggregateTrafficCounters;
+            }
 
             // Validated through PolicyRuntimeInfoPerEP, whose rules apply to this status type.
             var errors = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyRuntimeInfoPerEP)result).Validate();

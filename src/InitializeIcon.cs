@@ -8,15 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Runtime.Serialization.Json;
     using System.Management.Automation;
     using System.Security.Cryptography.X509Certificates;
-    using EvteTo.SDK.ServiceContext;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Conversion.Helpers;
 
     /// <summary>
     /// Initialize &lt;code&gt;Icon&lt;/code&gt; object.
     /// Icon
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Icon", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Icon", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Icon))]
     public class InitializeIcon : PSCmdlet
     {

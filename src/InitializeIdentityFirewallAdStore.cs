@@ -8,15 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Runtime.Serialization.Json;
     using System.Management.Automation;
     using System.Security.Cryptography.X509Certificates;
-    using EvteTo.SDK.ServiceContext;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Conversion.Helpers;
 
     /// <summary>
     /// Initialize &lt;code&gt;IdentityFirewallAdStore&lt;/code&gt; object.
     /// &lt;p&gt;&lt;code&gt;IdentityFirewallAdStore&lt;/code&gt;&lt;/p&gt;&lt;p&gt;Active Directory store (previously known as Chimney)&lt;/p&gt;
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityFirewallAdStore", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityFirewallAdStore", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityFirewallAdStore))]
     public class InitializeIdentityFirewallAdStore : PSCmdlet
     {
@@ -272,6 +270,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdentityFirewallAdStore");
             IdentityFirewallAdStore _IdentityFirewallAdStore = new IdentityFirewallAdStore();
+            if (_DescriptionSpecified)
+            {
+                _IdentityFirewallAdStore.Description = Description;
+            }
+            if (_LdapServersSpecified)
+            {
+                _IdentityFirewallAdStore.LdapServers = LdapServers;
+            }
+            if (_SelfSpecified)
+            {
+                _IdentityFirewallAdStore.Self = Self;
+            }
+            if (_NameSpecified)
+            {
+                _IdentityFirewallAdStore.Name = Name;
+            }
+            if (_SelectiveSyncSettingsSpecified)
+            {
+                _IdentityFirewallAdStore.SelectiveSyncSettings = SelectiveSyncSettings;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _IdentityFirewallAdStore.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _IdentityFirewallAdStore.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _IdentityFirewallAdStore.Tags = Tags;
+            }
+            if (_EventLogScraperEnabledSpecified)
+            {
+                _IdentityFirewallAdStore.EventLogScraperEnabled = EventLogScraperEnabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _IdentityFirewallAdStore.ResourceType = ResourceType;
+            }
+            if (_SyncSettingsSpecified)
+            {
+                _IdentityFirewallAdStore.SyncSettings = SyncSettings;
+            }
+            if (_RevisionSpecified)
+            {
+                _IdentityFirewallAdStore.Revision = Revision;
+            }
+            if (_BaseDistinguishedNameSpecified)
+            {
+                _IdentityFirewallAdStore.BaseDistinguishedName = BaseDistinguishedName;
+            }
+            if (_IdSpecified)
+            {
+                _IdentityFirewallAdStore.Id = Id;
+            }
+            if (_NetbiosNameSpecified)
+            {
+                _IdentityFirewallAdStore.NetbiosName = NetbiosName;
+            }
 
             // The cast to Resource selects the Validate method as declared on Resource, not any
             // member of the same name on the derived type.

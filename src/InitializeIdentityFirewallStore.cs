@@ -8,15 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Runtime.Serialization.Json;
     using System.Management.Automation;
     using System.Security.Cryptography.X509Certificates;
-    using EvteTo.SDK.ServiceContext;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Conversion.Helpers;
 
     /// <summary>
     /// Initialize &lt;code&gt;IdentityFirewallStore&lt;/code&gt; object.
     /// &lt;p&gt;&lt;code&gt;IdentityFirewallStore&lt;/code&gt;&lt;/p&gt;&lt;p&gt;Base class for an Identity Firewall store&lt;/p&gt;
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityFirewallStore", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityFirewallStore", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityFirewallStore))]
     public class InitializeIdentityFirewallStore : PSCmdlet
     {
@@ -192,6 +190,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdentityFirewallStore");
             IdentityFirewallStore _IdentityFirewallStore = new IdentityFirewallStore();
+            if (_DescriptionSpecified)
+            {
+                _IdentityFirewallStore.Description = Description;
+            }
+            if (_LdapServersSpecified)
+            {
+                _IdentityFirewallStore.LdapServers = LdapServers;
+            }
+            if (_SelfSpecified)
+            {
+                _IdentityFirewallStore.Self = Self;
+            }
+            if (_NameSpecified)
+            {
+                _IdentityFirewallStore.Name = Name;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _IdentityFirewallStore.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _IdentityFirewallStore.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _IdentityFirewallStore.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _IdentityFirewallStore.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                _IdentityFirewallStore.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                _IdentityFirewallStore.Id = Id;
+            }
 
             var _validationResult = ((Resource)_IdentityFirewallStore).Validate();
 

@@ -8,15 +8,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Runtime.Serialization.Json;
     using System.Management.Automation;
     using System.Security.Cryptography.X509Certificates;
-    using EvteTo.SDK.ServiceContext;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Nsx.Policy.Conversion.Helpers;
 
     /// <summary>
     /// Initialize &lt;code&gt;IdentityFirewallStoreEventLogServer&lt;/code&gt; object.
     /// &lt;p&gt;&lt;code&gt;IdentityFirewallStoreEventLogServer&lt;/code&gt;&lt;/p&gt;&lt;p&gt;Identity Firewall store event log server&lt;/p&gt;
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "IdentityFirewallStoreEventLogServer", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IdentityFirewallStoreEventLogServer", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(IdentityFirewallStoreEventLogServer))]
     public class InitializeIdentityFirewallStoreEventLogServer : PSCmdlet
     {
@@ -237,6 +235,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdentityFirewallStoreEventLogServer");
             IdentityFirewallStoreEventLogServer _IdentityFirewallStoreEventLogServer = new IdentityFirewallStoreEventLogServer();
+            if (_DescriptionSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Tags = Tags;
+            }
+            if (_PasswordSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Password = Password;
+            }
+            if (_StatusSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Status = Status;
+            }
+            if (_DomainNameSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.DomainName = DomainName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.ResourceType = ResourceType;
+            }
+            if (_HostSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.VarHost = VarHost;
+            }
+            if (_RevisionSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Revision = Revision;
+            }
+            if (_UsernameSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Username = Username;
+            }
+            if (_IdSpecified)
+            {
+                _IdentityFirewallStoreEventLogServer.Id = Id;
+            }
 
             // The call goes through the Validate method as typed on Resource.
             var _validationResult = ((Resource)_IdentityFirewallStoreEventLogServer).Validate();

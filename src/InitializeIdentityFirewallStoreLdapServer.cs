@@ -244,6 +244,57 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdentityFirewallStoreLdapServer");
 
             var model = new EvteTo.Bindings.Nsx.Policy.Model.IdentityFirewallStoreLdapServer();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_ThumbprintSpecified) {
+                model.Thumbprint = Thumbprint;
+            }
+            if (_PortSpecified) {
+                model.Port = Port;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                model.Children = Children;
+            }
+            if (_ProtocolSpecified) {
+                model.Protocol = Protocol;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_PasswordSpecified) {
+                model.Password = Password;
+            }
+            if (_CertificatePathSpecified) {
+                model.CertificatePath = CertificatePath;
+            }
+            if (_DomainNameSpecified) {
+                model.DomainName = DomainName;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_HostSpecified) {
+                model.VarHost = VarHost;
+            }
+            if (_UseCertificateSpecified) {
+                model.UseCertificate = UseCertificate;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_UsernameSpecified) {
+                model.Username = Username;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
 
             // The cast makes this call the Validate declared on Resource rather than any Validate
             // the model type itself declares.

@@ -140,6 +140,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdentityGroupExpression");
 
             var model = new EvteTo.Bindings.Nsx.Policy.Model.IdentityGroupExpression();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_IdentityGroupsSpecified) {
+                model.IdentityGroups = IdentityGroups;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                model.Children = Children;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
 
             // Validate is called through the Resource type, so the checks that run are the ones
             // Resource declares.

@@ -151,6 +151,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsClusterConfig");
 
             var model = new EvteTo.Bindings.Nsx.Policy.Model.IdsClusterConfig();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_IdsEnabledSpecified) {
+                model.IdsEnabled = IdsEnabled;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                model.Children = Children;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_ClusterSpecified) {
+                model.Cluster = Cluster;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
 
             // The cast to Resource selects the Validate declared on Resource for this model.
             var validationResult = ((Resource)model).Validate();

@@ -162,6 +162,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsCustomSignatureSettings");
             var instance = new IdsCustomSignatureSettings();
+            if (_DescriptionSpecified) {
+                instance.Description = Description;
+            }
+            if (_SelfSpecified) {
+                instance.Self = Self;
+            }
+            if (_EnableCustomSignaturesSpecified) {
+                instance.EnableCustomSignatures = EnableCustomSignatures;
+            }
+            if (_DisplayNameSpecified) {
+                instance.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified) {
+                instance.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                instance.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                instance.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                instance.Id = Id;
+            }
             // Validate is called on the object exactly as built here. A null result and an empty
             // result are both treated as valid.
             var validationResult = instance.Validate();

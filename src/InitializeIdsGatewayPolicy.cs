@@ -301,6 +301,57 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsGatewayPolicy");
             var instance = new IdsGatewayPolicy();
+            if (_StatefulSpecified) {
+                instance.Stateful = Stateful;
+            }
+            if (_DescriptionSpecified) {
+                instance.Description = Description;
+            }
+            if (_CategorySpecified) {
+                instance.Category = Category;
+            }
+            if (_SelfSpecified) {
+                instance.Self = Self;
+            }
+            if (_LockedSpecified) {
+                instance.Locked = Locked;
+            }
+            if (_TcpStrictSpecified) {
+                instance.TcpStrict = TcpStrict;
+            }
+            if (_DisplayNameSpecified) {
+                instance.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified) {
+                instance.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified) {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified) {
+                instance.Tags = Tags;
+            }
+            if (_CommentsSpecified) {
+                instance.Comments = Comments;
+            }
+            if (_ResourceTypeSpecified) {
+                instance.ResourceType = ResourceType;
+            }
+            if (_RulesSpecified) {
+                instance.Rules = Rules;
+            }
+            if (_RevisionSpecified) {
+                instance.Revision = Revision;
+            }
+            if (_ScopeSpecified) {
+                instance.Scope = Scope;
+            }
+            if (_IdSpecified) {
+                instance.Id = Id;
+            }
+            if (_SchedulerPathSpecified) {
+                instance.SchedulerPath = SchedulerPath;
+            }
             // Validation runs on the instance created just above. An empty or null result lets the
             // object through unchanged.
             var validationResult = instance.Validate();

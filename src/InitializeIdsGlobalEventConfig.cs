@@ -185,6 +185,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsGlobalEventConfig");
             var instance = new IdsGlobalEventConfig();
+            if (_DescriptionSpecified) {
+                instance.Description = Description;
+            }
+            if (_SelfSpecified) {
+                instance.Self = Self;
+            }
+            if (_PublishIdsEventsSpecified) {
+                instance.PublishIdsEvents = PublishIdsEvents;
+            }
+            if (_IdsDataTopicNameSpecified) {
+                instance.IdsDataTopicName = IdsDataTopicName;
+            }
+            if (_DisplayNameSpecified) {
+                instance.DisplayName = DisplayName;
+            }
+            if (_EnableTestSignaturesSpecified) {
+                instance.EnableTestSignatures = EnableTestSignatures;
+            }
+            if (_ChildrenSpecified) {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified) {
+                instance.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                instance.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                instance.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                instance.Id = Id;
+            }
             var validationResult = instance.Validate();
             // A validation result with any entry fails the whole command. There is no partial
             // output.

@@ -169,6 +169,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsIncludedSignature");
             var instance = new IdsIncludedSignature();
+            if (_ActionSpecified) {
+                instance.Action = Action;
+            }
+            if (_DescriptionSpecified) {
+                instance.Description = Description;
+            }
+            if (_SelfSpecified) {
+                instance.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                instance.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified) {
+                instance.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                instance.ResourceType = ResourceType;
+            }
+            if (_SignatureIdSpecified) {
+                instance.SignatureId = SignatureId;
+            }
+            if (_RevisionSpecified) {
+                instance.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                instance.Id = Id;
+            }
             var validationResult = instance.Validate();
             // Both a null and an empty validation result count as success.
             if (validationResult != null && validationResult.Any()) {

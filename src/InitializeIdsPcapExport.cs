@@ -146,8 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private System.String _Id;
         private System.Boolean _IdSpecified;
         /// <summary>
-        /// PcapIds is mandatory like SignatureIds. PowerShell binds both before ProcessRecord, and
-        /// the cmdlet never reads them here.
+        /// PcapIds is mandatory like SignatureIds. PowerShell binds both before ProcessRecord.
         /// </summary>
         [Parameter(Mandatory = true)]
         public System.Collections.Generic.List<System.String> PcapIds {
@@ -167,6 +166,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsPcapExport");
             var instance = new IdsPcapExport();
+            if (_DescriptionSpecified) {
+                instance.Description = Description;
+            }
+            if (_SelfSpecified) {
+                instance.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                instance.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                instance.Children = Children;
+            }
+            if (_SignatureIdsSpecified) {
+                instance.SignatureIds = SignatureIds;
+            }
+            if (_TagsSpecified) {
+                instance.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                instance.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                instance.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                instance.Id = Id;
+            }
+            if (_PcapIdsSpecified) {
+                instance.PcapIds = PcapIds;
+            }
             var validationResult = instance.Validate();
             // Any validation entry fails the command and no object is written.
             if (validationResult != null && validationResult.Any()) {

@@ -197,6 +197,57 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsPolicy");
             var obj = new IdsPolicy() ;
+            if (_StatefulSpecified) {
+                obj.Stateful = Stateful;
+            }
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_CategorySpecified) {
+                obj.Category = Category;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_LockedSpecified) {
+                obj.Locked = Locked;
+            }
+            if (_TcpStrictSpecified) {
+                obj.TcpStrict = TcpStrict;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified) {
+                obj.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if (_CommentsSpecified) {
+                obj.Comments = Comments;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RulesSpecified) {
+                obj.Rules = Rules;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_ScopeSpecified) {
+                obj.Scope = Scope;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
+            if (_SchedulerPathSpecified) {
+                obj.SchedulerPath = SchedulerPath;
+            }
             // A null result from Validate counts as valid, the same as an empty result.
             var result = obj.Validate();
             if (result != null && result.Any()) {

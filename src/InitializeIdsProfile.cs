@@ -175,6 +175,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsProfile");
             var obj = new IdsProfile() ;
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_ProfileSeveritySpecified) {
+                obj.ProfileSeverity = ProfileSeverity;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_CriteriaSpecified) {
+                obj.Criteria = Criteria;
+            }
+            if (_SeveritiesSpecified) {
+                obj.Severities = Severities;
+            }
+            if (_IncludeSystemSignaturesSpecified) {
+                obj.IncludeSystemSignatures = IncludeSystemSignatures;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_IncludedSignaturesSpecified) {
+                obj.IncludedSignatures = IncludedSignatures;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
+            if (_OverriddenSignaturesSpecified) {
+                obj.OverriddenSignatures = OverriddenSignatures;
+            }
+            if (_PcapConfigSpecified) {
+                obj.PcapConfig = PcapConfig;
+            }
+            if (_IncludeCustomSignaturesSpecified) {
+                obj.IncludeCustomSignatures = IncludeCustomSignatures;
+            }
             // A null result from Validate counts as valid, the same as an empty result.
             var result = obj.Validate();
             if (result != null && result.Any()) {

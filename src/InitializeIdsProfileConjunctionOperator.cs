@@ -47,6 +47,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_ResourceTypeSpecified) {
                 obj.ResourceType = ResourceType;
             }
+            if (_OperatorSpecified) {
+                obj.Operator = Operator;
+            }
             var result = obj.Validate();
             // A null or empty result means the object is valid.
             if (result != null && result.Any()) {

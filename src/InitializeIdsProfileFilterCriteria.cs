@@ -55,6 +55,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_ResourceTypeSpecified) {
                 obj.ResourceType = ResourceType;
             }
+            if (_FilterNameSpecified) {
+                obj.FilterName = FilterName;
+            }
+            if (_FilterValueSpecified) {
+                obj.FilterValue = FilterValue;
+            }
             var result = obj.Validate();
             // A null or empty result means the object is valid.
             if (result != null && result.Any()) {

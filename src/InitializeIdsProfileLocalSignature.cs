@@ -134,6 +134,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsProfileLocalSignature");
             var obj = new IdsProfileLocalSignature() ;
+            if (_ActionSpecified) {
+                obj.Action = Action;
+            }
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_EnableSpecified) {
+                obj.Enable = Enable;
+            }
+            if (_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SignatureIdSpecified) {
+                obj.SignatureId = SignatureId;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
             // A null result from Validate counts as valid, the same as an empty result.
             var result = obj.Validate();
             if (result != null && result.Any()) {

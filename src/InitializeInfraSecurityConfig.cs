@@ -189,6 +189,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig");
             var data = new EvteTo.Bindings.Nsx.Policy.Model.InfraSecurityConfig();
+            if (_DescriptionSpecified)
+            {
+                data.Description = Description;
+            }
+            if (_AutomaticApplianceCertificateRenewalLeadTimeSpecified)
+            {
+                data.AutomaticApplianceCertificateRenewalLeadTime = AutomaticApplianceCertificateRenewalLeadTime;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                data.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                data.Self = Self;
+            }
+            if (_CaSignedOnlySpecified)
+            {
+                data.CaSignedOnly = CaSignedOnly;
+            }
+            if (_CrlCheckingEnabledSpecified)
+            {
+                data.CrlCheckingEnabled = CrlCheckingEnabled;
+            }
+            if (_NdcppEnabledSpecified)
+            {
+                data.NdcppEnabled = NdcppEnabled;
+            }
+            if (_AutomaticApplianceCertificateRenewalEnabledSpecified)
+            {
+                data.AutomaticApplianceCertificateRenewalEnabled = AutomaticApplianceCertificateRenewalEnabled;
+            }
+            if (_RevisionSpecified)
+            {
+                data.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                data.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                data.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                data.Tags = Tags;
+            }
+            if (_EkuCheckingEnabledSpecified)
+            {
+                data.EkuCheckingEnabled = EkuCheckingEnabled;
+            }
             
             // The model may return null or an empty sequence when it has no errors. Both count as
             // valid, which is why the null check comes before Any().

@@ -91,6 +91,21 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 data.ResourceType = ResourceType;
             }
+
+            if (_BurstSizeSpecified)
+            {
+                data.BurstSize = BurstSize;
+            }
+
+            if (_PeakBandwidthSpecified)
+            {
+                data.PeakBandwidth = PeakBandwidth;
+            }
+
+            if (_AverageBandwidthSpecified)
+            {
+                data.AverageBandwidth = AverageBandwidth;
+            }
             
             var validationResults = data.Validate();
             // A null or empty result means the object passed validation.

@@ -53,6 +53,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 data.ResourceType = ResourceType;
             }
+            if (_ValuesSpecified)
+            {
+                data.Values = Values;
+            }
             
             var validationResults = data.Validate();
             if (validationResults != null && validationResults.Any())

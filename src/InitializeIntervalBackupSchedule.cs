@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utils.Serialization;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -45,6 +44,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // default rather than the enum's zero value.
             if (this._ResourceTypeSpecified) {
                 _result.ResourceType = this.ResourceType;
+            }
+            if (this._SecondsBetweenBackupsSpecified) {
+                _result.SecondsBetweenBackups = this.SecondsBetweenBackups;
             }
             // Validation runs on the assembled object, so the rules applied are the model's own
             // and not the parameter attributes.

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utils.Serialization;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -44,6 +43,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // from the enum's zero value.
             if (this._SamplingTypeSpecified) {
                 _result.SamplingType = this.SamplingType;
+            }
+            if (this._SamplingIntervalSpecified) {
+                _result.SamplingInterval = this.SamplingInterval;
             }
             // The model's own rules decide validity. A null or empty result counts as valid.
             IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = _result.Validate();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utils.Serialization;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -118,6 +117,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IpAddressAllocation");
             EvteTo.Bindings.Nsx.Policy.Model.IpAddressAllocation _result = new EvteTo.Bindings.Nsx.Policy.Model.IpAddressAllocation();
+            if (_SyncRealizationSpecified) {
+                _result.SyncRealization = this.SyncRealization;
+            }
+            if (_DescriptionSpecified) {
+                _result.Description = this.Description;
+            }
+            if (_SelfSpecified) {
+                _result.Self = this.Self;
+            }
+            if (_DisplayNameSpecified) {
+                _result.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                _result.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                _result.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                _result.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified) {
+                _result.Revision = this.Revision;
+            }
+            if (_IdSpecified) {
+                _result.Id = this.Id;
+            }
+            if (_AllocationIpSpecified) {
+                _result.AllocationIp = this.AllocationIp;
+            }
             // Validation runs on the object as it stands at this point. Whatever it reports is
             // what decides between writing errors and emitting.
             IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = _result.Validate();

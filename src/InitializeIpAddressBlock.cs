@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utils.Serialization;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -213,6 +212,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IpAddressBlock");
             EvteTo.Bindings.Nsx.Policy.Model.IpAddressBlock _result = new EvteTo.Bindings.Nsx.Policy.Model.IpAddressBlock();
+            if (_ExcludedIpsSpecified) {
+                _result.ExcludedIps = this.ExcludedIps;
+            }
+            if (_SyncRealizationSpecified) {
+                _result.SyncRealization = this.SyncRealization;
+            }
+            if (_RangesSpecified) {
+                _result.Ranges = this.Ranges;
+            }
+            if (_DescriptionSpecified) {
+                _result.Description = this.Description;
+            }
+            if (_SelfSpecified) {
+                _result.Self = this.Self;
+            }
+            if (_UsedSizeSpecified) {
+                _result.UsedSize = this.UsedSize;
+            }
+            if (_ThirdPartyIpamSpecified) {
+                _result.ThirdPartyIpam = this.ThirdPartyIpam;
+            }
+            if (_TotalSizeSpecified) {
+                _result.TotalSize = this.TotalSize;
+            }
+            if (_UsagePercentageSpecified) {
+                _result.UsagePercentage = this.UsagePercentage;
+            }
+            if (_DisplayNameSpecified) {
+                _result.DisplayName = this.DisplayName;
+            }
+            if (_SubnetExclusiveSpecified) {
+                _result.SubnetExclusive = this.SubnetExclusive;
+            }
+            if (_ChildrenSpecified) {
+                _result.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                _result.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                _result.ResourceType = this.ResourceType;
+            }
+            if (_AvailableAllocationSizeSpecified) {
+                _result.AvailableAllocationSize = this.AvailableAllocationSize;
+            }
+            if (_RevisionSpecified) {
+                _result.Revision = this.Revision;
+            }
+            if (_CidrSpecified) {
+                _result.Cidr = this.Cidr;
+            }
+            if (_VisibilitySpecified) {
+                _result.Visibility = this.Visibility;
+            }
+            if (_IdSpecified) {
+                _result.Id = this.Id;
+            }
+            if (_CidrsSpecified) {
+                _result.Cidrs = this.Cidrs;
+            }
             // The model's Validate decides validity. A null or empty result means the object is
             // accepted.
             IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = _result.Validate();

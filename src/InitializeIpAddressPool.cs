@@ -64,6 +64,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Validation runs before anything is written to the pipeline, so callers never receive
             // an object that failed validation.
             var createdObject = new IpAddressPool();
+            if (_SyncRealizationSpecified) {
+                        createdObject.SyncRealization = SyncRealization;
+            }
+            if (_PoolUsageSpecified) {
+                        createdObject.PoolUsage = PoolUsage;
+            }
+            if (_DescriptionSpecified) {
+                        createdObject.Description = Description;
+            }
+            if (_SelfSpecified) {
+                        createdObject.Self = Self;
+            }
+            if (_IpReleaseDelaySpecified) {
+                        createdObject.IpReleaseDelay = IpReleaseDelay;
+            }
+            if (_DisplayNameSpecified) {
+                        createdObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                        createdObject.Children = Children;
+            }
+            if (_TagsSpecified) {
+                        createdObject.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                        createdObject.ResourceType = ResourceType;
+            }
+            if (_CheckOverlapWithExistingPoolsSpecified) {
+                        createdObject.CheckOverlapWithExistingPools = CheckOverlapWithExistingPools;
+            }
+            if (_RevisionSpecified) {
+                        createdObject.Revision = Revision;
+            }
+            if (_VisibilitySpecified) {
+                        createdObject.Visibility = Visibility;
+            }
+            if (_IdSpecified) {
+                        createdObject.Id = Id;
+            }
             // Validate is called through the Resource base type. Both a null result and an empty
             // result count as "no failures".
             var results = ((Resource)createdObject).Validate();

@@ -72,6 +72,51 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IpAddressPoolBlockSubnet");
             var createdObject = new IpAddressPoolBlockSubnet();
+            if (_SyncRealizationSpecified) {
+                        createdObject.SyncRealization = SyncRealization;
+            }
+            if (_IpBlockPathSpecified) {
+                        createdObject.IpBlockPath = IpBlockPath;
+            }
+            if (_DescriptionSpecified) {
+                        createdObject.Description = Description;
+            }
+            if (_SubnetSizeSpecified) {
+                        createdObject.SubnetSize = SubnetSize;
+            }
+            if (_SizeSpecified) {
+                        createdObject.Size = Size;
+            }
+            if (_AutoAssignGatewaySpecified) {
+                        createdObject.AutoAssignGateway = AutoAssignGateway;
+            }
+            if (_SelfSpecified) {
+                        createdObject.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                        createdObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                        createdObject.Children = Children;
+            }
+            if (_TagsSpecified) {
+                        createdObject.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                        createdObject.ResourceType = ResourceType;
+            }
+            if (_StartIpSpecified) {
+                        createdObject.StartIp = StartIp;
+            }
+            if (_AllocationRangeSpecified) {
+                        createdObject.AllocationRange = AllocationRange;
+            }
+            if (_RevisionSpecified) {
+                        createdObject.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                        createdObject.Id = Id;
+            }
             // Validation goes through the Resource base type. A null result and an empty result
             // both mean success.
             var results = ((Resource)createdObject).Validate();

@@ -69,6 +69,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IpAddressPoolStaticSubnet");
             var createdObject = new IpAddressPoolStaticSubnet();
+            if (_AllocationRangesSpecified) {
+                        createdObject.AllocationRanges = AllocationRanges;
+            }
+            if (_SyncRealizationSpecified) {
+                        createdObject.SyncRealization = SyncRealization;
+            }
+            if (_DescriptionSpecified) {
+                        createdObject.Description = Description;
+            }
+            if (_SelfSpecified) {
+                        createdObject.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                        createdObject.DisplayName = DisplayName;
+            }
+            if (_GatewayIpSpecified) {
+                        createdObject.GatewayIp = GatewayIp;
+            }
+            if (_ChildrenSpecified) {
+                        createdObject.Children = Children;
+            }
+            if (_TagsSpecified) {
+                        createdObject.Tags = Tags;
+            }
+            if (_DnsNameserversSpecified) {
+                        createdObject.DnsNameservers = DnsNameservers;
+            }
+            if (_DnsSuffixSpecified) {
+                        createdObject.DnsSuffix = DnsSuffix;
+            }
+            if (_ResourceTypeSpecified) {
+                        createdObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                        createdObject.Revision = Revision;
+            }
+            if (_CidrSpecified) {
+                        createdObject.Cidr = Cidr;
+            }
+            if (_IdSpecified) {
+                        createdObject.Id = Id;
+            }
             // Called through the Resource base type. Both null and an empty sequence are treated
             // as passing.
             var results = ((Resource)createdObject).Validate();

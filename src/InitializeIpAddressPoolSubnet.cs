@@ -47,6 +47,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IpAddressPoolSubnet");
             var createdObject = new IpAddressPoolSubnet();
+            if (_SyncRealizationSpecified) {
+                        createdObject.SyncRealization = SyncRealization;
+            }
+            if (_DescriptionSpecified) {
+                        createdObject.Description = Description;
+            }
+            if (_SelfSpecified) {
+                        createdObject.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                        createdObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                        createdObject.Children = Children;
+            }
+            if (_TagsSpecified) {
+                        createdObject.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                        createdObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                        createdObject.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                        createdObject.Id = Id;
+            }
             // A null or empty result from Validate on the Resource base type means success.
             var results = ((Resource)createdObject).Validate();
             if (results != null && results.Any()) {

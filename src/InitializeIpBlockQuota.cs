@@ -4,14 +4,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Collections.Generic;
     using System.Linq;
     using Newtonsoft.Json;
-    using EvteTo.Binding.Struct.Json;
-    using EvteTo.Binding.Runtime.Authentication.OAuth;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     using System.Collections;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 
     /// <summary>
@@ -149,6 +146,26 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ResourceTypeSpecified)
             {
                 resultObject.ResourceType = this.ResourceType;
+            }
+            if (this._IpBlockPathsSpecified)
+            {
+                resultObject.IpBlockPaths = this.IpBlockPaths;
+            }
+            if (this._SingleIpCidrsSpecified)
+            {
+                resultObject.SingleIpCidrs = this.SingleIpCidrs;
+            }
+            if (this._IpBlockAddressTypeSpecified)
+            {
+                resultObject.IpBlockAddressType = this.IpBlockAddressType;
+            }
+            if (this._OtherCidrsSpecified)
+            {
+                resultObject.OtherCidrs = this.OtherCidrs;
+            }
+            if (this._IpBlockVisibilitySpecified)
+            {
+                resultObject.IpBlockVisibility = this.IpBlockVisibility;
             }
 
             // The model's rules apply to the object exactly as it is populated above. Any required

@@ -4,14 +4,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Collections.Generic;
     using System.Linq;
     using Newtonsoft.Json;
-    using EvteTo.Binding.Struct.Json;
-    using EvteTo.Binding.Runtime.Authentication.OAuth;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     using System.Collections;
     using System.Management.Automation;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 
     /// <summary>

@@ -67,6 +67,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IpamThirdPartyProvider");
             var createdObject = new IpamThirdPartyProvider();
+            if (_DescriptionSpecified) {
+                        createdObject.Description = Description;
+            }
+            if (_PortSpecified) {
+                        createdObject.Port = Port;
+            }
+            if (_SelfSpecified) {
+                        createdObject.Self = Self;
+            }
+            if (_ServerCertificateSpecified) {
+                        createdObject.ServerCertificate = ServerCertificate;
+            }
+            if (_DisplayNameSpecified) {
+                        createdObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                        createdObject.Children = Children;
+            }
+            if (_TagsSpecified) {
+                        createdObject.Tags = Tags;
+            }
+            if (_HostNameSpecified) {
+                        createdObject.HostName = HostName;
+            }
+            if (_PasswordSpecified) {
+                        createdObject.Password = Password;
+            }
+            if (_ResourceTypeSpecified) {
+                        createdObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                        createdObject.Revision = Revision;
+            }
+            if (_UsernameSpecified) {
+                        createdObject.Username = Username;
+            }
+            if (_IdSpecified) {
+                        createdObject.Id = Id;
+            }
             // Validation goes through the Resource base type. A null result and an empty result
             // both pass.
             var results = ((Resource)createdObject).Validate();

@@ -315,6 +315,74 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // built.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.KubeconfigInfo");
             global::EvteTo.Bindings.Nsx.Policy.Model.KubeconfigInfo resultObject = new global::EvteTo.Bindings.Nsx.Policy.Model.KubeconfigInfo();
+            if (_DescriptionSpecified)
+            {
+                resultObject.Description = Description;
+            }
+            if (_UserSpecified)
+            {
+                resultObject.User = User;
+            }
+            if (_ServerSpecified)
+            {
+                resultObject.Server = Server;
+            }
+            if (_SelfSpecified)
+            {
+                resultObject.Self = Self;
+            }
+            if (_NameSpecified)
+            {
+                resultObject.Name = Name;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultObject.Children = Children;
+            }
+            if (_ConnectionStatusSpecified)
+            {
+                resultObject.ConnectionStatus = ConnectionStatus;
+            }
+            if (_TagsSpecified)
+            {
+                resultObject.Tags = Tags;
+            }
+            if (_ExpirySpecified)
+            {
+                resultObject.Expiry = Expiry;
+            }
+            if (_ClusterSpecified)
+            {
+                resultObject.Cluster = Cluster;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_CurrentContextSpecified)
+            {
+                resultObject.CurrentContext = CurrentContext;
+            }
+            if (_NamespaceSpecified)
+            {
+                resultObject.Namespace = Namespace;
+            }
+            if (_BundleIdSpecified)
+            {
+                resultObject.BundleId = BundleId;
+            }
+            if (_RevisionSpecified)
+            {
+                resultObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultObject.Id = Id;
+            }
             // Validate is called through the Resource type, so the result depends on how Resource
             // declares its rules.
             IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();

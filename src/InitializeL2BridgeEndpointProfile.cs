@@ -212,6 +212,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile");
             global::EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile resultObject = new global::EvteTo.Bindings.Nsx.Policy.Model.L2BridgeEndpointProfile();
+            if (_DescriptionSpecified)
+            {
+                resultObject.Description = Description;
+            }
+            if (_HaModeSpecified)
+            {
+                resultObject.HaMode = HaMode;
+            }
+            if (_SelfSpecified)
+            {
+                resultObject.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultObject.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultObject.Tags = Tags;
+            }
+            if (_EdgePathsSpecified)
+            {
+                resultObject.EdgePaths = EdgePaths;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_FailoverModeSpecified)
+            {
+                resultObject.FailoverMode = FailoverMode;
+            }
+            if (_RevisionSpecified)
+            {
+                resultObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultObject.Id = Id;
+            }
             // The object is validated through its Resource type.
             IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
             // A null result from Validate counts as a pass.

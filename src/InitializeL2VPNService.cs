@@ -94,6 +94,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2VPNService");
             EvteTo.Bindings.Nsx.Policy.Model.L2VPNService object_ = new EvteTo.Bindings.Nsx.Policy.Model.L2VPNService();
+            if (_DescriptionSpecified)
+            {
+                object_.Description = this.Description;
+            }
+            if (_SelfSpecified)
+            {
+                object_.Self = this.Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                object_.DisplayName = this.DisplayName;
+            }
+            if (_EnableHubSpecified)
+            {
+                object_.EnableHub = this.EnableHub;
+            }
+            if (_ChildrenSpecified)
+            {
+                object_.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                object_.Tags = this.Tags;
+            }
+            if (_ModeSpecified)
+            {
+                object_.Mode = this.Mode;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                object_.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                object_.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                object_.Id = this.Id;
+            }
+            if (_EncapIpPoolSpecified)
+            {
+                object_.EncapIpPool = this.EncapIpPool;
+            }
             IEnumerable<IValidationResult> resultUnknown_ = object_.Validate();
             // Only a non-null, non-empty result set counts as failure.
             if (resultUnknown_ != null && resultUnknown_.Any())

@@ -99,6 +99,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession");
             EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession object_ = new EvteTo.Bindings.Nsx.Policy.Model.L2VPNSession();
+            if (_DescriptionSpecified)
+            {
+                object_.Description = this.Description;
+            }
+            if (_TcpMssClampingSpecified)
+            {
+                object_.TcpMssClamping = this.TcpMssClamping;
+            }
+            if (_SelfSpecified)
+            {
+                object_.Self = this.Self;
+            }
+            if (_TransportTunnelsSpecified)
+            {
+                object_.TransportTunnels = this.TransportTunnels;
+            }
+            if (_DisplayNameSpecified)
+            {
+                object_.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                object_.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                object_.Tags = this.Tags;
+            }
+            if (_EnabledSpecified)
+            {
+                object_.Enabled = this.Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                object_.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                object_.Revision = this.Revision;
+            }
+            if (_TunnelEncapsulationSpecified)
+            {
+                object_.TunnelEncapsulation = this.TunnelEncapsulation;
+            }
+            if (_IdSpecified)
+            {
+                object_.Id = this.Id;
+            }
             IEnumerable<IValidationResult> resultUnknown_ = object_.Validate();
             // Null and empty validation results are both treated as success.
             if (resultUnknown_ != null && resultUnknown_.Any())

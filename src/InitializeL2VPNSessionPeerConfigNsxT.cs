@@ -33,6 +33,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2VPNSessionPeerConfigNsxT");
             EvteTo.Bindings.Nsx.Policy.Model.L2VPNSessionPeerConfigNsxT object_ = new EvteTo.Bindings.Nsx.Policy.Model.L2VPNSessionPeerConfigNsxT();
+            if (_AlarmSpecified)
+            {
+                object_.Alarm = this.Alarm;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                object_.ResourceType = this.ResourceType;
+            }
             // Validation covers the object as constructed here; a null or empty result counts as
             // valid.
             IEnumerable<IValidationResult> resultUnknown_ = object_.Validate();

@@ -34,6 +34,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2VPNSessionStatisticsNsxT");
             EvteTo.Bindings.Nsx.Policy.Model.L2VPNSessionStatisticsNsxT object_ = new EvteTo.Bindings.Nsx.Policy.Model.L2VPNSessionStatisticsNsxT();
+            if (_AlarmSpecified)
+            {
+                object_.Alarm = this.Alarm;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                object_.ResourceType = this.ResourceType;
+            }
             IEnumerable<IValidationResult> resultUnknown_ = object_.Validate();
             // Null and empty validation results both mean success.
             if (resultUnknown_ != null && resultUnknown_.Any())

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// wrapper layer
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VPNSessionTransportTunnelData",
+    [Cmdlet(VerbsData.Initialize, "L2VPNSessionTransportTunnelData",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VPNSessionTransportTunnelData))]
     public class InitializeL2VPNSessionTransportTunnelData : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Configure L2 VPN session
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VPNSessionTransportTunnelPeerCode",
+    [Cmdlet(VerbsData.Initialize, "L2VPNSessionTransportTunnelPeerCode",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VPNSessionTransportTunnelPeerCode))]
     public class InitializeL2VPNSessionTransportTunnelPeerCode : PSCmdlet

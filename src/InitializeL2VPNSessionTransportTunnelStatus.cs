@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Session detail status for transport tunnel
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VPNSessionTransportTunnelStatus",
+    [Cmdlet(VerbsData.Initialize, "L2VPNSessionTransportTunnelStatus",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VPNSessionTransportTunnelStatus))]
     public class InitializeL2VPNSessionTransportTunnelStatus : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// L2 VPN  service  session tap statistics.
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VPNTapStatistics",
+    [Cmdlet(VerbsData.Initialize, "L2VPNTapStatistics",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VPNTapStatistics))]
     public class InitializeL2VPNTapStatistics : PSCmdlet

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Holds per segment traffic stats
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VPNTrafficStatisticsPerSegment",
+    [Cmdlet(VerbsData.Initialize, "L2VPNTrafficStatisticsPerSegment",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VPNTrafficStatisticsPerSegment))]
     public class InitializeL2VPNTrafficStatisticsPerSegment : PSCmdlet

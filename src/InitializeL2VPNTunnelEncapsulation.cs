@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// L2VPN tunnel encapsulation
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VPNTunnelEncapsulation",
+    [Cmdlet(VerbsData.Initialize, "L2VPNTunnelEncapsulation",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VPNTunnelEncapsulation))]
     public class InitializeL2VPNTunnelEncapsulation : PSCmdlet

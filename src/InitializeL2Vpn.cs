@@ -195,6 +195,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2Vpn");
             global::EvteTo.Bindings.Nsx.Policy.Model.L2Vpn resultObject = new global::EvteTo.Bindings.Nsx.Policy.Model.L2Vpn();
+            if (_DescriptionSpecified)
+            {
+                resultObject.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                resultObject.Self = Self;
+            }
+            if (_TransportTunnelsSpecified)
+            {
+                resultObject.TransportTunnels = TransportTunnels;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultObject.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultObject.Tags = Tags;
+            }
+            if (_EnabledSpecified)
+            {
+                resultObject.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                resultObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultObject.Id = Id;
+            }
             // Validation runs through the Resource type of the new L2Vpn.
             IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
             // A null result is accepted as a pass.

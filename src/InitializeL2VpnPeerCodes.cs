@@ -69,6 +69,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerConfigPerEnforcementPoint)resultObject).ResourceType = ResourceType;
             }
+            if (_PeerCodesSpecified)
+            {
+                resultObject.PeerCodes = PeerCodes;
+            }
             // Validation is also called through L2VpnPeerConfigPerEnforcementPoint, so the rules
             // applied are the ones reached through that type.
             IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerConfigPerEnforcementPoint)resultObject).Validate();

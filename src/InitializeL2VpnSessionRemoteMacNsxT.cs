@@ -34,6 +34,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2VpnSessionRemoteMacNsxT");
             EvteTo.Bindings.Nsx.Policy.Model.L2VpnSessionRemoteMacNsxT object_ = new EvteTo.Bindings.Nsx.Policy.Model.L2VpnSessionRemoteMacNsxT();
+            if (_AlarmSpecified)
+            {
+                object_.Alarm = this.Alarm;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                object_.ResourceType = this.ResourceType;
+            }
             IEnumerable<IValidationResult> resultUnknown_ = object_.Validate();
             // A null result is treated the same as an empty one, meaning valid.
             if (resultUnknown_ != null && resultUnknown_.Any())

@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// tap.
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VpnTapTrafficStatistics",
+    [Cmdlet(VerbsData.Initialize, "L2VpnTapTrafficStatistics",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VpnTapTrafficStatistics))]
     public class InitializeL2VpnTapTrafficStatistics : PSCmdlet

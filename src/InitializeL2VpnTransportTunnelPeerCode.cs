@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Object holding peer and local address for transport tunnel
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L2VpnTransportTunnelPeerCode",
+    [Cmdlet(VerbsData.Initialize, "L2VpnTransportTunnelPeerCode",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L2VpnTransportTunnelPeerCode))]
     public class InitializeL2VpnTransportTunnelPeerCode : PSCmdlet

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// address, PSK, IKE and ESP configuration.
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L3Vpn",
+    [Cmdlet(VerbsData.Initialize, "L3Vpn",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L3Vpn))]
     public class InitializeL3Vpn : PSCmdlet
@@ -553,6 +553,90 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L3Vpn");
 
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.L3Vpn();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_RemotePublicAddressSpecified)
+            {
+                obj.RemotePublicAddress = RemotePublicAddress;
+            }
+            if (_L3vpnSessionSpecified)
+            {
+                obj.L3vpnSession = L3vpnSession;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_TunnelEncryptionAlgorithmsSpecified)
+            {
+                obj.TunnelEncryptionAlgorithms = TunnelEncryptionAlgorithms;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_RemotePrivateAddressSpecified)
+            {
+                obj.RemotePrivateAddress = RemotePrivateAddress;
+            }
+            if (_PassphrasesSpecified)
+            {
+                obj.Passphrases = Passphrases;
+            }
+            if (_TunnelDigestAlgorithmsSpecified)
+            {
+                obj.TunnelDigestAlgorithms = TunnelDigestAlgorithms;
+            }
+            if (_DhGroupsSpecified)
+            {
+                obj.DhGroups = DhGroups;
+            }
+            if (_LocalAddressSpecified)
+            {
+                obj.LocalAddress = LocalAddress;
+            }
+            if (_IkeVersionSpecified)
+            {
+                obj.IkeVersion = IkeVersion;
+            }
+            if (_EnablePerfectForwardSecrecySpecified)
+            {
+                obj.EnablePerfectForwardSecrecy = EnablePerfectForwardSecrecy;
+            }
+            if (_EnabledSpecified)
+            {
+                obj.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_IkeDigestAlgorithmsSpecified)
+            {
+                obj.IkeDigestAlgorithms = IkeDigestAlgorithms;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_IkeEncryptionAlgorithmsSpecified)
+            {
+                obj.IkeEncryptionAlgorithms = IkeEncryptionAlgorithms;
+            }
 
 
             // Validate is called through the Resource base type, so the checks applied are the

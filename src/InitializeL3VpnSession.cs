@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Base class for VPN session.
     /// </summary>
 
-    [Cmdlet(VerbsCommon.Initialize, "L3VpnSession",
+    [Cmdlet(VerbsData.Initialize, "L3VpnSession",
         ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(L3VpnSession))]
     public class InitializeL3VpnSession : PSCmdlet

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Utilities = EvteTo.Sdk.Nsx.Policy.Initialize.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>
@@ -91,6 +90,50 @@ public class InitializeL4PortSetServiceEntry : PSCmdlet
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L4PortSetServiceEntry");
         
         L4PortSetServiceEntry item = new L4PortSetServiceEntry();
+        if (_DescriptionSpecified)
+        {
+            item.Description = Description;
+        }
+        if (_DestinationPortsSpecified)
+        {
+            item.DestinationPorts = DestinationPorts;
+        }
+        if (_SelfSpecified)
+        {
+            item.Self = Self;
+        }
+        if (_DisplayNameSpecified)
+        {
+            item.DisplayName = DisplayName;
+        }
+        if (_ChildrenSpecified)
+        {
+            item.Children = Children;
+        }
+        if (_TagsSpecified)
+        {
+            item.Tags = Tags;
+        }
+        if (_SourcePortsSpecified)
+        {
+            item.SourcePorts = SourcePorts;
+        }
+        if (_ResourceTypeSpecified)
+        {
+            item.ResourceType = ResourceType;
+        }
+        if (_RevisionSpecified)
+        {
+            item.Revision = Revision;
+        }
+        if (_L4ProtocolSpecified)
+        {
+            item.L4Protocol = L4Protocol;
+        }
+        if (_IdSpecified)
+        {
+            item.Id = Id;
+        }
         // A null result and an empty sequence both count as valid and let the object through.
         IEnumerable<IValidationResult> validationResults = item.Validate();
         if (validationResults != null && validationResults.Any())

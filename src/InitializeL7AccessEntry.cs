@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Utilities = EvteTo.Sdk.Nsx.Policy.Initialize.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>
@@ -105,6 +104,58 @@ public class InitializeL7AccessEntry : PSCmdlet
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L7AccessEntry");
         
         L7AccessEntry item = new L7AccessEntry();
+        if (_ActionSpecified)
+        {
+            item.Action = Action;
+        }
+        if (_DescriptionSpecified)
+        {
+            item.Description = Description;
+        }
+        if (_AttributesSpecified)
+        {
+            item.Attributes = Attributes;
+        }
+        if (_SelfSpecified)
+        {
+            item.Self = Self;
+        }
+        if (_DisplayNameSpecified)
+        {
+            item.DisplayName = DisplayName;
+        }
+        if (_SequenceNumberSpecified)
+        {
+            item.SequenceNumber = SequenceNumber;
+        }
+        if (_ChildrenSpecified)
+        {
+            item.Children = Children;
+        }
+        if (_DisabledSpecified)
+        {
+            item.Disabled = Disabled;
+        }
+        if (_TagsSpecified)
+        {
+            item.Tags = Tags;
+        }
+        if (_LoggedSpecified)
+        {
+            item.Logged = Logged;
+        }
+        if (_ResourceTypeSpecified)
+        {
+            item.ResourceType = ResourceType;
+        }
+        if (_RevisionSpecified)
+        {
+            item.Revision = Revision;
+        }
+        if (_IdSpecified)
+        {
+            item.Id = Id;
+        }
         // Validation decides alone whether the entry goes out; a null or empty sequence of results
         // means valid.
         IEnumerable<IValidationResult> validationResults = item.Validate();

@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Utilities = EvteTo.Sdk.Nsx.Policy.Initialize.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>
@@ -94,6 +93,50 @@ public class InitializeL7AccessProfile : PSCmdlet
         WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L7AccessProfile");
         
         L7AccessProfile item = new L7AccessProfile();
+        if (_DescriptionSpecified)
+        {
+            item.Description = Description;
+        }
+        if (_SelfSpecified)
+        {
+            item.Self = Self;
+        }
+        if (_L7AccessEntriesSpecified)
+        {
+            item.L7AccessEntries = L7AccessEntries;
+        }
+        if (_DisplayNameSpecified)
+        {
+            item.DisplayName = DisplayName;
+        }
+        if (_ChildrenSpecified)
+        {
+            item.Children = Children;
+        }
+        if (_TagsSpecified)
+        {
+            item.Tags = Tags;
+        }
+        if (_ResourceTypeSpecified)
+        {
+            item.ResourceType = ResourceType;
+        }
+        if (_RevisionSpecified)
+        {
+            item.Revision = Revision;
+        }
+        if (_DefaultActionSpecified)
+        {
+            item.DefaultAction = DefaultAction;
+        }
+        if (_DefaultActionLoggedSpecified)
+        {
+            item.DefaultActionLogged = DefaultActionLogged;
+        }
+        if (_IdSpecified)
+        {
+            item.Id = Id;
+        }
         // A null or empty result sequence counts as valid and lets the profile through.
         IEnumerable<IValidationResult> validationResults = item.Validate();
         if (validationResults != null && validationResults.Any())

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Collections.Generic;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.Nsx.Policy.Simple;
     using System.Management.Automation;
 
     /// <summary>
@@ -85,6 +84,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBActiveMonitor");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.LBActiveMonitor();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_MonitorPortSpecified) {
+                output.MonitorPort = MonitorPort;
+            }
+            if (_RiseCountSpecified) {
+                output.RiseCount = RiseCount;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_TimeoutSpecified) {
+                output.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_FallCountSpecified) {
+                output.FallCount = FallCount;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_IntervalSpecified) {
+                output.Interval = Interval;
+            }
             // Validate may return null or an empty set. Both count as valid, which is why the
             // check below tests for both.
             var validationResults = output.Validate();

@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Collections.Generic;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.Nsx.Policy.Simple;
     using System.Management.Automation;
 
     /// <summary>
@@ -60,6 +59,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBAppProfile");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.LBAppProfile();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
             // A null result and an empty result are both treated as success.
             var validationResults = output.Validate();
             if (validationResults != null && validationResults.Any()) {

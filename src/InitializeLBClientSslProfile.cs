@@ -3,7 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Collections.Generic;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.Nsx.Policy.Simple;
     using System.Management.Automation;
 
     /// <summary>
@@ -90,6 +89,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBClientSslProfile");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.LBClientSslProfile();
+            if (_ProtocolsSpecified) {
+                output.Protocols = Protocols;
+            }
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_PreferServerCiphersSpecified) {
+                output.PreferServerCiphers = PreferServerCiphers;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_CipherGroupLabelSpecified) {
+                output.CipherGroupLabel = CipherGroupLabel;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_CiphersSpecified) {
+                output.Ciphers = Ciphers;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_SessionCacheTimeoutSpecified) {
+                output.SessionCacheTimeout = SessionCacheTimeout;
+            }
+            if (_SessionCacheEnabledSpecified) {
+                output.SessionCacheEnabled = SessionCacheEnabled;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
             // Validation is run on the new object before anything is emitted. A null or empty
             // result means the object passes.
             var validationResults = output.Validate();

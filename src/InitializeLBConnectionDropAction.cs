@@ -2,7 +2,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System;
     using System.Linq;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.Nsx.Policy.Simple;
     using System.Management.Automation;
 
     /// <summary>

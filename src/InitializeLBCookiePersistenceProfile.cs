@@ -377,6 +377,78 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBCookiePersistenceProfile");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.LBCookiePersistenceProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_CookieHttponlySpecified)
+            {
+                result.CookieHttponly = CookieHttponly;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_CookieDomainSpecified)
+            {
+                result.CookieDomain = CookieDomain;
+            }
+            if (_CookieNameSpecified)
+            {
+                result.CookieName = CookieName;
+            }
+            if (_CookieTimeSpecified)
+            {
+                result.CookieTime = CookieTime;
+            }
+            if (_CookieFallbackSpecified)
+            {
+                result.CookieFallback = CookieFallback;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_CookieGarbleSpecified)
+            {
+                result.CookieGarble = CookieGarble;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_CookieModeSpecified)
+            {
+                result.CookieMode = CookieMode;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_CookiePathSpecified)
+            {
+                result.CookiePath = CookiePath;
+            }
+            if (_CookieSecureSpecified)
+            {
+                result.CookieSecure = CookieSecure;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_PersistenceSharedSpecified)
+            {
+                result.PersistenceShared = PersistenceShared;
+            }
             // Validate may return null. The null-conditional check below treats null the same as
             // an empty result, and both count as passing.
             var validationResults = result.Validate();

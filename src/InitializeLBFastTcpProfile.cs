@@ -237,6 +237,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBFastTcpProfile");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.LBFastTcpProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_IdleTimeoutSpecified)
+            {
+                result.IdleTimeout = IdleTimeout;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_CloseTimeoutSpecified)
+            {
+                result.CloseTimeout = CloseTimeout;
+            }
+            if (_HaFlowMirroringEnabledSpecified)
+            {
+                result.HaFlowMirroringEnabled = HaFlowMirroringEnabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Validation is the only gate before output. A null result is treated as no errors.
             var validationResults = result.Validate();
             if (validationResults?.Any() == true)

@@ -218,6 +218,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBFastUdpProfile");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.LBFastUdpProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_IdleTimeoutSpecified)
+            {
+                result.IdleTimeout = IdleTimeout;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_FlowMirroringEnabledSpecified)
+            {
+                result.FlowMirroringEnabled = FlowMirroringEnabled;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Validation may return null. The null-conditional check makes null count as a pass,
             // the same as an empty list.
             var validationResults = result.Validate();

@@ -237,6 +237,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBGenericPersistenceProfile");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.LBGenericPersistenceProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_HaPersistenceMirroringEnabledSpecified)
+            {
+                result.HaPersistenceMirroringEnabled = HaPersistenceMirroringEnabled;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_TimeoutSpecified)
+            {
+                result.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_PersistenceSharedSpecified)
+            {
+                result.PersistenceShared = PersistenceShared;
+            }
             // A null validation result is treated as success by the null-conditional comparison
             // below.
             var validationResults = result.Validate();

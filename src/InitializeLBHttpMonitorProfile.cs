@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// 
     /// </remarks>
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpMonitorProfile))]
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpMonitorProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpMonitorProfile", ConfirmImpact=ConfirmImpact.None)]
     public class InitializeLBHttpMonitorProfile : global::System.Management.Automation.PSCmdlet
     {
         /// <summary>Defines the setter for the 'Description' field.</summary>
@@ -446,16 +446,93 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// <summary>Processes records from the input pipeline.</summary>
         protected override void ProcessRecord()
         {
-            // None of the parameters bound above are copied onto the new object, so Validate and
-            // WriteObject only ever see a default-constructed LBHttpMonitorProfile whatever the
-            // caller passed.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBHttpMonitorProfile");
 
             // Instantiate the object.
             global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpMonitorProfile o = new global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpMonitorProfile();
+            if (_DescriptionSpecified)
+            {
+                o.Description = Description;
+            }
+            if (_RequestMethodSpecified)
+            {
+                o.RequestMethod = RequestMethod;
+            }
+            if (_RequestUrlSpecified)
+            {
+                o.RequestUrl = RequestUrl;
+            }
+            if (_SelfSpecified)
+            {
+                o.Self = Self;
+            }
+            if (_ResponseStatusCodesSpecified)
+            {
+                o.ResponseStatusCodes = ResponseStatusCodes;
+            }
+            if (_MonitorPortSpecified)
+            {
+                o.MonitorPort = MonitorPort;
+            }
+            if (_RiseCountSpecified)
+            {
+                o.RiseCount = RiseCount;
+            }
+            if (_DisplayNameSpecified)
+            {
+                o.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                o.Children = Children;
+            }
+            if (_RequestHeadersSpecified)
+            {
+                o.RequestHeaders = RequestHeaders;
+            }
+            if (_TagsSpecified)
+            {
+                o.Tags = Tags;
+            }
+            if (_RequestBodySpecified)
+            {
+                o.RequestBody = RequestBody;
+            }
+            if (_TimeoutSpecified)
+            {
+                o.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                o.ResourceType = ResourceType;
+            }
+            if (_FallCountSpecified)
+            {
+                o.FallCount = FallCount;
+            }
+            if (_ResponseBodySpecified)
+            {
+                o.ResponseBody = ResponseBody;
+            }
+            if (_RequestVersionSpecified)
+            {
+                o.RequestVersion = RequestVersion;
+            }
+            if (_RevisionSpecified)
+            {
+                o.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                o.Id = Id;
+            }
+            if (_IntervalSpecified)
+            {
+                o.Interval = Interval;
+            }
 
-            // A null result from Validate is treated the same as an empty one, so the default
-            // object is written out unless validation returns at least one error.
+            // A null result from Validate is treated the same as an empty one, so the object is
+            // written out unless validation returns at least one error.
             var globalValidationResult = o.Validate();
             if (globalValidationResult != null && globalValidationResult.Any())
             {

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// 
     /// </remarks>
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpProfile))]
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpProfile", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpProfile", ConfirmImpact=ConfirmImpact.None)]
     public class InitializeLBHttpProfile : global::System.Management.Automation.PSCmdlet
     {
         /// <summary>Defines the setter for the 'RequestHeaderSize' field.</summary>
@@ -424,16 +424,89 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// <summary>Processes records from the input pipeline.</summary>
         protected override void ProcessRecord()
         {
-            // None of the parameters bound above are copied onto the new object, so Validate and
-            // WriteObject only ever see a default-constructed LBHttpProfile whatever the caller
-            // passed.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBHttpProfile");
 
             // Instantiate the object.
             global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpProfile o = new global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpProfile();
+            if (_RequestHeaderSizeSpecified)
+            {
+                o.RequestHeaderSize = RequestHeaderSize;
+            }
+            if (_NtlmSpecified)
+            {
+                o.Ntlm = Ntlm;
+            }
+            if (_HttpRedirectToSpecified)
+            {
+                o.HttpRedirectTo = HttpRedirectTo;
+            }
+            if (_DescriptionSpecified)
+            {
+                o.Description = Description;
+            }
+            if (_ResponseBufferingSpecified)
+            {
+                o.ResponseBuffering = ResponseBuffering;
+            }
+            if (_ServerKeepAliveSpecified)
+            {
+                o.ServerKeepAlive = ServerKeepAlive;
+            }
+            if (_IdleTimeoutSpecified)
+            {
+                o.IdleTimeout = IdleTimeout;
+            }
+            if (_SelfSpecified)
+            {
+                o.Self = Self;
+            }
+            if (_RequestBodySizeSpecified)
+            {
+                o.RequestBodySize = RequestBodySize;
+            }
+            if (_ResponseTimeoutSpecified)
+            {
+                o.ResponseTimeout = ResponseTimeout;
+            }
+            if (_DisplayNameSpecified)
+            {
+                o.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                o.Children = Children;
+            }
+            if (_ResponseHeaderSizeSpecified)
+            {
+                o.ResponseHeaderSize = ResponseHeaderSize;
+            }
+            if (_TagsSpecified)
+            {
+                o.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                o.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                o.Revision = Revision;
+            }
+            if (_XForwardedForSpecified)
+            {
+                o.XForwardedFor = XForwardedFor;
+            }
+            if (_HttpRedirectToHttpsSpecified)
+            {
+                o.HttpRedirectToHttps = HttpRedirectToHttps;
+            }
+            if (_IdSpecified)
+            {
+                o.Id = Id;
+            }
 
-            // A null result from Validate is treated the same as an empty one, so the default
-            // object is written out unless validation returns at least one error.
+            // A null result from Validate is treated the same as an empty one, so the object is
+            // written out unless validation returns at least one error.
             var globalValidationResult = o.Validate();
             if (globalValidationResult != null && globalValidationResult.Any())
             {

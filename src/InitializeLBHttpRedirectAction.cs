@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// 
     /// </remarks>
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRedirectAction))]
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRedirectAction", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRedirectAction", ConfirmImpact=ConfirmImpact.None)]
     public class InitializeLBHttpRedirectAction : global::System.Management.Automation.PSCmdlet
     {
         /// <summary>Defines the setter for the 'Type' field.</summary>
@@ -82,11 +82,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Instantiate the object.
             global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRedirectAction o = new global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRedirectAction();
 
-            // Only Type is copied onto the new object; RedirectStatus and RedirectUrl are bound
-            // but not set here, so Validate sees them at their defaults.
             if (_TypeSpecified)
             {
                 o.Type = this.Type;
+            }
+            if (_RedirectStatusSpecified)
+            {
+                o.RedirectStatus = this.RedirectStatus;
+            }
+            if (_RedirectUrlSpecified)
+            {
+                o.RedirectUrl = this.RedirectUrl;
             }
 
             // A null result from Validate counts as no errors; otherwise every error is written

@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// 
     /// </remarks>
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRejectAction))]
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRejectAction", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRejectAction", ConfirmImpact=ConfirmImpact.None)]
     public class InitializeLBHttpRejectAction : global::System.Management.Automation.PSCmdlet
     {
         /// <summary>Defines the setter for the 'Type' field.</summary>
@@ -83,11 +83,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Instantiate the object.
             global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRejectAction o = new global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRejectAction();
 
-            // Only Type is copied onto the new object; ReplyStatus and ReplyMessage are bound but
-            // not set here, so Validate sees them at their defaults.
             if (_TypeSpecified)
             {
                 o.Type = this.Type;
+            }
+            if (_ReplyStatusSpecified)
+            {
+                o.ReplyStatus = this.ReplyStatus;
+            }
+            if (_ReplyMessageSpecified)
+            {
+                o.ReplyMessage = this.ReplyMessage;
             }
 
             // A null result from Validate counts as no errors; otherwise every error is written

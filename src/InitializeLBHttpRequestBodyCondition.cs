@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// 
     /// </remarks>
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRequestBodyCondition))]
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRequestBodyCondition", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRequestBodyCondition", ConfirmImpact=ConfirmImpact.None)]
     public class InitializeLBHttpRequestBodyCondition : global::System.Management.Automation.PSCmdlet
     {
         /// <summary>Defines the setter for the 'Type' field.</summary>
@@ -128,11 +128,24 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 o.Inverse = this.Inverse;
             }
 
-            // Only Inverse and Type reach the object; BodyValue, MatchType and CaseSensitive are
-            // bound but not set here.
             if (_TypeSpecified)
             {
                 o.Type = this.Type;
+            }
+
+            if (_MatchTypeSpecified)
+            {
+                o.MatchType = this.MatchType;
+            }
+
+            if (_BodyValueSpecified)
+            {
+                o.BodyValue = this.BodyValue;
+            }
+
+            if (_CaseSensitiveSpecified)
+            {
+                o.CaseSensitive = this.CaseSensitive;
             }
 
             // A null result from Validate counts as no errors; otherwise every error is written as

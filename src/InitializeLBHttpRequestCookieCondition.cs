@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// 
     /// </remarks>
     [OutputType(typeof(global::EvteTo.Bindings.Nsx.Policy.Model.LBHttpRequestCookieCondition))]
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpRequestCookieCondition", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpRequestCookieCondition", ConfirmImpact=ConfirmImpact.None)]
     public class InitializeLBHttpRequestCookieCondition : global::System.Management.Automation.PSCmdlet
     {
         /// <summary>Defines the setter for the 'Type' field.</summary>
@@ -149,11 +149,29 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 o.Inverse = this.Inverse;
             }
 
-            // Only Inverse and Type reach the object; CookieName, CookieValue, MatchType and
-            // CaseSensitive are bound but not set here.
             if (_TypeSpecified)
             {
                 o.Type = this.Type;
+            }
+
+            if (_CookieValueSpecified)
+            {
+                o.CookieValue = this.CookieValue;
+            }
+
+            if (_MatchTypeSpecified)
+            {
+                o.MatchType = this.MatchType;
+            }
+
+            if (_CaseSensitiveSpecified)
+            {
+                o.CaseSensitive = this.CaseSensitive;
+            }
+
+            if (_CookieNameSpecified)
+            {
+                o.CookieName = this.CookieName;
             }
 
             // A null result from Validate counts as no errors; otherwise every error is written as

@@ -111,6 +111,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_HeaderValueSpecified) {
+                elem.HeaderValue = HeaderValue;
+            }
+            if (_MatchTypeSpecified) {
+                elem.MatchType = MatchType;
+            }
+            if (_HeaderNameSpecified) {
+                elem.HeaderName = HeaderName;
+            }
+            if (_CaseSensitiveSpecified) {
+                elem.CaseSensitive = CaseSensitive;
+            }
             // Checked after the assignments so the rules see the final state. Both null and an
             // empty sequence mean the object is valid.
             var valiationResults = elem.Validate();

@@ -50,6 +50,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_HeaderNameSpecified) {
+                elem.HeaderName = HeaderName;
+            }
             // Runs after assignment. A null or empty result lets the object through.
             var valiationResults = elem.Validate();
             if (valiationResults != null && valiationResults.Any()) {

@@ -61,6 +61,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_HeaderValueSpecified) {
+                elem.HeaderValue = HeaderValue;
+            }
+            if (_HeaderNameSpecified) {
+                elem.HeaderName = HeaderName;
+            }
             // Must stay after the assignments so validation sees the values that will be emitted.
             var valiationResults = elem.Validate();
             if (valiationResults != null && valiationResults.Any()) {

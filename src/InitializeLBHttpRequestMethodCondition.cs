@@ -70,6 +70,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_MethodSpecified) {
+                elem.Method = Method;
+            }
             var valiationResults = elem.Validate();
             // A null result is treated as no errors, the same as an empty sequence.
             if (valiationResults != null && valiationResults.Any()) {

@@ -100,6 +100,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_MatchTypeSpecified) {
+                elem.MatchType = MatchType;
+            }
+            if (_CaseSensitiveSpecified) {
+                elem.CaseSensitive = CaseSensitive;
+            }
+            if (_UriArgumentsSpecified) {
+                elem.UriArguments = UriArguments;
+            }
             // Runs after all assignments. Null and empty both mean valid.
             var valiationResults = elem.Validate();
             if (valiationResults != null && valiationResults.Any()) {

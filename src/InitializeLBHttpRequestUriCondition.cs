@@ -100,6 +100,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_MatchTypeSpecified) {
+                elem.MatchType = MatchType;
+            }
+            if (_CaseSensitiveSpecified) {
+                elem.CaseSensitive = CaseSensitive;
+            }
+            if (_UriSpecified) {
+                elem.Uri = Uri;
+            }
             // Must follow the assignments so the checked object is the one that would be written.
             var valiationResults = elem.Validate();
             if (valiationResults != null && valiationResults.Any()) {

@@ -62,6 +62,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_UriArgumentsSpecified) {
+                elem.UriArguments = UriArguments;
+            }
+            if (_UriSpecified) {
+                elem.Uri = Uri;
+            }
             // Runs after assignment. A null result counts as valid, the same as an empty one.
             var valiationResults = elem.Validate();
             if (valiationResults != null && valiationResults.Any()) {

@@ -69,6 +69,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TypeSpecified) {
                 elem.Type = Type;
             }
+            if (_VersionSpecified) {
+                elem.Version = Version;
+            }
             // Both null and an empty sequence mean the object passed.
             var valiationResults = elem.Validate();
             if (valiationResults != null && valiationResults.Any()) {

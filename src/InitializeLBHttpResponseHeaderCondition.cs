@@ -6,16 +6,11 @@ using System.Linq.Expressions;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Common.CmdletHelpers;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Base;
-using EvteTo.VimAutomation.Sdk.Common.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>Create virtual server rule condition for HTTP response header. </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpResponseHeaderCondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpResponseHeaderCondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LBHttpResponseHeaderCondition))]
     public class InitializeLBHttpResponseHeaderCondition : PSCmdlet
     {
@@ -67,6 +62,26 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._TypeSpecified)
             {
                 resultValue.Type = this.Type;
+            }
+
+            if (this._HeaderValueSpecified)
+            {
+                resultValue.HeaderValue = this.HeaderValue;
+            }
+
+            if (this._MatchTypeSpecified)
+            {
+                resultValue.MatchType = this.MatchType;
+            }
+
+            if (this._HeaderNameSpecified)
+            {
+                resultValue.HeaderName = this.HeaderName;
+            }
+
+            if (this._CaseSensitiveSpecified)
+            {
+                resultValue.CaseSensitive = this.CaseSensitive;
             }
 
             // Validation runs on the finished object, so the rules it reports include those that

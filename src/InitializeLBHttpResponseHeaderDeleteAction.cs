@@ -6,16 +6,11 @@ using System.Linq.Expressions;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Common.CmdletHelpers;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Base;
-using EvteTo.VimAutomation.Sdk.Common.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary> Delete HTTP response header. </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpResponseHeaderDeleteAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpResponseHeaderDeleteAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LBHttpResponseHeaderDeleteAction))]
     public class InitializeLBHttpResponseHeaderDeleteAction : PSCmdlet
     {
@@ -41,6 +36,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._TypeSpecified)
             {
                 resultValue.Type = this.Type;
+            }
+            if (this._HeaderNameSpecified)
+            {
+                resultValue.HeaderName = this.HeaderName;
             }
 
             // A null result from Validate is handled the same as an empty one.

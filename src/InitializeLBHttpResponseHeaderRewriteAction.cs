@@ -6,16 +6,11 @@ using System.Linq.Expressions;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Common.CmdletHelpers;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Base;
-using EvteTo.VimAutomation.Sdk.Common.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary> Rewrite HTTP response header. </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpResponseHeaderRewriteAction", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpResponseHeaderRewriteAction", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LBHttpResponseHeaderRewriteAction))]
     public class InitializeLBHttpResponseHeaderRewriteAction : PSCmdlet
     {
@@ -45,6 +40,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._TypeSpecified)
             {
                 resultValue.Type = this.Type;
+            }
+            if (this._HeaderValueSpecified)
+            {
+                resultValue.HeaderValue = this.HeaderValue;
+            }
+            if (this._HeaderNameSpecified)
+            {
+                resultValue.HeaderName = this.HeaderName;
             }
 
             // Validate may return null. Both null and an empty sequence count as valid.

@@ -6,16 +6,11 @@ using System.Linq.Expressions;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Common.CmdletHelpers;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Base;
-using EvteTo.VimAutomation.Sdk.Common.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary> Create load balancer virtual server SSL condition </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpSslCondition", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpSslCondition", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LBHttpSslCondition))]
     public class InitializeLBHttpSslCondition : PSCmdlet
     {
@@ -72,6 +67,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._TypeSpecified)
             {
                 resultValue.Type = this.Type;
+            }
+
+            if (this._ClientCertificateSubjectDnSpecified)
+            {
+                resultValue.ClientCertificateSubjectDn = this.ClientCertificateSubjectDn;
+            }
+
+            if (this._ClientSupportedSslCiphersSpecified)
+            {
+                resultValue.ClientSupportedSslCiphers = this.ClientSupportedSslCiphers;
+            }
+
+            if (this._SessionReusedSpecified)
+            {
+                resultValue.SessionReused = this.SessionReused;
+            }
+
+            if (this._UsedProtocolSpecified)
+            {
+                resultValue.UsedProtocol = this.UsedProtocol;
+            }
+
+            if (this._UsedSslCipherSpecified)
+            {
+                resultValue.UsedSslCipher = this.UsedSslCipher;
+            }
+
+            if (this._ClientCertificateIssuerDnSpecified)
+            {
+                resultValue.ClientCertificateIssuerDn = this.ClientCertificateIssuerDn;
             }
 
             // Validation runs after the copies above, so it judges the object as assembled. Null

@@ -6,11 +6,6 @@ using System.Linq.Expressions;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Common.CmdletHelpers;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Base;
-using EvteTo.VimAutomation.Sdk.Common.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -18,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Builds an HTTPS health-monitor profile object for the load balancer and validates it before
     /// writing it to the pipeline. Every parameter is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBHttpsMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBHttpsMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LBHttpsMonitorProfile))]
     public class InitializeLBHttpsMonitorProfile : PSCmdlet
     {
@@ -115,9 +110,91 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // This debug message appears only when debug output is enabled.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBHttpsMonitorProfile");
-            // The profile is validated in the state it holds at this point, so any rule Validate
-            // enforces applies to that state.
             LBHttpsMonitorProfile resultValue = new LBHttpsMonitorProfile();
+            if (_DescriptionSpecified)
+            {
+                resultValue.Description = Description;
+            }
+            if (_RequestMethodSpecified)
+            {
+                resultValue.RequestMethod = RequestMethod;
+            }
+            if (_RequestUrlSpecified)
+            {
+                resultValue.RequestUrl = RequestUrl;
+            }
+            if (_SelfSpecified)
+            {
+                resultValue.Self = Self;
+            }
+            if (_ResponseStatusCodesSpecified)
+            {
+                resultValue.ResponseStatusCodes = ResponseStatusCodes;
+            }
+            if (_MonitorPortSpecified)
+            {
+                resultValue.MonitorPort = MonitorPort;
+            }
+            if (_RiseCountSpecified)
+            {
+                resultValue.RiseCount = RiseCount;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultValue.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultValue.Children = Children;
+            }
+            if (_RequestHeadersSpecified)
+            {
+                resultValue.RequestHeaders = RequestHeaders;
+            }
+            if (_TagsSpecified)
+            {
+                resultValue.Tags = Tags;
+            }
+            if (_RequestBodySpecified)
+            {
+                resultValue.RequestBody = RequestBody;
+            }
+            if (_TimeoutSpecified)
+            {
+                resultValue.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultValue.ResourceType = ResourceType;
+            }
+            if (_ServerSslProfileBindingSpecified)
+            {
+                resultValue.ServerSslProfileBinding = ServerSslProfileBinding;
+            }
+            if (_FallCountSpecified)
+            {
+                resultValue.FallCount = FallCount;
+            }
+            if (_ResponseBodySpecified)
+            {
+                resultValue.ResponseBody = ResponseBody;
+            }
+            if (_RequestVersionSpecified)
+            {
+                resultValue.RequestVersion = RequestVersion;
+            }
+            if (_RevisionSpecified)
+            {
+                resultValue.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                resultValue.Id = Id;
+            }
+            if (_IntervalSpecified)
+            {
+                resultValue.Interval = Interval;
+            }
 
             // A null result from Validate is treated as having no errors, just like an empty
             // sequence.

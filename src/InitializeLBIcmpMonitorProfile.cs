@@ -6,11 +6,6 @@ using System.Linq.Expressions;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Common.CmdletHelpers;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Common.Cmdlets.Base;
-using EvteTo.VimAutomation.Sdk.Common.Model;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -18,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Builds an ICMP health-monitor profile object for the load balancer and validates it before
     /// writing it to the pipeline. Every parameter is optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "LBIcmpMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "LBIcmpMonitorProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(LBIcmpMonitorProfile))]
     public class InitializeLBIcmpMonitorProfile : PSCmdlet
     {
@@ -85,8 +80,63 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // This debug message appears only when debug output is enabled.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBIcmpMonitorProfile");
-            // The new profile holds the model's initial state when Validate runs below.
             LBIcmpMonitorProfile resultValue = new LBIcmpMonitorProfile();
+            if (_DescriptionSpecified)
+            {
+                resultValue.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                resultValue.Self = Self;
+            }
+            if (_MonitorPortSpecified)
+            {
+                resultValue.MonitorPort = MonitorPort;
+            }
+            if (_RiseCountSpecified)
+            {
+                resultValue.RiseCount = RiseCount;
+            }
+            if (_DisplayNameSpecified)
+            {
+                resultValue.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                resultValue.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                resultValue.Tags = Tags;
+            }
+            if (_TimeoutSpecified)
+            {
+                resultValue.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                resultValue.ResourceType = ResourceType;
+            }
+            if (_FallCountSpecified)
+            {
+                resultValue.FallCount = FallCount;
+            }
+            if (_RevisionSpecified)
+            {
+                resultValue.Revision = Revision;
+            }
+            if (_DataLengthSpecified)
+            {
+                resultValue.DataLength = DataLength;
+            }
+            if (_IdSpecified)
+            {
+                resultValue.Id = Id;
+            }
+            if (_IntervalSpecified)
+            {
+                resultValue.Interval = Interval;
+            }
 
             // A null result from Validate is treated the same as an empty one, meaning no errors.
             IEnumerable<IValidationResult> validationErrors = resultValue.Validate();

@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Proxy;
-using EvteTo.VimAutomation.Common.Util10;
 using VMW = EvteTo.Bindings.Nsx.Policy.Model;
-using VMN = EvteTo.Bindings.Nsx.Policy.Cmdlets.Models;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
@@ -103,6 +97,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Assign only when the flag is raised, leaving the model default otherwise.
             if (_TypeSpecified) {
                 local1.Type = Type;
+            }
+            if (_PassJwtToPoolSpecified) {
+                local1.PassJwtToPool = PassJwtToPool;
+            }
+            if (_RealmSpecified) {
+                local1.Realm = Realm;
+            }
+            if (_KeySpecified) {
+                local1.Key = Key;
+            }
+            if (_TokensSpecified) {
+                local1.Tokens = Tokens;
             }
             // Both a null result and an empty result from Validate mean the action is accepted.
             var local2 = local1.Validate();

@@ -1,13 +1,7 @@
 using System;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Proxy;
-using EvteTo.VimAutomation.Common.Util10;
 using VMW = EvteTo.Bindings.Nsx.Policy.Model;
-using VMN = EvteTo.Bindings.Nsx.Policy.Cmdlets.Models;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
@@ -62,6 +56,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_TypeSpecified) {
                 // Type is always bound here. The flag check follows the shared pattern.
                 local1.Type = Type;
+            }
+            if (_PublicKeyContentSpecified) {
+                local1.PublicKeyContent = PublicKeyContent;
             }
             var local2 = local1.Validate();
             if (local2 != null && local2.Any())

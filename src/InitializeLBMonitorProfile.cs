@@ -2,13 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Management.Automation;
 using System.Linq;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10.Proxy;
-using EvteTo.VimAutomation.Common.Util10;
 using VMW = EvteTo.Bindings.Nsx.Policy.Model;
-using VMN = EvteTo.Bindings.Nsx.Policy.Cmdlets.Models;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
@@ -129,6 +123,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfile");
             var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfile();
+            if (_DescriptionSpecified)
+            {
+                local1.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                local1.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                local1.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                local1.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                local1.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                local1.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                local1.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                local1.Id = Id;
+            }
             // Both a null and an empty result from Validate count as success.
             var local2 = local1.Validate();
             if (local2 != null && local2.Any())

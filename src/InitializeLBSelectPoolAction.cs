@@ -1,15 +1,7 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::System.Collections.Generic;
     using global::System.Management.Automation;
-    using global::EvteTo.Binding.OpenApi.Model.Base;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
-    using VapiList = global::EvteTo.Binding.OpenApi.Model.Base.List;
-    using VapiMap = global::EvteTo.Binding.OpenApi.Model.Base.Map;
-    using VapiBoolean = global::EvteTo.Binding.OpenApi.Model.Base.Boolean;
-    using VapiDouble = global::EvteTo.Binding.OpenApi.Model.Base.Double;
-    using VapiInteger = global::EvteTo.Binding.OpenApi.Model.Base.Integer;
-    using VapiString = global::EvteTo.Binding.OpenApi.Model.Base.String;
-    using VapiDateTime = global::EvteTo.Binding.OpenApi.Model.Base.DateTime;
     
     /// <summary>
     /// Produces a select-pool action object and validates it before writing it to the pipeline.
@@ -62,6 +54,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             global::EvteTo.Bindings.Nsx.Policy.Model.LBSelectPoolAction output = new global::EvteTo.Bindings.Nsx.Policy.Model.LBSelectPoolAction();
             if (this._TypeSpecified) {
                 output.Type = this.Type;
+            }
+            if (this._PoolIdSpecified) {
+                output.PoolId = this.PoolId;
             }
             // A null error list counts as no errors.
             var errors = output.Validate();

@@ -1,15 +1,7 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::System.Collections.Generic;
     using global::System.Management.Automation;
-    using global::EvteTo.Binding.OpenApi.Model.Base;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
-    using VapiList = global::EvteTo.Binding.OpenApi.Model.Base.List;
-    using VapiMap = global::EvteTo.Binding.OpenApi.Model.Base.Map;
-    using VapiBoolean = global::EvteTo.Binding.OpenApi.Model.Base.Boolean;
-    using VapiDouble = global::EvteTo.Binding.OpenApi.Model.Base.Double;
-    using VapiInteger = global::EvteTo.Binding.OpenApi.Model.Base.Integer;
-    using VapiString = global::EvteTo.Binding.OpenApi.Model.Base.String;
-    using VapiDateTime = global::EvteTo.Binding.OpenApi.Model.Base.DateTime;
     
     ///<summary>Load Balancer SSL Profile</summary>
     ///<remarks>
@@ -243,6 +235,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBServerSslProfile");
             global::EvteTo.Bindings.Nsx.Policy.Model.LBServerSslProfile output = new global::EvteTo.Bindings.Nsx.Policy.Model.LBServerSslProfile();
+            if (_ProtocolsSpecified) {
+                output.Protocols = this.Protocols;
+            }
+            if (_DescriptionSpecified) {
+                output.Description = this.Description;
+            }
+            if (_SelfSpecified) {
+                output.Self = this.Self;
+            }
+            if (_CipherGroupLabelSpecified) {
+                output.CipherGroupLabel = this.CipherGroupLabel;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = this.Tags;
+            }
+            if (_CiphersSpecified) {
+                output.Ciphers = this.Ciphers;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = this.Revision;
+            }
+            if (_SessionCacheEnabledSpecified) {
+                output.SessionCacheEnabled = this.SessionCacheEnabled;
+            }
+            if (_IdSpecified) {
+                output.Id = this.Id;
+            }
             // A null error list is taken to mean the object is valid.
             var errors = output.Validate();
             if (errors != null && System.Linq.Enumerable.Any(errors)) {

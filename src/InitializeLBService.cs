@@ -1,15 +1,7 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::System.Collections.Generic;
     using global::System.Management.Automation;
-    using global::EvteTo.Binding.OpenApi.Model.Base;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
-    using VapiList = global::EvteTo.Binding.OpenApi.Model.Base.List;
-    using VapiMap = global::EvteTo.Binding.OpenApi.Model.Base.Map;
-    using VapiBoolean = global::EvteTo.Binding.OpenApi.Model.Base.Boolean;
-    using VapiDouble = global::EvteTo.Binding.OpenApi.Model.Base.Double;
-    using VapiInteger = global::EvteTo.Binding.OpenApi.Model.Base.Integer;
-    using VapiString = global::EvteTo.Binding.OpenApi.Model.Base.String;
-    using VapiDateTime = global::EvteTo.Binding.OpenApi.Model.Base.DateTime;
     
     ///<summary>Load Balancer Service</summary>
     ///<remarks>
@@ -273,6 +265,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBService");
             global::EvteTo.Bindings.Nsx.Policy.Model.LBService output = new global::EvteTo.Bindings.Nsx.Policy.Model.LBService();
+            if (_DescriptionSpecified) {
+                output.Description = this.Description;
+            }
+            if (_SizeSpecified) {
+                output.Size = this.Size;
+            }
+            if (_SelfSpecified) {
+                output.Self = this.Self;
+            }
+            if (_ErrorLogLevelSpecified) {
+                output.ErrorLogLevel = this.ErrorLogLevel;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = this.DisplayName;
+            }
+            if (_RelaxScaleValidationSpecified) {
+                output.RelaxScaleValidation = this.RelaxScaleValidation;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = this.Tags;
+            }
+            if (_ConnectivityPathSpecified) {
+                output.ConnectivityPath = this.ConnectivityPath;
+            }
+            if (_EnabledSpecified) {
+                output.Enabled = this.Enabled;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = this.Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = this.Id;
+            }
+            if (_AccessLogEnabledSpecified) {
+                output.AccessLogEnabled = this.AccessLogEnabled;
+            }
             // A null error list counts as no errors.
             var errors = output.Validate();
             if (errors != null && System.Linq.Enumerable.Any(errors)) {

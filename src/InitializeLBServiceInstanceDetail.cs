@@ -1,15 +1,7 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::System.Collections.Generic;
     using global::System.Management.Automation;
-    using global::EvteTo.Binding.OpenApi.Model.Base;
     using global::EvteTo.Binding.OpenApi.Model.Validation;
-    using VapiList = global::EvteTo.Binding.OpenApi.Model.Base.List;
-    using VapiMap = global::EvteTo.Binding.OpenApi.Model.Base.Map;
-    using VapiBoolean = global::EvteTo.Binding.OpenApi.Model.Base.Boolean;
-    using VapiDouble = global::EvteTo.Binding.OpenApi.Model.Base.Double;
-    using VapiInteger = global::EvteTo.Binding.OpenApi.Model.Base.Integer;
-    using VapiString = global::EvteTo.Binding.OpenApi.Model.Base.String;
-    using VapiDateTime = global::EvteTo.Binding.OpenApi.Model.Base.DateTime;
     
     ///<summary>LBServiceInstanceDetail</summary>
     ///<remarks>

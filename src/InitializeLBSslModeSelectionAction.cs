@@ -58,6 +58,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._TypeSpecified) {
                 model.Type = this.Type;
             }
+            if (this._SslModeSpecified) {
+                model.SslMode = this.SslMode;
+            }
             var errors = model.Validate();
             // A null result from Validate is treated the same as an empty one, meaning no errors.
             if (errors != null && errors.Any()) {

@@ -163,6 +163,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Construct the object to return.
             WriteDebug(string.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.LBSslProfile"));
             EvteTo.Bindings.Nsx.Policy.Model.LBSslProfile model = new EvteTo.Bindings.Nsx.Policy.Model.LBSslProfile();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                model.Children = Children;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
             // Validation is run against the constructed model, so any rule the model enforces
             // decides whether the object is emitted.
             var errors = model.Validate();

@@ -106,6 +106,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._TypeSpecified) {
                 model.Type = this.Type;
             }
+            if (this._MatchTypeSpecified) {
+                model.MatchType = this.MatchType;
+            }
+            if (this._CaseSensitiveSpecified) {
+                model.CaseSensitive = this.CaseSensitive;
+            }
+            if (this._SniSpecified) {
+                model.Sni = this.Sni;
+            }
             // Validation runs only after the specified values are copied, so it checks the values
             // the caller bound.
             var errors = model.Validate();

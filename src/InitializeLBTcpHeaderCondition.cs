@@ -75,6 +75,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._TypeSpecified) {
                 model.Type = this.Type;
             }
+            if (this._SourcePortSpecified) {
+                model.SourcePort = this.SourcePort;
+            }
             // Validation checks the model after the specified values have been copied.
             var errors = model.Validate();
             if (errors != null && errors.Any()) {

@@ -287,6 +287,51 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Construct the object to return.
             WriteDebug(string.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.LBUdpMonitorProfile"));
             EvteTo.Bindings.Nsx.Policy.Model.LBUdpMonitorProfile model = new EvteTo.Bindings.Nsx.Policy.Model.LBUdpMonitorProfile();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_SendSpecified) {
+                model.Send = Send;
+            }
+            if (_MonitorPortSpecified) {
+                model.MonitorPort = MonitorPort;
+            }
+            if (_RiseCountSpecified) {
+                model.RiseCount = RiseCount;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                model.Children = Children;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_TimeoutSpecified) {
+                model.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_FallCountSpecified) {
+                model.FallCount = FallCount;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_ReceiveSpecified) {
+                model.Receive = Receive;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
+            if (_IntervalSpecified) {
+                model.Interval = Interval;
+            }
             // Whether the object is emitted depends entirely on the errors the model's Validate
             // returns.
             var errors = model.Validate();

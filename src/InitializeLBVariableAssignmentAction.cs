@@ -75,6 +75,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._TypeSpecified) {
                 model.Type = this.Type;
             }
+            if (this._VariableValueSpecified) {
+                model.VariableValue = this.VariableValue;
+            }
+            if (this._VariableNameSpecified) {
+                model.VariableName = this.VariableName;
+            }
             // Validation checks the model after the specified values have been copied.
             var errors = model.Validate();
             if (errors != null && errors.Any()) {

@@ -1,15 +1,9 @@
-using Evteto.Nsx.Cmdlets;
 
 using System;
 using System.Management.Automation;
 using System.Linq;
 
-using Evteto.Nsx.Global;
-using Evteto.Nsx.Global.Model;
-using Evteto.Nsx.Policy;
-using Evteto.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utility.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -97,6 +91,10 @@ var model = new EvteTo.Bindings.Nsx.Policy.Model.LBVariableCondition();
 // The guard leaves the model's own default in place when the caller did not bind the parameter.
 if(_InverseSpecified){ model.Inverse = Inverse; }
 if(_TypeSpecified){ model.Type = Type; }
+if(_MatchTypeSpecified){ model.MatchType = MatchType; }
+if(_VariableValueSpecified){ model.VariableValue = VariableValue; }
+if(_VariableNameSpecified){ model.VariableName = VariableName; }
+if(_CaseSensitiveSpecified){ model.CaseSensitive = CaseSensitive; }
 
 // Validate may return null or an empty list; both mean the object is accepted.
 var errors = model.Validate();

@@ -1,15 +1,9 @@
-using Evteto.Nsx.Cmdlets;
 
 using System;
 using System.Management.Automation;
 using System.Linq;
 
-using Evteto.Nsx.Global;
-using Evteto.Nsx.Global.Model;
-using Evteto.Nsx.Policy;
-using Evteto.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utility.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -73,6 +67,9 @@ protected override void ProcessRecord()
 var model = new EvteTo.Bindings.Nsx.Policy.Model.LBVariablePersistenceOnAction();
 // Copied only when bound, so the model's default type stays otherwise.
 if(_TypeSpecified){ model.Type = Type; }
+if(_PersistenceProfilePathSpecified){ model.PersistenceProfilePath = PersistenceProfilePath; }
+if(_VariableNameSpecified){ model.VariableName = VariableName; }
+if(_VariableHashEnabledSpecified){ model.VariableHashEnabled = VariableHashEnabled; }
 
 // Null and empty results from Validate both count as success.
 var errors = model.Validate();

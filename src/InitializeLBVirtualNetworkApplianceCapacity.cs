@@ -1,15 +1,9 @@
-using Evteto.Nsx.Cmdlets;
 
 using System;
 using System.Management.Automation;
 using System.Linq;
 
-using Evteto.Nsx.Global;
-using Evteto.Nsx.Global.Model;
-using Evteto.Nsx.Policy;
-using Evteto.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utility.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {

@@ -1,16 +1,10 @@
-using Evteto.Nsx.Cmdlets;
 
 using System;
 using System.Management.Automation;
 using System.Collections.Generic;
 using System.Linq;
 
-using Evteto.Nsx.Global;
-using Evteto.Nsx.Global.Model;
-using Evteto.Nsx.Policy;
-using Evteto.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utility.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -279,6 +273,106 @@ protected override void ProcessRecord()
 
 // A new model per record keeps state from one piped input out of the next.
 var model = new EvteTo.Bindings.Nsx.Policy.Model.LBVirtualServer();
+if (_ClientSslProfileBindingSpecified)
+{
+    model.ClientSslProfileBinding = ClientSslProfileBinding;
+}
+if (_DescriptionSpecified)
+{
+    model.Description = Description;
+}
+if (_LbPersistenceProfilePathSpecified)
+{
+    model.LbPersistenceProfilePath = LbPersistenceProfilePath;
+}
+if (_SelfSpecified)
+{
+    model.Self = Self;
+}
+if (_DisplayNameSpecified)
+{
+    model.DisplayName = DisplayName;
+}
+if (_LbServicePathSpecified)
+{
+    model.LbServicePath = LbServicePath;
+}
+if (_ChildrenSpecified)
+{
+    model.Children = Children;
+}
+if (_DefaultPoolMemberPortsSpecified)
+{
+    model.DefaultPoolMemberPorts = DefaultPoolMemberPorts;
+}
+if (_MaxNewConnectionRateSpecified)
+{
+    model.MaxNewConnectionRate = MaxNewConnectionRate;
+}
+if (_TagsSpecified)
+{
+    model.Tags = Tags;
+}
+if (_SorryPoolPathSpecified)
+{
+    model.SorryPoolPath = SorryPoolPath;
+}
+if (_PortsSpecified)
+{
+    model.Ports = Ports;
+}
+if (_EnabledSpecified)
+{
+    model.Enabled = Enabled;
+}
+if (_ResourceTypeSpecified)
+{
+    model.ResourceType = ResourceType;
+}
+if (_ServerSslProfileBindingSpecified)
+{
+    model.ServerSslProfileBinding = ServerSslProfileBinding;
+}
+if (_RulesSpecified)
+{
+    model.Rules = Rules;
+}
+if (_LogSignificantEventOnlySpecified)
+{
+    model.LogSignificantEventOnly = LogSignificantEventOnly;
+}
+if (_MaxConcurrentConnectionsSpecified)
+{
+    model.MaxConcurrentConnections = MaxConcurrentConnections;
+}
+if (_PoolPathSpecified)
+{
+    model.PoolPath = PoolPath;
+}
+if (_AccessListControlSpecified)
+{
+    model.AccessListControl = AccessListControl;
+}
+if (_RevisionSpecified)
+{
+    model.Revision = Revision;
+}
+if (_IpAddressSpecified)
+{
+    model.IpAddress = IpAddress;
+}
+if (_IdSpecified)
+{
+    model.Id = Id;
+}
+if (_ApplicationProfilePathSpecified)
+{
+    model.ApplicationProfilePath = ApplicationProfilePath;
+}
+if (_AccessLogEnabledSpecified)
+{
+    model.AccessLogEnabled = AccessLogEnabled;
+}
 
 
 // Validate may return null or an empty list; both mean the object is accepted.

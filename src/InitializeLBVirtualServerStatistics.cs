@@ -1,15 +1,9 @@
-using Evteto.Nsx.Cmdlets;
 
 using System;
 using System.Management.Automation;
 using System.Linq;
 
-using Evteto.Nsx.Global;
-using Evteto.Nsx.Global.Model;
-using Evteto.Nsx.Policy;
-using Evteto.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utility.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -65,6 +59,18 @@ protected override void ProcessRecord()
 
 // A new model per record keeps values from one input out of the next.
 var model = new EvteTo.Bindings.Nsx.Policy.Model.LBVirtualServerStatistics();
+if (_AlarmSpecified)
+{
+    model.Alarm = Alarm;
+}
+if (_ResourceTypeSpecified)
+{
+    model.ResourceType = ResourceType;
+}
+if (_StatisticsSpecified)
+{
+    model.Statistics = Statistics;
+}
 
 
 // Null and empty results from Validate both count as success.

@@ -1,15 +1,9 @@
-using Evteto.Nsx.Cmdlets;
 
 using System;
 using System.Management.Automation;
 using System.Linq;
 
-using Evteto.Nsx.Global;
-using Evteto.Nsx.Global.Model;
-using Evteto.Nsx.Policy;
-using Evteto.Nsx.Policy.Model;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Utility.Cmdlets;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -52,6 +46,14 @@ protected override void ProcessRecord()
 
 // A new model per record keeps values from one input out of the next.
 var model = new EvteTo.Bindings.Nsx.Policy.Model.LBVirtualServerStatus();
+if (_AlarmSpecified)
+{
+    model.Alarm = Alarm;
+}
+if (_ResourceTypeSpecified)
+{
+    model.ResourceType = ResourceType;
+}
 
 
 // Null and empty results from Validate both count as success.

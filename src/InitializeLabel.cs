@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Utilities = EvteTo.Sdk.Nsx.Policy.Initialize.Utilities;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>

@@ -530,6 +530,93 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration");
 
             EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration resultItem =                    new EvteTo.Bindings.Nsx.Policy.Model.LabelValueConfiguration();
+            if (_LegendSpecified) {
+                resultItem.Legend = this.Legend;
+            }
+            if (_DescriptionSpecified) {
+                resultItem.Description = this.Description;
+            }
+            if (_DrilldownIdSpecified) {
+                resultItem.DrilldownId = this.DrilldownId;
+            }
+            if (_IconsSpecified) {
+                resultItem.Icons = this.Icons;
+            }
+            if (_DatasourcesSpecified) {
+                resultItem.Datasources = this.Datasources;
+            }
+            if (_SelfSpecified) {
+                resultItem.Self = this.Self;
+            }
+            if (_SharedSpecified) {
+                resultItem.Shared = this.Shared;
+            }
+            if (_PropertiesSpecified) {
+                resultItem.Properties = this.Properties;
+            }
+            if (_SpanSpecified) {
+                resultItem.Span = this.Span;
+            }
+            if (_IsDrilldownSpecified) {
+                resultItem.IsDrilldown = this.IsDrilldown;
+            }
+            if (_FiltersSpecified) {
+                resultItem.Filters = this.Filters;
+            }
+            if (_ShowHeaderSpecified) {
+                resultItem.ShowHeader = this.ShowHeader;
+            }
+            if (_DisplayNameSpecified) {
+                resultItem.DisplayName = this.DisplayName;
+            }
+            if (_TagsSpecified) {
+                resultItem.Tags = this.Tags;
+            }
+            if (_ConditionSpecified) {
+                resultItem.Condition = this.Condition;
+            }
+            if (_PlotConfigsSpecified) {
+                resultItem.PlotConfigs = this.PlotConfigs;
+            }
+            if (_NavigationSpecified) {
+                resultItem.Navigation = this.Navigation;
+            }
+            if (_SubTypeSpecified) {
+                resultItem.SubType = this.SubType;
+            }
+            if (_ResourceTypeSpecified) {
+                resultItem.ResourceType = this.ResourceType;
+            }
+            if (_WeightSpecified) {
+                resultItem.Weight = this.Weight;
+            }
+            if (_RowspanSpecified) {
+                resultItem.Rowspan = this.Rowspan;
+            }
+            if (_RevisionSpecified) {
+                resultItem.Revision = this.Revision;
+            }
+            if (_FilterSpecified) {
+                resultItem.VarFilter = this.VarFilter;
+            }
+            if (_LayoutSpecified) {
+                resultItem.Layout = this.Layout;
+            }
+            if (_FilterValueRequiredSpecified) {
+                resultItem.FilterValueRequired = this.FilterValueRequired;
+            }
+            if (_FooterSpecified) {
+                resultItem.Footer = this.Footer;
+            }
+            if (_DefaultFilterValueSpecified) {
+                resultItem.DefaultFilterValue = this.DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified) {
+                resultItem.FeatureSet = this.FeatureSet;
+            }
+            if (_IdSpecified) {
+                resultItem.Id = this.Id;
+            }
 
             // The object is cast to Resource before Validate is called, so the checks that run are
             // the ones reached through that type.

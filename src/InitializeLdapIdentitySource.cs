@@ -1,17 +1,8 @@
 using System;
-using EvteTo.Sdk.Nsx.Policy.Common;
-using EvteTo.VimAutomation.CisService.Cmdlets.Utilities;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.SamplesRuntime;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Vcf.Sso.VsoObjectStructure;
 using System.Security;
-using EvteTo.Vcf.Sso;
-using EvteTo.Vcf.SsoAdminClient.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin;
-using EvteTo.Sdk.Vcf.Sso.Common;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Linq;
@@ -163,6 +154,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug line appears only when debug output is enabled, for example with -Debug.
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource");
             var output1050656188 = new EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource();
+            if (_DescriptionSpecified)
+            {
+                output1050656188.Description = Description;
+            }
+            if (_DomainNameSpecified)
+            {
+                output1050656188.DomainName = DomainName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output1050656188.ResourceType = ResourceType;
+            }
+            if (_LdapServersSpecified)
+            {
+                output1050656188.LdapServers = LdapServers;
+            }
+            if (_SelfSpecified)
+            {
+                output1050656188.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                output1050656188.Revision = Revision;
+            }
+            if (_BaseDnSpecified)
+            {
+                output1050656188.BaseDn = BaseDn;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output1050656188.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                output1050656188.Id = Id;
+            }
+            if (_AlternativeDomainNamesSpecified)
+            {
+                output1050656188.AlternativeDomainNames = AlternativeDomainNames;
+            }
+            if (_TagsSpecified)
+            {
+                output1050656188.Tags = Tags;
+            }
         
             // A null result and an empty result both count as valid. Only a non-empty sequence
             // blocks output.

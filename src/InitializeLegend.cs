@@ -1,16 +1,7 @@
 using System;
-using EvteTo.Sdk.Nsx.Policy.Common;
-using EvteTo.VimAutomation.CisService.Cmdlets.Utilities;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.SamplesRuntime;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Vcf.Sso.VsoObjectStructure;
 using System.Security;
-using EvteTo.Vcf.Sso;
-using EvteTo.Vcf.SsoAdminClient.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin;
-using EvteTo.Sdk.Vcf.Sso.Common;
 using Newtonsoft.Json;
 using System.Linq;
 using Newtonsoft.Json.Converters;

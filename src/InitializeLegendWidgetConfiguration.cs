@@ -1,17 +1,8 @@
 using System;
-using EvteTo.Sdk.Nsx.Policy.Common;
-using EvteTo.VimAutomation.CisService.Cmdlets.Utilities;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.SamplesRuntime;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Vcf.Sso.VsoObjectStructure;
 using System.Security;
-using EvteTo.Vcf.Sso;
-using EvteTo.Vcf.SsoAdminClient.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin;
-using EvteTo.Sdk.Vcf.Sso.Common;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Linq;
@@ -377,6 +368,114 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug line names the model type being created, which helps trace output.
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LegendWidgetConfiguration");
             var output1052911234 = new EvteTo.Bindings.Nsx.Policy.Model.LegendWidgetConfiguration();
+            if (_SourceWidgetIdSpecified)
+            {
+                output1052911234.SourceWidgetId = SourceWidgetId;
+            }
+            if (_LegendSpecified)
+            {
+                output1052911234.Legend = Legend;
+            }
+            if (_DescriptionSpecified)
+            {
+                output1052911234.Description = Description;
+            }
+            if (_DrilldownIdSpecified)
+            {
+                output1052911234.DrilldownId = DrilldownId;
+            }
+            if (_IconsSpecified)
+            {
+                output1052911234.Icons = Icons;
+            }
+            if (_DatasourcesSpecified)
+            {
+                output1052911234.Datasources = Datasources;
+            }
+            if (_SelfSpecified)
+            {
+                output1052911234.Self = Self;
+            }
+            if (_SharedSpecified)
+            {
+                output1052911234.Shared = Shared;
+            }
+            if (_SpanSpecified)
+            {
+                output1052911234.Span = Span;
+            }
+            if (_IsDrilldownSpecified)
+            {
+                output1052911234.IsDrilldown = IsDrilldown;
+            }
+            if (_FiltersSpecified)
+            {
+                output1052911234.Filters = Filters;
+            }
+            if (_ShowHeaderSpecified)
+            {
+                output1052911234.ShowHeader = ShowHeader;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output1052911234.DisplayName = DisplayName;
+            }
+            if (_TagsSpecified)
+            {
+                output1052911234.Tags = Tags;
+            }
+            if (_ConditionSpecified)
+            {
+                output1052911234.Condition = Condition;
+            }
+            if (_PlotConfigsSpecified)
+            {
+                output1052911234.PlotConfigs = PlotConfigs;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output1052911234.ResourceType = ResourceType;
+            }
+            if (_WeightSpecified)
+            {
+                output1052911234.Weight = Weight;
+            }
+            if (_RowspanSpecified)
+            {
+                output1052911234.Rowspan = Rowspan;
+            }
+            if (_RevisionSpecified)
+            {
+                output1052911234.Revision = Revision;
+            }
+            if (_FilterSpecified)
+            {
+                output1052911234.VarFilter = VarFilter;
+            }
+            if (_LayoutSpecified)
+            {
+                output1052911234.Layout = Layout;
+            }
+            if (_FilterValueRequiredSpecified)
+            {
+                output1052911234.FilterValueRequired = FilterValueRequired;
+            }
+            if (_FooterSpecified)
+            {
+                output1052911234.Footer = Footer;
+            }
+            if (_DefaultFilterValueSpecified)
+            {
+                output1052911234.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified)
+            {
+                output1052911234.FeatureSet = FeatureSet;
+            }
+            if (_IdSpecified)
+            {
+                output1052911234.Id = Id;
+            }
         
             // Validate runs on the newly created object. A null or empty result counts as success.
             var validationResult1052911234 = output1052911234.Validate();

@@ -1,17 +1,8 @@
 using System;
-using EvteTo.Sdk.Nsx.Policy.Common;
-using EvteTo.VimAutomation.CisService.Cmdlets.Utilities;
 using System.Collections.Generic;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.SamplesRuntime;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Vcf.Sso.VsoObjectStructure;
 using System.Security;
-using EvteTo.Vcf.Sso;
-using EvteTo.Vcf.SsoAdminClient.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin.VsoObjectStructure;
-using EvteTo.Vcf.SsoAdmin;
-using EvteTo.Sdk.Vcf.Sso.Common;
 using Newtonsoft.Json;
 using System.ComponentModel;
 using System.Linq;
@@ -145,6 +136,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug line identifies the model type being built.
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Limit");
             var output1033383124 = new EvteTo.Bindings.Nsx.Policy.Model.Limit();
+            if (_DescriptionSpecified)
+            {
+                output1033383124.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output1033383124.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output1033383124.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output1033383124.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output1033383124.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output1033383124.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output1033383124.Revision = Revision;
+            }
+            if (_QuotaSpecified)
+            {
+                output1033383124.Quota = Quota;
+            }
+            if (_IdSpecified)
+            {
+                output1033383124.Id = Id;
+            }
         
             // A null or empty validation result means the object passed. Any entry blocks output.
             var validationResult1033383124 = output1033383124.Validate();

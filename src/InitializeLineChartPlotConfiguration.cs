@@ -290,6 +290,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 instance.Condition = this.Condition;
             }
 
+            if (_ShowCurvedLinesSpecified) {
+                instance.ShowCurvedLines = this.ShowCurvedLines;
+            }
+
+            if (_NumOfSeriesToDisplaySpecified) {
+                instance.NumOfSeriesToDisplay = this.NumOfSeriesToDisplay;
+            }
+
+            if (_FillGradientAreaSpecified) {
+                instance.FillGradientArea = this.FillGradientArea;
+            }
+
+            if (_ShowGroupedTooltipSpecified) {
+                instance.ShowGroupedTooltip = this.ShowGroupedTooltip;
+            }
+
+            if (_SortSeriesSpecified) {
+                instance.SortSeries = this.SortSeries;
+            }
+
+            if (_ShowMinMaxOnSeriesSpecified) {
+                instance.ShowMinMaxOnSeries = this.ShowMinMaxOnSeries;
+            }
+
+            if (_SortDataInGroupedTooltipSpecified) {
+                instance.SortDataInGroupedTooltip = this.SortDataInGroupedTooltip;
+            }
+
+            if (_ShowDataPointsSpecified) {
+                instance.ShowDataPoints = this.ShowDataPoints;
+            }
+
+            if (_ShowUnitInTooltipSpecified) {
+                instance.ShowUnitInTooltip = this.ShowUnitInTooltip;
+            }
+
+            if (_ShowDataInTooltipSpecified) {
+                instance.ShowDataInTooltip = this.ShowDataInTooltip;
+            }
+
+            if (_ShowGridLinesSpecified) {
+                instance.ShowGridLines = this.ShowGridLines;
+            }
+
             // Validation runs on the finished object, so every assignment has to happen before
             // this call or the check would see a partial object.
             IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = instance.Validate();

@@ -298,6 +298,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LiveTraceConfig");
 
             EvteTo.Bindings.Nsx.Policy.Model.LiveTraceConfig instance = new EvteTo.Bindings.Nsx.Policy.Model.LiveTraceConfig();
+            if (_DescriptionSpecified) {
+                instance.Description = this.Description;
+            }
+            if (_IsTransientSpecified) {
+                instance.IsTransient = this.IsTransient;
+            }
+            if (_SelfSpecified) {
+                instance.Self = this.Self;
+            }
+            if (_DisplayNameSpecified) {
+                instance.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                instance.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                instance.Tags = this.Tags;
+            }
+            if (_IpsecVpnConfigSpecified) {
+                instance.IpsecVpnConfig = this.IpsecVpnConfig;
+            }
+            if (_ActionsSpecified) {
+                instance.Actions = this.Actions;
+            }
+            if (_TimeoutSpecified) {
+                instance.Timeout = this.Timeout;
+            }
+            if (_ResourceTypeSpecified) {
+                instance.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified) {
+                instance.Revision = this.Revision;
+            }
+            if (_FilterSpecified) {
+                instance.VarFilter = this.VarFilter;
+            }
+            if (_SrcPortPathSpecified) {
+                instance.SrcPortPath = this.SrcPortPath;
+            }
+            if (_IdSpecified) {
+                instance.Id = this.Id;
+            }
             // Validation sees the object exactly as constructed here, so its result decides
             // whether anything is output.
             IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = instance.Validate();

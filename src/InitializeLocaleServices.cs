@@ -236,6 +236,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LocaleServices");
             var item = new LocaleServices();
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_HaVipConfigsSpecified) {
+                item.HaVipConfigs = HaVipConfigs;
+            }
+            if (_BfdProfilePathSpecified) {
+                item.BfdProfilePath = BfdProfilePath;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_EdgeClusterPathSpecified) {
+                item.EdgeClusterPath = EdgeClusterPath;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_PreferredEdgePathsSpecified) {
+                item.PreferredEdgePaths = PreferredEdgePaths;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_RouteRedistributionConfigSpecified) {
+                item.RouteRedistributionConfig = RouteRedistributionConfig;
+            }
+            if (_RouteRedistributionTypesSpecified) {
+                item.RouteRedistributionTypes = RouteRedistributionTypes;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
             // The cast makes the call go to the Validate visible through the Resource type.
             var validationResults = ((Resource)item).Validate();
             // A null result and an empty result are both treated as "no problems".

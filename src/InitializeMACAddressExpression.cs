@@ -164,6 +164,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MACAddressExpression");
             var item = new MACAddressExpression();
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
+            if (_MacAddressesSpecified) {
+                item.MacAddresses = MacAddresses;
+            }
             // The cast makes the call go to the Validate visible through the Resource type.
             var validationResults = ((Resource)item).Validate();
             // Null and empty results both count as "valid".

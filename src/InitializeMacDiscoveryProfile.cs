@@ -242,6 +242,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MacDiscoveryProfile");
             var item = new MacDiscoveryProfile();
+            if (_RemoteOverlayMacLimitSpecified) {
+                item.RemoteOverlayMacLimit = RemoteOverlayMacLimit;
+            }
+            if (_DescriptionSpecified) {
+                item.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item.Self = Self;
+            }
+            if (_MacLimitSpecified) {
+                item.MacLimit = MacLimit;
+            }
+            if (_UnknownUnicastFloodingEnabledSpecified) {
+                item.UnknownUnicastFloodingEnabled = UnknownUnicastFloodingEnabled;
+            }
+            if (_DisplayNameSpecified) {
+                item.DisplayName = DisplayName;
+            }
+            if (_MacChangeEnabledSpecified) {
+                item.MacChangeEnabled = MacChangeEnabled;
+            }
+            if (_ChildrenSpecified) {
+                item.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item.Tags = Tags;
+            }
+            if (_MacLimitPolicySpecified) {
+                item.MacLimitPolicy = MacLimitPolicy;
+            }
+            if (_ResourceTypeSpecified) {
+                item.ResourceType = ResourceType;
+            }
+            if (_MacLearningEnabledSpecified) {
+                item.MacLearningEnabled = MacLearningEnabled;
+            }
+            if (_RevisionSpecified) {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                item.Id = Id;
+            }
             // The cast makes the call go to the Validate visible through the Resource type.
             var validationResults = ((Resource)item).Validate();
             // A null result and an empty result both mean the object passes.

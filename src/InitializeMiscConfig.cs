@@ -4,17 +4,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
     using System.Collections.Generic;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">Set of configuration properties Supported by High Performance Networking: <see cref="MiscConfig"/></para>
     /// <para type="description">Set of configuration properties Supported by High Performance Networking: <see cref="MiscConfig"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MiscConfig", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MiscConfig", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MiscConfig))]
     public class InitializeMiscConfig : PSCmdlet {
         #region Properties
@@ -131,6 +126,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             if (this._HighPerformanceConfigTypeSpecified) {
                 resourceObject.HighPerformanceConfigType = this.HighPerformanceConfigType;
+            }
+            if (this._UplinkTxRingSizeSpecified) {
+                resourceObject.UplinkTxRingSize = this.UplinkTxRingSize;
+            }
+            if (this._UplinkRxRingSizeSpecified) {
+                resourceObject.UplinkRxRingSize = this.UplinkRxRingSize;
             }
 
             // Validation runs on the assembled object, so rules that span several fields are

@@ -5,17 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Collections.Generic;
     using System.ComponentModel;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">Contains the map of one or more monitoring profiles bound to one or more workload objects. <see cref="MonitoringProfileBindingMap"/></para>
     /// <para type="description">Contains the map of one or more monitoring profiles bound to one or more workload objects. <see cref="MonitoringProfileBindingMap"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MonitoringProfileBindingMap", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MonitoringProfileBindingMap", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MonitoringProfileBindingMap))]
     public class InitializeMonitoringProfileBindingMap : PSCmdlet {
         #region Properties
@@ -165,6 +160,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MonitoringProfileBindingMap");
             EvteTo.Bindings.Nsx.Policy.Model.MonitoringProfileBindingMap resourceObject = new EvteTo.Bindings.Nsx.Policy.Model.MonitoringProfileBindingMap();
+            if (_DescriptionSpecified) {
+                resourceObject.Description = this.Description;
+            }
+            if (_SelfSpecified) {
+                resourceObject.Self = this.Self;
+            }
+            if (_DisplayNameSpecified) {
+                resourceObject.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                resourceObject.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                resourceObject.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resourceObject.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified) {
+                resourceObject.Revision = this.Revision;
+            }
+            if (_IdSpecified) {
+                resourceObject.Id = this.Id;
+            }
 
             // Any rules on required fields come from the binding type itself, not from this class.
             var valueValidationResults = resourceObject.Validate();

@@ -5,17 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Collections.Generic;
     using System.ComponentModel;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">This type defines a generic structure for anti-virus exclusions on any type of VM. <see cref="MpsExclusion"/></para>
     /// <para type="description">This type defines a generic structure for anti-virus exclusions on any type of VM. <see cref="MpsExclusion"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MpsExclusion", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MpsExclusion", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsExclusion))]
     public class InitializeMpsExclusion : PSCmdlet {
         #region Properties
@@ -239,6 +234,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MpsExclusion");
             EvteTo.Bindings.Nsx.Policy.Model.MpsExclusion resourceObject = new EvteTo.Bindings.Nsx.Policy.Model.MpsExclusion();
+            if (_DescriptionSpecified) {
+                resourceObject.Description = this.Description;
+            }
+            if (_ExclusionsSpecified) {
+                resourceObject.Exclusions = this.Exclusions;
+            }
+            if (_SelfSpecified) {
+                resourceObject.Self = this.Self;
+            }
+            if (_OsTypeSpecified) {
+                resourceObject.OsType = this.OsType;
+            }
+            if (_DisplayNameSpecified) {
+                resourceObject.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                resourceObject.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                resourceObject.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resourceObject.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified) {
+                resourceObject.Revision = this.Revision;
+            }
+            if (_ExclusionTypeSpecified) {
+                resourceObject.ExclusionType = this.ExclusionType;
+            }
+            if (_IdSpecified) {
+                resourceObject.Id = this.Id;
+            }
+            if (_IsGlobalSpecified) {
+                resourceObject.IsGlobal = this.IsGlobal;
+            }
 
             // Validation uses whatever state the new object holds when it is called.
             var valueValidationResults = resourceObject.Validate();

@@ -3,17 +3,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">Mapping of subclsuter Id to the TDU desired configration spec. <see cref="MpsSubClusterSvmPropertiesPair"/></para>
     /// <para type="description">Mapping of subclsuter Id to the TDU desired configration spec. <see cref="MpsSubClusterSvmPropertiesPair"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MpsSubClusterSvmPropertiesPair", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MpsSubClusterSvmPropertiesPair", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSubClusterSvmPropertiesPair))]
     public class InitializeMpsSubClusterSvmPropertiesPair : PSCmdlet {
         #region Properties

@@ -3,17 +3,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">Properties that are common to all service VMs. <see cref="MpsSvmConfig"/></para>
     /// <para type="description">Properties that are common to all service VMs. <see cref="MpsSvmConfig"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MpsSvmConfig", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MpsSvmConfig", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmConfig))]
     public class InitializeMpsSvmConfig : PSCmdlet {
         #region Properties

@@ -5,17 +5,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Collections.Generic;
     using System.ComponentModel;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">Anti-Virus(MPS) Service VM configuration for a specific OVF spec and StorageId. <see cref="MpsSvmDeploymentSpec"/></para>
     /// <para type="description">Anti-Virus(MPS) Service VM configuration for a specific OVF spec and StorageId. <see cref="MpsSvmDeploymentSpec"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MpsSvmDeploymentSpec", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MpsSvmDeploymentSpec", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpec))]
     public class InitializeMpsSvmDeploymentSpec : PSCmdlet {
         #region Properties
@@ -222,6 +217,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpec");
             EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpec resourceObject = new EvteTo.Bindings.Nsx.Policy.Model.MpsSvmDeploymentSpec();
+            if (_DescriptionSpecified) {
+                resourceObject.Description = this.Description;
+            }
+            if (_SubClusterSvmPropertyListSpecified) {
+                resourceObject.SubClusterSvmPropertyList = this.SubClusterSvmPropertyList;
+            }
+            if (_ResourceTypeSpecified) {
+                resourceObject.ResourceType = this.ResourceType;
+            }
+            if (_SvmConfigSpecified) {
+                resourceObject.SvmConfig = this.SvmConfig;
+            }
+            if (_SelfSpecified) {
+                resourceObject.Self = this.Self;
+            }
+            if (_ClusterSvmPropertySpecified) {
+                resourceObject.ClusterSvmProperty = this.ClusterSvmProperty;
+            }
+            if (_RevisionSpecified) {
+                resourceObject.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                resourceObject.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                resourceObject.Id = this.Id;
+            }
+            if (_OvfSpecNameSpecified) {
+                resourceObject.OvfSpecName = this.OvfSpecName;
+            }
+            if (_TagsSpecified) {
+                resourceObject.Tags = this.Tags;
+            }
 
             // The rules applied come from the binding type, so which fields are required is
             // decided there.

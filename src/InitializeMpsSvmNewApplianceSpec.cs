@@ -3,17 +3,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">Properties related to new appliance spec. <see cref="MpsSvmNewApplianceSpec"/></para>
     /// <para type="description">Properties related to new appliance spec. <see cref="MpsSvmNewApplianceSpec"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MpsSvmNewApplianceSpec", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MpsSvmNewApplianceSpec", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmNewApplianceSpec))]
     public class InitializeMpsSvmNewApplianceSpec : PSCmdlet {
         #region Properties

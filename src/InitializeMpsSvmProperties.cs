@@ -3,17 +3,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using Newtonsoft.Json;
-    using EvteTo.VimAutomation.Sdk.Util10;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Interop.V203;
 
     /// <summary>
     /// <para type="synopsis">Anti-Virus(MPS) Service VM properties for a specific deployment and can be operated/tweaked on deployment level/cluster/standalone level if need-be. <see cref="MpsSvmProperties"/></para>
     /// <para type="description">Anti-Virus(MPS) Service VM properties for a specific deployment and can be operated/tweaked on deployment level/cluster/standalone level if need-be. <see cref="MpsSvmProperties"/></para>
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "MpsSvmProperties", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "MpsSvmProperties", SupportsShouldProcess=false, ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.MpsSvmProperties))]
     public class InitializeMpsSvmProperties : PSCmdlet {
         #region Properties

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Binding.OpenApi.Model.Constraints;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cli.Contracts;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.ServiceOperationContext;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -496,6 +492,114 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.MultiWidgetConfiguration");
 
          MultiWidgetConfiguration obj = new MultiWidgetConfiguration();
+         if (_LegendSpecified)
+         {
+            obj.Legend = this.Legend;
+         }
+         if (_DescriptionSpecified)
+         {
+            obj.Description = this.Description;
+         }
+         if (_DrilldownIdSpecified)
+         {
+            obj.DrilldownId = this.DrilldownId;
+         }
+         if (_IconsSpecified)
+         {
+            obj.Icons = this.Icons;
+         }
+         if (_DatasourcesSpecified)
+         {
+            obj.Datasources = this.Datasources;
+         }
+         if (_SelfSpecified)
+         {
+            obj.Self = this.Self;
+         }
+         if (_SharedSpecified)
+         {
+            obj.Shared = this.Shared;
+         }
+         if (_SpanSpecified)
+         {
+            obj.Span = this.Span;
+         }
+         if (_IsDrilldownSpecified)
+         {
+            obj.IsDrilldown = this.IsDrilldown;
+         }
+         if (_FiltersSpecified)
+         {
+            obj.Filters = this.Filters;
+         }
+         if (_WidgetsSpecified)
+         {
+            obj.Widgets = this.Widgets;
+         }
+         if (_ShowHeaderSpecified)
+         {
+            obj.ShowHeader = this.ShowHeader;
+         }
+         if (_DisplayNameSpecified)
+         {
+            obj.DisplayName = this.DisplayName;
+         }
+         if (_TagsSpecified)
+         {
+            obj.Tags = this.Tags;
+         }
+         if (_ConditionSpecified)
+         {
+            obj.Condition = this.Condition;
+         }
+         if (_PlotConfigsSpecified)
+         {
+            obj.PlotConfigs = this.PlotConfigs;
+         }
+         if (_NavigationSpecified)
+         {
+            obj.Navigation = this.Navigation;
+         }
+         if (_ResourceTypeSpecified)
+         {
+            obj.ResourceType = this.ResourceType;
+         }
+         if (_WeightSpecified)
+         {
+            obj.Weight = this.Weight;
+         }
+         if (_RowspanSpecified)
+         {
+            obj.Rowspan = this.Rowspan;
+         }
+         if (_RevisionSpecified)
+         {
+            obj.Revision = this.Revision;
+         }
+         if (_FilterSpecified)
+         {
+            obj.VarFilter = this.VarFilter;
+         }
+         if (_FilterValueRequiredSpecified)
+         {
+            obj.FilterValueRequired = this.FilterValueRequired;
+         }
+         if (_FooterSpecified)
+         {
+            obj.Footer = this.Footer;
+         }
+         if (_DefaultFilterValueSpecified)
+         {
+            obj.DefaultFilterValue = this.DefaultFilterValue;
+         }
+         if (_FeatureSetSpecified)
+         {
+            obj.FeatureSet = this.FeatureSet;
+         }
+         if (_IdSpecified)
+         {
+            obj.Id = this.Id;
+         }
 
          // Validate may return null or an empty sequence. Both count as valid, which is why the
          // null check comes before Any().

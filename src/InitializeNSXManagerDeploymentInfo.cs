@@ -232,9 +232,55 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.NSXManagerDeploymentInfo");
-            // The object is validated exactly as constructed here. Any problems Validate reports
-            // come from the state of this instance.
             NSXManagerDeploymentInfo result = new NSXManagerDeploymentInfo();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_ManagedBySpecified)
+            {
+                result.ManagedBy = ManagedBy;
+            }
+            if (_InstanceIdSpecified)
+            {
+                result.InstanceId = InstanceId;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_VersionSpecified)
+            {
+                result.Version = Version;
+            }
+            if (_DeployedBySpecified)
+            {
+                result.DeployedBy = DeployedBy;
+            }
+            if (_LogTokenSpecified)
+            {
+                result.LogToken = LogToken;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
             var validationResults = result.Validate();
             // Treats both a null and an empty result as success. Only a non-empty sequence fails
             // the command.

@@ -159,6 +159,31 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.ResourceType = ResourceType;
             }
 
+            if (_UsernameSpecified == true)
+            {
+                result.Username = Username;
+            }
+
+            if (_ThumbprintSpecified == true)
+            {
+                result.Thumbprint = Thumbprint;
+            }
+
+            if (_TransportZoneIdsSpecified == true)
+            {
+                result.TransportZoneIds = TransportZoneIds;
+            }
+
+            if (_EdgeClusterIdsSpecified == true)
+            {
+                result.EdgeClusterIds = EdgeClusterIds;
+            }
+
+            if (_PasswordSpecified == true)
+            {
+                result.Password = Password;
+            }
+
             // Validation runs after the copies above, so it checks the object with the user's
             // values already in place.
             var validationResults = result.Validate();

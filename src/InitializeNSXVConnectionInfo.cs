@@ -129,6 +129,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 obj.EnforcementPointAddress = EnforcementPointAddress;
             if ( _ResourceTypeSpecified )
                 obj.ResourceType = ResourceType;
+            if ( _UsernameSpecified )
+                obj.Username = Username;
+            if ( _ThumbprintSpecified )
+                obj.Thumbprint = Thumbprint;
+            if ( _PasswordSpecified )
+                obj.Password = Password;
 
             // Validation runs after the fields are filled, so it sees the final values. A null
             // result is treated the same as an empty one.

@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Binding.OpenApi.Model.Constraints;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cli.Contracts;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.ServiceOperationContext;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -135,6 +131,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          if (_StandbyListSpecified)
          {
              obj.StandbyList = StandbyList;
+         }
+         if (_NameSpecified)
+         {
+             obj.Name = Name;
          }
 
          // Validation runs on the filled object, so rules on ActiveList, Policy and StandbyList

@@ -2,15 +2,11 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Binding.OpenApi.Model.Constraints;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cli.Contracts;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.ServiceOperationContext;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {

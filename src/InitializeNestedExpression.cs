@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.Binding.OpenApi.Model.Constraints;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cli.Contracts;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
-using EvteTo.Sdk.Nsx.Policy.Model;
-using EvteTo.Sdk.ServiceOperationContext;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -183,6 +179,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.NestedExpression");
 
          NestedExpression obj = new NestedExpression();
+         if (_DescriptionSpecified)
+         {
+            obj.Description = this.Description;
+         }
+         if (_SelfSpecified)
+         {
+            obj.Self = this.Self;
+         }
+         if (_DisplayNameSpecified)
+         {
+            obj.DisplayName = this.DisplayName;
+         }
+         if (_ChildrenSpecified)
+         {
+            obj.Children = this.Children;
+         }
+         if (_ExpressionsSpecified)
+         {
+            obj.Expressions = this.Expressions;
+         }
+         if (_TagsSpecified)
+         {
+            obj.Tags = this.Tags;
+         }
+         if (_ResourceTypeSpecified)
+         {
+            obj.ResourceType = this.ResourceType;
+         }
+         if (_RevisionSpecified)
+         {
+            obj.Revision = this.Revision;
+         }
+         if (_IdSpecified)
+         {
+            obj.Id = this.Id;
+         }
 
          // A null or empty sequence from Validate is treated as success.
          var validationResults = obj.Validate();

@@ -64,6 +64,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.ResourceType = ResourceType;
             }
+            if (_DefaultForwarderStatisticsSpecified == true)
+            {
+                result.DefaultForwarderStatistics = DefaultForwarderStatistics;
+            }
 
             // Validation sees the object after the copy above. A null or empty result means
             // success.

@@ -149,6 +149,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.ResourceType = ResourceType;
             }
+            if (_EdgeNodeIdSpecified == true)
+            {
+                result.EdgeNodeId = EdgeNodeId;
+            }
+            if (_AuthoritativeAnswersSpecified == true)
+            {
+                result.AuthoritativeAnswers = AuthoritativeAnswers;
+            }
+            if (_AnswersSpecified == true)
+            {
+                result.Answers = Answers;
+            }
+            if (_RawAnswerSpecified == true)
+            {
+                result.RawAnswer = RawAnswer;
+            }
+            if (_NonAuthoritativeAnswersSpecified == true)
+            {
+                result.NonAuthoritativeAnswers = NonAuthoritativeAnswers;
+            }
+            if (_DnsServerSpecified == true)
+            {
+                result.DnsServer = DnsServer;
+            }
 
             // Null or empty means valid. Any returned result fails the command after it is
             // reported.

@@ -251,6 +251,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ObjectRolePermissionGroup");
 
             ObjectRolePermissionGroup obj = new ObjectRolePermissionGroup();
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_OperationSpecified) {
+                obj.Operation = Operation;
+            }
+            if (_RuleDisabledSpecified) {
+                obj.RuleDisabled = RuleDisabled;
+            }
+            if (_RoleNameSpecified) {
+                obj.RoleName = RoleName;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
+            if (_PathPrefixSpecified) {
+                obj.PathPrefix = PathPrefix;
+            }
+            if (_InheritanceDisabledSpecified) {
+                obj.InheritanceDisabled = InheritanceDisabled;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
 
 
             // A null result from Validate counts as "no errors", the same as an empty sequence.

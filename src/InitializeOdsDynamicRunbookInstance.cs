@@ -228,6 +228,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OdsDynamicRunbookInstance");
 
             OdsDynamicRunbookInstance obj = new OdsDynamicRunbookInstance();
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_AppliedToNodesSpecified) {
+                obj.AppliedToNodes = AppliedToNodes;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
+            if (_AppliedToAllAppliancesSpecified) {
+                obj.AppliedToAllAppliances = AppliedToAllAppliances;
+            }
+            if (_AppliedToGroupPathsSpecified) {
+                obj.AppliedToGroupPaths = AppliedToGroupPaths;
+            }
 
 
             // Null and empty validation results are both treated as success.

@@ -245,6 +245,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookInvocation");
 
             OdsRunbookInvocation obj = new OdsRunbookInvocation();
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_TargetNodeSpecified) {
+                obj.TargetNode = TargetNode;
+            }
+            if (_IsTransientSpecified) {
+                obj.IsTransient = IsTransient;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if (_ArgumentsSpecified) {
+                obj.Arguments = Arguments;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RunbookPathSpecified) {
+                obj.RunbookPath = RunbookPath;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
 
 
             // Validation decides whether anything is written. A null result is treated as no

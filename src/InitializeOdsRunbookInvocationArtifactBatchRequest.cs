@@ -210,6 +210,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookInvocationArtifactBatchRequest");
 
             OdsRunbookInvocationArtifactBatchRequest obj = new OdsRunbookInvocationArtifactBatchRequest();
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_IsTransientSpecified) {
+                obj.IsTransient = IsTransient;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_InvocationPathsSpecified) {
+                obj.InvocationPaths = InvocationPaths;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
 
 
             // Null and empty results both count as success. Any entry blocks the output.

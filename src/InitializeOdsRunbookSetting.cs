@@ -6,26 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
-    using VmwLocalizable = EvteTo.Sdk.Nsx.Policy.Initialize.Properties.Localizable;
 
-    using EvteTo.VimAutomation;
-    using EvteTo.VimAutomation.Common;
-    using EvteTo.VimAutomation.Common.Extensions;
-    using EvteTo.VimAutomation.Common.Models.V1;
-    using EvteTo.VimAutomation.Common.Types.V1;
-    using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.Common.Util10.Models.V1Ps;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Context;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.KeyProviders;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Logging;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Namespace;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Connection;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ConsoleUtilities;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Metadata;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Extensions;
-    using EvteTo.VimAutomation.Sdk.Util10.Metadata;
     
     /// <summary>
     /// Cmdlet that emits an OdsRunbookSetting. Config and RunbookPath are mandatory, so PowerShell
@@ -307,6 +288,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookSetting");
             
             EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookSetting resultObject = new EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookSetting();
+            if (_DescriptionSpecified) {
+                resultObject.Description = this.Description;
+            }
+            if (_ConfigSpecified) {
+                resultObject.Config = this.Config;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = this.Self;
+            }
+            if (_AppliedToGroupPathSpecified) {
+                resultObject.AppliedToGroupPath = this.AppliedToGroupPath;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                resultObject.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = this.Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = this.ResourceType;
+            }
+            if (_RunbookPathSpecified) {
+                resultObject.RunbookPath = this.RunbookPath;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = this.Revision;
+            }
+            if (_AppliedToApplianceIdsSpecified) {
+                resultObject.AppliedToApplianceIds = this.AppliedToApplianceIds;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = this.Id;
+            }
+            if (_AppliedToAllAppliancesSpecified) {
+                resultObject.AppliedToAllAppliances = this.AppliedToAllAppliances;
+            }
             // The cast makes the call use the Validate member declared on Resource, so only the
             // checks defined there apply to this object.
             System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();

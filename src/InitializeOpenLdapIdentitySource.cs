@@ -6,26 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
-    using VmwLocalizable = EvteTo.Sdk.Nsx.Policy.Initialize.Properties.Localizable;
 
-    using EvteTo.VimAutomation;
-    using EvteTo.VimAutomation.Common;
-    using EvteTo.VimAutomation.Common.Extensions;
-    using EvteTo.VimAutomation.Common.Models.V1;
-    using EvteTo.VimAutomation.Common.Types.V1;
-    using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.Common.Util10.Models.V1Ps;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Context;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.KeyProviders;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Logging;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Namespace;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Connection;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ConsoleUtilities;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Metadata;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Extensions;
-    using EvteTo.VimAutomation.Sdk.Util10.Metadata;
     
     /// <summary>
     /// Cmdlet that emits an OpenLdapIdentitySource. DomainName and BaseDn are mandatory, so binding
@@ -280,6 +261,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OpenLdapIdentitySource");
             
             EvteTo.Bindings.Nsx.Policy.Model.OpenLdapIdentitySource resultObject = new EvteTo.Bindings.Nsx.Policy.Model.OpenLdapIdentitySource();
+            if (_DescriptionSpecified) {
+                resultObject.Description = this.Description;
+            }
+            if (_DomainNameSpecified) {
+                resultObject.DomainName = this.DomainName;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = this.ResourceType;
+            }
+            if (_LdapServersSpecified) {
+                resultObject.LdapServers = this.LdapServers;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = this.Revision;
+            }
+            if (_BaseDnSpecified) {
+                resultObject.BaseDn = this.BaseDn;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = this.Id;
+            }
+            if (_AlternativeDomainNamesSpecified) {
+                resultObject.AlternativeDomainNames = this.AlternativeDomainNames;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = this.Tags;
+            }
             // The cast makes the call use the Validate member declared on Resource, so only the
             // checks defined there are applied.
             System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();

@@ -6,26 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
-    using VmwLocalizable = EvteTo.Sdk.Nsx.Policy.Initialize.Properties.Localizable;
 
-    using EvteTo.VimAutomation;
-    using EvteTo.VimAutomation.Common;
-    using EvteTo.VimAutomation.Common.Extensions;
-    using EvteTo.VimAutomation.Common.Models.V1;
-    using EvteTo.VimAutomation.Common.Types.V1;
-    using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.Common.Util10.Models.V1Ps;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Context;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.KeyProviders;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Logging;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Namespace;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Connection;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ConsoleUtilities;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Metadata;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Extensions;
-    using EvteTo.VimAutomation.Sdk.Util10.Metadata;
     
     /// <summary>
     /// Cmdlet that emits a new OperationVerticalConfig. It takes no parameters, so only the

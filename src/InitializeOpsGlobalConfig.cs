@@ -6,26 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Linq;
     using System.Management.Automation;
     using System.Management.Automation.Runspaces;
-    using VmwLocalizable = EvteTo.Sdk.Nsx.Policy.Initialize.Properties.Localizable;
 
-    using EvteTo.VimAutomation;
-    using EvteTo.VimAutomation.Common;
-    using EvteTo.VimAutomation.Common.Extensions;
-    using EvteTo.VimAutomation.Common.Models.V1;
-    using EvteTo.VimAutomation.Common.Types.V1;
-    using EvteTo.VimAutomation.Common.Util10;
-    using EvteTo.VimAutomation.Common.Util10.Models.V1Ps;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Context;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.KeyProviders;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Logging;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Namespace;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Connection;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.ConsoleUtilities;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Metadata;
-    using EvteTo.VimAutomation.Sdk.Types.V1;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Extensions;
-    using EvteTo.VimAutomation.Sdk.Util10.Metadata;
     
     /// <summary>
     /// Cmdlet that emits an OpsGlobalConfig. None of its parameters are mandatory, so it can run
@@ -326,6 +307,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OpsGlobalConfig");
             
             EvteTo.Bindings.Nsx.Policy.Model.OpsGlobalConfig resultObject = new EvteTo.Bindings.Nsx.Policy.Model.OpsGlobalConfig();
+            if (_DescriptionSpecified) {
+                resultObject.Description = this.Description;
+            }
+            if (_SelfSpecified) {
+                resultObject.Self = this.Self;
+            }
+            if (_OperationFeatureDisabledSpecified) {
+                resultObject.OperationFeatureDisabled = this.OperationFeatureDisabled;
+            }
+            if (_DisplayNameSpecified) {
+                resultObject.DisplayName = this.DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                resultObject.Children = this.Children;
+            }
+            if (_TagsSpecified) {
+                resultObject.Tags = this.Tags;
+            }
+            if (_VnaDscpValueSpecified) {
+                resultObject.VnaDscpValue = this.VnaDscpValue;
+            }
+            if (_IsInheritedSpecified) {
+                resultObject.IsInherited = this.IsInherited;
+            }
+            if (_ResourceTypeSpecified) {
+                resultObject.ResourceType = this.ResourceType;
+            }
+            if (_SiteInfosSpecified) {
+                resultObject.SiteInfos = this.SiteInfos;
+            }
+            if (_RevisionSpecified) {
+                resultObject.Revision = this.Revision;
+            }
+            if (_InBandNetworkTelementrySpecified) {
+                resultObject.InBandNetworkTelementry = this.InBandNetworkTelementry;
+            }
+            if (_IdSpecified) {
+                resultObject.Id = this.Id;
+            }
+            if (_OperationCollectorsSpecified) {
+                resultObject.OperationCollectors = this.OperationCollectors;
+            }
             // The cast makes the call use the Validate member declared on Resource, so only the
             // checks defined there run.
             System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();

@@ -258,6 +258,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OrgRoot");
             var returnObject = new EvteTo.Bindings.Nsx.Policy.Model.OrgRoot();
+            if (_DescriptionSpecified)
+            {
+                returnObject.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                returnObject.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                returnObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                returnObject.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                returnObject.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                returnObject.ResourceType = ResourceType;
+            }
+            if (_ConnectivityStrategySpecified)
+            {
+                returnObject.ConnectivityStrategy = ConnectivityStrategy;
+            }
+            if (_RevisionSpecified)
+            {
+                returnObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                returnObject.Id = Id;
+            }
             // The cast makes the call use Validate as declared on Resource, the common base type,
             // instead of any member the derived model declares under the same name.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();

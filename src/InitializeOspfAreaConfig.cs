@@ -302,6 +302,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OspfAreaConfig");
             var returnObject = new EvteTo.Bindings.Nsx.Policy.Model.OspfAreaConfig();
+            if (_DescriptionSpecified)
+            {
+                returnObject.Description = Description;
+            }
+            if (_AreaIdSpecified)
+            {
+                returnObject.AreaId = AreaId;
+            }
+            if (_SelfSpecified)
+            {
+                returnObject.Self = Self;
+            }
+            if (_AreaTypeSpecified)
+            {
+                returnObject.AreaType = AreaType;
+            }
+            if (_DisplayNameSpecified)
+            {
+                returnObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                returnObject.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                returnObject.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                returnObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                returnObject.Revision = Revision;
+            }
+            if (_AuthenticationSpecified)
+            {
+                returnObject.Authentication = Authentication;
+            }
+            if (_IdSpecified)
+            {
+                returnObject.Id = Id;
+            }
             // Validate is called through the Resource base type, so the base declaration is the
             // one invoked.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();

@@ -354,6 +354,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OspfRoutingConfig");
             var returnObject = new EvteTo.Bindings.Nsx.Policy.Model.OspfRoutingConfig();
+            if (_EcmpSpecified)
+            {
+                returnObject.Ecmp = Ecmp;
+            }
+            if (_DescriptionSpecified)
+            {
+                returnObject.Description = Description;
+            }
+            if (_SummaryAddressesSpecified)
+            {
+                returnObject.SummaryAddresses = SummaryAddresses;
+            }
+            if (_SelfSpecified)
+            {
+                returnObject.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                returnObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                returnObject.Children = Children;
+            }
+            if (_DefaultOriginateSpecified)
+            {
+                returnObject.DefaultOriginate = DefaultOriginate;
+            }
+            if (_TagsSpecified)
+            {
+                returnObject.Tags = Tags;
+            }
+            if (_GracefulRestartModeSpecified)
+            {
+                returnObject.GracefulRestartMode = GracefulRestartMode;
+            }
+            if (_EnabledSpecified)
+            {
+                returnObject.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                returnObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                returnObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                returnObject.Id = Id;
+            }
             // Validate is called through the Resource base type, so the base declaration is the
             // one invoked.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();

@@ -38,11 +38,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PacketNumberSampling");
             var VAPIObject = new @EvteTo.Bindings.Nsx.Policy.Model.PacketNumberSampling();
-            // Only SamplingType is copied onto the object; SamplingRate is accepted but not
-            // assigned here.
+            // Each value is copied onto the object only when it was bound.
             if(_SamplingTypeSpecified)
             {
                 VAPIObject.SamplingType = SamplingType;
+            }
+            if(_SamplingRateSpecified)
+            {
+                VAPIObject.SamplingRate = SamplingRate;
             }
             // A null or empty result list counts as valid.
             var validationResults = VAPIObject.Validate();

@@ -48,11 +48,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PatchResources");
             var VAPIObject = new @EvteTo.Bindings.Nsx.Policy.Model.PatchResources();
-            // Only ResourceType is copied onto the model; Injections and Body are accepted as
-            // parameters but are not assigned in ProcessRecord.
+            // Each value is copied onto the model only when it was bound.
             if(_ResourceTypeSpecified)
             {
                 VAPIObject.ResourceType = ResourceType;
+            }
+            if(_InjectionsSpecified)
+            {
+                VAPIObject.Injections = Injections;
+            }
+            if(_BodySpecified)
+            {
+                VAPIObject.Body = Body;
             }
             // Validation runs against the model as built, so it sees only the fields copied above.
             var validationResults = VAPIObject.Validate();

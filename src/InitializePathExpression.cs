@@ -101,11 +101,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PathExpression");
-            // No bound parameter is copied onto the model here, so validation and output use a
-            // freshly constructed object regardless of the arguments given.
             var VAPIObject = new @EvteTo.Bindings.Nsx.Policy.Model.PathExpression();
+            if(_DescriptionSpecified)
+            {
+                VAPIObject.Description = Description;
+            }
+            if(_SelfSpecified)
+            {
+                VAPIObject.Self = Self;
+            }
+            if(_DisplayNameSpecified)
+            {
+                VAPIObject.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                VAPIObject.Children = Children;
+            }
+            if(_PathsSpecified)
+            {
+                VAPIObject.Paths = Paths;
+            }
+            if(_TagsSpecified)
+            {
+                VAPIObject.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                VAPIObject.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified)
+            {
+                VAPIObject.Revision = Revision;
+            }
+            if(_IdSpecified)
+            {
+                VAPIObject.Id = Id;
+            }
             // Any rules the model enforces on required fields such as Paths are checked against
-            // that fresh object.
+            // the object as built above.
             var validationResults = VAPIObject.Validate();
             if (validationResults != null && validationResults.Any())
             {

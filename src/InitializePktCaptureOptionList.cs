@@ -36,9 +36,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PktCaptureOptionList");
-            // Neither Values nor Self is copied onto the model, so the output is a freshly
-            // constructed list whatever arguments were given.
             var VAPIObject = new @EvteTo.Bindings.Nsx.Policy.Model.PktCaptureOptionList();
+            if(_ValuesSpecified)
+            {
+                VAPIObject.Values = Values;
+            }
+            if(_SelfSpecified)
+            {
+                VAPIObject.Self = Self;
+            }
             var validationResults = VAPIObject.Validate();
             if (validationResults != null && validationResults.Any())
             {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.Binding.OpenApi.Model;
 // Disable ms-XML warning as we are using it for generating help xml
 #pragma warning disable 1591

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.Binding.OpenApi.Model;
 // Disable ms-XML warning as we are using it for generating help xml
 #pragma warning disable 1591
@@ -68,10 +67,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PlainFilterData");
             var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PlainFilterData();
 
-                // Only a bound ResourceType is copied, so the model's default stays in place
+                // Only bound values are copied, so the model's defaults stay in place
                 // otherwise.
                 if (_ResourceTypeSpecified) {
                     item0.ResourceType = ResourceType;
+                }
+                if (_ExtendFilterSpecified) {
+                    item0.ExtendFilter = ExtendFilter;
+                }
+                if (_BasicFilterSpecified) {
+                    item0.BasicFilter = BasicFilter;
                 }
             var validationResults = item0.Validate();
             // Any validation failure is reported and then stops the command, and an object is

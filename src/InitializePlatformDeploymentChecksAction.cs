@@ -4,7 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.Binding.OpenApi.Model;
 // Disable ms-XML warning as we are using it for generating help xml
 #pragma warning disable 1591
@@ -57,6 +56,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 // optional fields.
                 if (_ActionSpecified) {
                     item0.Action = Action;
+                }
+                if (_DeploymentConfigSpecified) {
+                    item0.DeploymentConfig = DeploymentConfig;
                 }
             var validationResults = item0.Validate();
             // Errors are written one per validation result before the terminating throw, so the

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.Binding.OpenApi.Model;
 // Disable ms-XML warning as we are using it for generating help xml
 #pragma warning disable 1591
@@ -230,6 +229,51 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentConfig");
             var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentConfig();
+            if (_DescriptionSpecified) {
+                item0.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item0.Self = Self;
+            }
+            if (_DeploymentActionSpecified) {
+                item0.DeploymentAction = DeploymentAction;
+            }
+            if (_FormFactorSpecified) {
+                item0.FormFactor = FormFactor;
+            }
+            if (_VersionSpecified) {
+                item0.Version = Version;
+            }
+            if (_ServiceConfigSpecified) {
+                item0.ServiceConfig = ServiceConfig;
+            }
+            if (_DisplayNameSpecified) {
+                item0.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item0.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item0.Tags = Tags;
+            }
+            if (_ClusterIdSpecified) {
+                item0.ClusterId = ClusterId;
+            }
+            if (_StorageClassSpecified) {
+                item0.StorageClass = StorageClass;
+            }
+            if (_ResourceTypeSpecified) {
+                item0.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                item0.Revision = Revision;
+            }
+            if (_KubeconfInfoSpecified) {
+                item0.KubeconfInfo = KubeconfInfo;
+            }
+            if (_IdSpecified) {
+                item0.Id = Id;
+            }
 
             // Validation decides what happens next: an object with any validation results never
             // reaches the pipeline.

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.Binding.OpenApi.Model;
 // Disable ms-XML warning as we are using it for generating help xml
 #pragma warning disable 1591
@@ -53,6 +52,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckListResult");
             var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckListResult();
+            if (_ResultsSpecified) {
+                item0.Results = Results;
+            }
+            if (_SelfSpecified) {
+                item0.Self = Self;
+            }
 
             // Validation runs before output. If it finds any failure, the command writes errors
             // and throws instead of returning the object.

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net.Http;
 using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi;
-using EvteTo.Binding.OpenApi.Security;
 using EvteTo.Binding.OpenApi.Model;
 // Disable ms-XML warning as we are using it for generating help xml
 #pragma warning disable 1591
@@ -163,6 +162,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckResult");
             // A new object is created per pipeline input.
             var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckResult();
+            if (_PmaasCompatibleSpecified) {
+                item0.PmaasCompatible = PmaasCompatible;
+            }
+            if (_DescriptionSpecified) {
+                item0.Description = Description;
+            }
+            if (_SelfSpecified) {
+                item0.Self = Self;
+            }
+            if (_CompatibilityErrorMessageSpecified) {
+                item0.CompatibilityErrorMessage = CompatibilityErrorMessage;
+            }
+            if (_DisplayNameSpecified) {
+                item0.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                item0.Children = Children;
+            }
+            if (_TagsSpecified) {
+                item0.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                item0.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                item0.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                item0.Id = Id;
+            }
 
             var validationResults = item0.Validate();
             // A null or empty validation result lets the object through. Any failure produces one

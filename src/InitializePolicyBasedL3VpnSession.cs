@@ -89,6 +89,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.ResourceType = ResourceType;
             }
+            if (_RulesSpecified)
+            {
+                result.Rules = Rules;
+            }
             // Validation runs after the copy, so its result reflects the chosen resource type.
             var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())

@@ -59,6 +59,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyCountObservation");
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.PolicyCountObservation();
+            if (_CheckpointsSpecified)
+            {
+                result.Checkpoints = Checkpoints;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
             var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {

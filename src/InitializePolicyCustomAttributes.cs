@@ -214,6 +214,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes");
             EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes obj = new EvteTo.Bindings.Nsx.Policy.Model.PolicyCustomAttributes();
+            if(_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if(_AttributeSourceSpecified) {
+                obj.AttributeSource = AttributeSource;
+            }
+            if(_MetadataSpecified) {
+                obj.Metadata = Metadata;
+            }
+            if(_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if(_DatatypeSpecified) {
+                obj.Datatype = Datatype;
+            }
+            if(_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if(_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if(_SubAttributesSpecified) {
+                obj.SubAttributes = SubAttributes;
+            }
+            if(_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if(_ValueSpecified) {
+                obj.Value = Value;
+            }
+            if(_IdSpecified) {
+                obj.Id = Id;
+            }
+            if(_KeySpecified) {
+                obj.Key = Key;
+            }
             IEnumerable<IValidationResult> result = obj.Validate();
             // A null result is treated the same as an empty one, meaning no problems were found.
             if(result != null && result.Any()) {

@@ -214,6 +214,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarder");
             EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarder obj = new EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarder();
+            if(_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if(_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if(_LogLevelSpecified) {
+                obj.LogLevel = LogLevel;
+            }
+            if(_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if(_ConditionalForwarderZonePathsSpecified) {
+                obj.ConditionalForwarderZonePaths = ConditionalForwarderZonePaths;
+            }
+            if(_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if(_EnabledSpecified) {
+                obj.Enabled = Enabled;
+            }
+            if(_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if(_ListenerIpSpecified) {
+                obj.ListenerIp = ListenerIp;
+            }
+            if(_CacheSizeSpecified) {
+                obj.CacheSize = CacheSize;
+            }
+            if(_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if(_IdSpecified) {
+                obj.Id = Id;
+            }
+            if(_DefaultForwarderZonePathSpecified) {
+                obj.DefaultForwarderZonePath = DefaultForwarderZonePath;
+            }
             IEnumerable<IValidationResult> result = obj.Validate();
             // A null validation result counts as success, the same as an empty sequence.
             if(result != null && result.Any()) {

@@ -168,6 +168,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarderZone");
             EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarderZone obj = new EvteTo.Bindings.Nsx.Policy.Model.PolicyDnsForwarderZone();
+            if(_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if(_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if(_UpstreamServersSpecified) {
+                obj.UpstreamServers = UpstreamServers;
+            }
+            if(_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if(_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if(_SourceIpSpecified) {
+                obj.SourceIp = SourceIp;
+            }
+            if(_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if(_DnsDomainNamesSpecified) {
+                obj.DnsDomainNames = DnsDomainNames;
+            }
+            if(_IdSpecified) {
+                obj.Id = Id;
+            }
             IEnumerable<IValidationResult> result = obj.Validate();
             // A null result from Validate is treated as no problems.
             if(result != null && result.Any()) {

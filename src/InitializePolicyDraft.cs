@@ -192,6 +192,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft");
             EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft obj = new EvteTo.Bindings.Nsx.Policy.Model.PolicyDraft();
+            if(_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if(_LockCommentsSpecified) {
+                obj.LockComments = LockComments;
+            }
+            if(_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if(_LockedSpecified) {
+                obj.Locked = Locked;
+            }
+            if(_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if(_RefDraftPathSpecified) {
+                obj.RefDraftPath = RefDraftPath;
+            }
+            if(_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if(_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if(_SystemAreaSpecified) {
+                obj.SystemArea = SystemArea;
+            }
+            if(_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if(_UserAreaSpecified) {
+                obj.UserArea = UserArea;
+            }
+            if(_IdSpecified) {
+                obj.Id = Id;
+            }
             IEnumerable<IValidationResult> result = obj.Validate();
             // A null result is handled the same as an empty one.
             if(result != null && result.Any()) {

@@ -198,6 +198,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeCluster");
             EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeCluster obj = new EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeCluster();
+            if(_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if(_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if(_EdgeClusterProfileSpecified) {
+                obj.EdgeClusterProfile = EdgeClusterProfile;
+            }
+            if(_CoreAllocationProfileSpecified) {
+                obj.CoreAllocationProfile = CoreAllocationProfile;
+            }
+            if(_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if(_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if(_PasswordManagedByVcfSpecified) {
+                obj.PasswordManagedByVcf = PasswordManagedByVcf;
+            }
+            if(_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if(_PolicyEdgeNodesSpecified) {
+                obj.PolicyEdgeNodes = PolicyEdgeNodes;
+            }
+            if(_AllocationRulesSpecified) {
+                obj.AllocationRules = AllocationRules;
+            }
+            if(_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if(_IdSpecified) {
+                obj.Id = Id;
+            }
             IEnumerable<IValidationResult> result = obj.Validate();
             // A null result counts as no problems.
             if(result != null && result.Any()) {

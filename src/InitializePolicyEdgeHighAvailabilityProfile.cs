@@ -6,16 +6,9 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Model.Formatters;
-using EvteTo.Sdk.OpenApi.Runtime.Binding.Protocol.Rest;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Rule;
-using EvteTo.Binding.OpenApi.Model.Validation.Rule.Impl;
 using System.Management.Automation;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Diagnostics.CodeAnalysis;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -253,6 +246,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeHighAvailabilityProfile");
             EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeHighAvailabilityProfile result = new EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeHighAvailabilityProfile();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_StandbyRelocationConfigSpecified)
+            {
+                result.StandbyRelocationConfig = StandbyRelocationConfig;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_VipMaxHoldTimerSpecified)
+            {
+                result.VipMaxHoldTimer = VipMaxHoldTimer;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_BfdAllowedHopsSpecified)
+            {
+                result.BfdAllowedHops = BfdAllowedHops;
+            }
+            if (_BfdDeclareDeadMultipleSpecified)
+            {
+                result.BfdDeclareDeadMultiple = BfdDeclareDeadMultiple;
+            }
+            if (_BfdProbeIntervalSpecified)
+            {
+                result.BfdProbeInterval = BfdProbeInterval;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Validation is called through the Resource type, so the rules applied are the ones
             // that type reaches.
             IEnumerable<IValidationResult> validationErrorsResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

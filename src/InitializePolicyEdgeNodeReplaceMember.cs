@@ -5,16 +5,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Model.Formatters;
-using EvteTo.Sdk.OpenApi.Runtime.Binding.Protocol.Rest;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Rule;
-using EvteTo.Binding.OpenApi.Model.Validation.Rule.Impl;
 using System.Management.Automation;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Diagnostics.CodeAnalysis;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

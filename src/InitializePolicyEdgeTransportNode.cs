@@ -6,16 +6,9 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using EvteTo.Binding.OpenApi.Model.Formatters;
-using EvteTo.Sdk.OpenApi.Runtime.Binding.Protocol.Rest;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Model.Validation.Rule;
-using EvteTo.Binding.OpenApi.Model.Validation.Rule.Impl;
 using System.Management.Automation;
 using System.Security.Cryptography.X509Certificates;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Diagnostics.CodeAnalysis;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -330,6 +323,78 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeTransportNode");
             EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeTransportNode result = new EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeTransportNode();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_VmDeploymentConfigSpecified)
+            {
+                result.VmDeploymentConfig = VmDeploymentConfig;
+            }
+            if (_FormFactorSpecified)
+            {
+                result.FormFactor = FormFactor;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_AdvancedConfigurationSpecified)
+            {
+                result.AdvancedConfiguration = AdvancedConfiguration;
+            }
+            if (_HostnameSpecified)
+            {
+                result.Hostname = Hostname;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SwitchSpecSpecified)
+            {
+                result.SwitchSpec = SwitchSpec;
+            }
+            if (_ManagementInterfaceSpecified)
+            {
+                result.ManagementInterface = ManagementInterface;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ApplianceConfigSpecified)
+            {
+                result.ApplianceConfig = ApplianceConfig;
+            }
+            if (_NodeTypeSpecified)
+            {
+                result.NodeType = NodeType;
+            }
+            if (_FailureDomainPathSpecified)
+            {
+                result.FailureDomainPath = FailureDomainPath;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_CredentialsSpecified)
+            {
+                result.Credentials = Credentials;
+            }
             // The cast picks which Validate the rules come from for this object.
             IEnumerable<IValidationResult> validationErrorsResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
             if (validationErrorsResult != null && validationErrorsResult.Any())

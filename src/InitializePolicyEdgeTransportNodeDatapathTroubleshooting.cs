@@ -6,12 +6,9 @@ using System.ComponentModel;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-
 
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Version600.BindingsMetadata;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
@@ -118,9 +115,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeTransportNodeDatapathTroubleshooting");
-            // The object is created with the parameterless constructor and validated straight
-            // away.
+            // The object is created with the parameterless constructor, filled from the bound
+            // values and then validated.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.PolicyEdgeTransportNodeDatapathTroubleshooting();
+            if(_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if(_SelfSpecified) {
+                result.Self = Self;
+            }
+            if(_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if(_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if(_ControlPktDropLogSpecified) {
+                result.ControlPktDropLog = ControlPktDropLog;
+            }
+            if(_IdSpecified) {
+                result.Id = Id;
+            }
         
             // Validate may return null or an empty sequence, and both mean success. Only a
             // non-empty result stops the output.

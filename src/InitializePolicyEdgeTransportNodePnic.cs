@@ -4,12 +4,9 @@ using System.Linq;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-
 
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Version600.BindingsMetadata;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {

@@ -6,12 +6,9 @@ using System.ComponentModel;
 using System.Management.Automation;
 using System.Management.Automation.Runspaces;
 
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-
 
 
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Bindings.Nsx.Policy.Version600.BindingsMetadata;
 
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
@@ -118,6 +115,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyExcludeList");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.PolicyExcludeList();
+            if(_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if(_SelfSpecified) {
+                result.Self = Self;
+            }
+            if(_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if(_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if(_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if(_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if(_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if(_IdSpecified) {
+                result.Id = Id;
+            }
+            if(_MembersSpecified) {
+                result.Members = Members;
+            }
         
             // A non-empty failure list means that every rule is reported as a separate error
             // record before the record is terminated.

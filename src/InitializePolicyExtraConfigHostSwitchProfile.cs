@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Model = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet that emits one PolicyExtraConfigHostSwitchProfile. It constructs the object with its
-    /// defaults, runs the model's own validation, and either reports every problem and stops, or
+    /// Cmdlet that emits one PolicyExtraConfigHostSwitchProfile. It constructs the object from the
+    /// bound values, runs the model's own validation, and either reports every problem and stops, or
     /// writes the object to the pipeline.
     /// </summary>
     [Cmdlet("Initialize", "PolicyExtraConfigHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
@@ -147,6 +147,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyExtraConfigHostSwitchProfile");
             var resultValue = new Model.PolicyExtraConfigHostSwitchProfile();
+            if (_DescriptionSpecified) {
+                resultValue.Description = Description;
+            }
+            if (_SelfSpecified) {
+                resultValue.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                resultValue.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                resultValue.Children = Children;
+            }
+            if (_TagsSpecified) {
+                resultValue.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resultValue.ResourceType = ResourceType;
+            }
+            if (_ExtraConfigsSpecified) {
+                resultValue.ExtraConfigs = ExtraConfigs;
+            }
+            if (_RevisionSpecified) {
+                resultValue.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                resultValue.Id = Id;
+            }
             // The cast makes the call go through the Resource validation entry point, the same one
             // every Initialize cmdlet here uses. A null result is treated the same as an empty
             // list, meaning the object is valid.

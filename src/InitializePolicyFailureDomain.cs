@@ -6,7 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Model = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet that emits one PolicyFailureDomain. It constructs the object with its defaults,
+    /// Cmdlet that emits one PolicyFailureDomain. It constructs the object from the bound values,
     /// validates it through the Resource contract, and either fails after listing every problem or
     /// outputs the object.
     /// </summary>
@@ -146,6 +146,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyFailureDomain");
             var resultValue = new Model.PolicyFailureDomain();
+            if (_DescriptionSpecified) {
+                resultValue.Description = Description;
+            }
+            if (_SelfSpecified) {
+                resultValue.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                resultValue.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                resultValue.Children = Children;
+            }
+            if (_PreferredActiveEdgeServicesSpecified) {
+                resultValue.PreferredActiveEdgeServices = PreferredActiveEdgeServices;
+            }
+            if (_TagsSpecified) {
+                resultValue.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resultValue.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                resultValue.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                resultValue.Id = Id;
+            }
             // Validation is reached through the Resource base type. A null result counts as "no
             // problems", just like an empty sequence.
             var resultValidation = ((Model.Resource)resultValue).Validate();

@@ -190,6 +190,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallCPUMemThresholdsProfileBindingMap");
             var resultValue = new Model.PolicyFirewallCPUMemThresholdsProfileBindingMap();
+            if (_DescriptionSpecified) {
+                resultValue.Description = Description;
+            }
+            if (_SelfSpecified) {
+                resultValue.Self = Self;
+            }
+            if (_TransportNodesSpecified) {
+                resultValue.TransportNodes = TransportNodes;
+            }
+            if (_DisplayNameSpecified) {
+                resultValue.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified) {
+                resultValue.SequenceNumber = SequenceNumber;
+            }
+            if (_AppliedToSpecified) {
+                resultValue.AppliedTo = AppliedTo;
+            }
+            if (_ChildrenSpecified) {
+                resultValue.Children = Children;
+            }
+            if (_TagsSpecified) {
+                resultValue.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resultValue.ResourceType = ResourceType;
+            }
+            if (_ProfilePathSpecified) {
+                resultValue.ProfilePath = ProfilePath;
+            }
+            if (_RevisionSpecified) {
+                resultValue.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                resultValue.Id = Id;
+            }
             // Validation goes through the Resource base contract. A null result is handled the
             // same as an empty one.
             var resultValidation = ((Model.Resource)resultValue).Validate();

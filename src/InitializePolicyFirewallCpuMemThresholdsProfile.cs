@@ -161,6 +161,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallCpuMemThresholdsProfile");
             var resultValue = new Model.PolicyFirewallCpuMemThresholdsProfile();
+            if (_DescriptionSpecified) {
+                resultValue.Description = Description;
+            }
+            if (_MemThresholdPercentageSpecified) {
+                resultValue.MemThresholdPercentage = MemThresholdPercentage;
+            }
+            if (_SelfSpecified) {
+                resultValue.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                resultValue.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                resultValue.Children = Children;
+            }
+            if (_CpuThresholdPercentageSpecified) {
+                resultValue.CpuThresholdPercentage = CpuThresholdPercentage;
+            }
+            if (_TagsSpecified) {
+                resultValue.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resultValue.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                resultValue.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                resultValue.Id = Id;
+            }
             // Goes through the Resource validation entry point. Null and empty results both mean
             // the object is accepted.
             var resultValidation = ((Model.Resource)resultValue).Validate();

@@ -157,6 +157,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyFirewallFloodProtectionProfileBindingMap");
             var resultValue = new Model.PolicyFirewallFloodProtectionProfileBindingMap();
+            if (_DescriptionSpecified) {
+                resultValue.Description = Description;
+            }
+            if (_SelfSpecified) {
+                resultValue.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                resultValue.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified) {
+                resultValue.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified) {
+                resultValue.Children = Children;
+            }
+            if (_TagsSpecified) {
+                resultValue.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                resultValue.ResourceType = ResourceType;
+            }
+            if (_ProfilePathSpecified) {
+                resultValue.ProfilePath = ProfilePath;
+            }
+            if (_RevisionSpecified) {
+                resultValue.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                resultValue.Id = Id;
+            }
             // Null from Validate is treated as success, the same as an empty result.
             var resultValidation = ((Model.Resource)resultValue).Validate();
             if (resultValidation != null && resultValidation.Any()) {

@@ -102,6 +102,70 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          PolicyFirewallScheduler result = new PolicyFirewallScheduler
          {
          };
+         if (_TimezoneSpecified)
+         {
+            result.Timezone = Timezone;
+         }
+         if (_DescriptionSpecified)
+         {
+            result.Description = Description;
+         }
+         if (_EndTimeSpecified)
+         {
+            result.EndTime = EndTime;
+         }
+         if (_SelfSpecified)
+         {
+            result.Self = Self;
+         }
+         if (_StartDateSpecified)
+         {
+            result.StartDate = StartDate;
+         }
+         if (_RecurringSpecified)
+         {
+            result.Recurring = Recurring;
+         }
+         if (_DaysSpecified)
+         {
+            result.Days = Days;
+         }
+         if (_DisplayNameSpecified)
+         {
+            result.DisplayName = DisplayName;
+         }
+         if (_ChildrenSpecified)
+         {
+            result.Children = Children;
+         }
+         if (_TagsSpecified)
+         {
+            result.Tags = Tags;
+         }
+         if (_TimeIntervalSpecified)
+         {
+            result.TimeInterval = TimeInterval;
+         }
+         if (_StartTimeSpecified)
+         {
+            result.StartTime = StartTime;
+         }
+         if (_ResourceTypeSpecified)
+         {
+            result.ResourceType = ResourceType;
+         }
+         if (_EndDateSpecified)
+         {
+            result.EndDate = EndDate;
+         }
+         if (_RevisionSpecified)
+         {
+            result.Revision = Revision;
+         }
+         if (_IdSpecified)
+         {
+            result.Id = Id;
+         }
          // The cast to Resource selects the Validate defined on that type, even if the model class
          // declares its own member with the same name.
          var validationResults = ((Resource)result).Validate();

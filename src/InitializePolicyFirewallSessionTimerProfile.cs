@@ -113,6 +113,82 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          PolicyFirewallSessionTimerProfile result = new PolicyFirewallSessionTimerProfile
          {
          };
+         if (_DescriptionSpecified)
+         {
+            result.Description = Description;
+         }
+         if (_TcpFinwaitSpecified)
+         {
+            result.TcpFinwait = TcpFinwait;
+         }
+         if (_TcpClosingSpecified)
+         {
+            result.TcpClosing = TcpClosing;
+         }
+         if (_IcmpFirstPacketSpecified)
+         {
+            result.IcmpFirstPacket = IcmpFirstPacket;
+         }
+         if (_IcmpErrorReplySpecified)
+         {
+            result.IcmpErrorReply = IcmpErrorReply;
+         }
+         if (_SelfSpecified)
+         {
+            result.Self = Self;
+         }
+         if (_UdpSingleSpecified)
+         {
+            result.UdpSingle = UdpSingle;
+         }
+         if (_TcpOpeningSpecified)
+         {
+            result.TcpOpening = TcpOpening;
+         }
+         if (_DisplayNameSpecified)
+         {
+            result.DisplayName = DisplayName;
+         }
+         if (_UdpFirstPacketSpecified)
+         {
+            result.UdpFirstPacket = UdpFirstPacket;
+         }
+         if (_TcpFirstPacketSpecified)
+         {
+            result.TcpFirstPacket = TcpFirstPacket;
+         }
+         if (_ChildrenSpecified)
+         {
+            result.Children = Children;
+         }
+         if (_TcpEstablishedSpecified)
+         {
+            result.TcpEstablished = TcpEstablished;
+         }
+         if (_TagsSpecified)
+         {
+            result.Tags = Tags;
+         }
+         if (_ResourceTypeSpecified)
+         {
+            result.ResourceType = ResourceType;
+         }
+         if (_TcpClosedSpecified)
+         {
+            result.TcpClosed = TcpClosed;
+         }
+         if (_UdpMultipleSpecified)
+         {
+            result.UdpMultiple = UdpMultiple;
+         }
+         if (_RevisionSpecified)
+         {
+            result.Revision = Revision;
+         }
+         if (_IdSpecified)
+         {
+            result.Id = Id;
+         }
          // The call goes through Resource so that validation uses that type's Validate method.
          var validationResults = ((Resource)result).Validate();
          // A null or empty result counts as valid.

@@ -74,6 +74,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          PolicyFirewallSessionTimerProfileBindingMap result = new PolicyFirewallSessionTimerProfileBindingMap
          {
          };
+         if (_DescriptionSpecified)
+         {
+            result.Description = Description;
+         }
+         if (_SelfSpecified)
+         {
+            result.Self = Self;
+         }
+         if (_FirewallSessionTimerProfilePathSpecified)
+         {
+            result.FirewallSessionTimerProfilePath = FirewallSessionTimerProfilePath;
+         }
+         if (_DisplayNameSpecified)
+         {
+            result.DisplayName = DisplayName;
+         }
+         if (_SequenceNumberSpecified)
+         {
+            result.SequenceNumber = SequenceNumber;
+         }
+         if (_ChildrenSpecified)
+         {
+            result.Children = Children;
+         }
+         if (_TagsSpecified)
+         {
+            result.Tags = Tags;
+         }
+         if (_ResourceTypeSpecified)
+         {
+            result.ResourceType = ResourceType;
+         }
+         if (_RevisionSpecified)
+         {
+            result.Revision = Revision;
+         }
+         if (_IdSpecified)
+         {
+            result.Id = Id;
+         }
          // The cast selects Resource's Validate for the check.
          var validationResults = ((Resource)result).Validate();
          // Validation passes on either a null or an empty result.

@@ -72,6 +72,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          PolicyHighPerformanceHostSwitchProfile result = new PolicyHighPerformanceHostSwitchProfile
          {
          };
+         if (_DescriptionSpecified)
+         {
+            result.Description = Description;
+         }
+         if (_SelfSpecified)
+         {
+            result.Self = Self;
+         }
+         if (_DisplayNameSpecified)
+         {
+            result.DisplayName = DisplayName;
+         }
+         if (_ChildrenSpecified)
+         {
+            result.Children = Children;
+         }
+         if (_AutoConfigSpecified)
+         {
+            result.AutoConfig = AutoConfig;
+         }
+         if (_TagsSpecified)
+         {
+            result.Tags = Tags;
+         }
+         if (_ResourceTypeSpecified)
+         {
+            result.ResourceType = ResourceType;
+         }
+         if (_RevisionSpecified)
+         {
+            result.Revision = Revision;
+         }
+         if (_IdSpecified)
+         {
+            result.Id = Id;
+         }
+         if (_HighPerformanceConfigsSpecified)
+         {
+            result.HighPerformanceConfigs = HighPerformanceConfigs;
+         }
          // Validation goes through the Resource base type.
          var validationResults = ((Resource)result).Validate();
          // A null or empty result means the object is accepted.

@@ -204,6 +204,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyHostTransportNodeProfile");
 
             var created = new Model.PolicyHostTransportNodeProfile();
+            if (_DescriptionSpecified)
+            {
+                created.Description = Description;
+            }
+            if (_HostSwitchSpecSpecified)
+            {
+                created.HostSwitchSpec = HostSwitchSpec;
+            }
+            if (_SelfSpecified)
+            {
+                created.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                created.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                created.Children = Children;
+            }
+            if (_IgnoreOverriddenHostsSpecified)
+            {
+                created.IgnoreOverriddenHosts = IgnoreOverriddenHosts;
+            }
+            if (_TagsSpecified)
+            {
+                created.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                created.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                created.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                created.Id = Id;
+            }
 
             // The cast picks the Validate defined for Model.Resource, so the checks that run are
             // the ones on that type.

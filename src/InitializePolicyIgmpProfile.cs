@@ -231,6 +231,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyIgmpProfile");
 
             var created = new Model.PolicyIgmpProfile();
+            if (_DescriptionSpecified)
+            {
+                created.Description = Description;
+            }
+            if (_QueryIntervalSpecified)
+            {
+                created.QueryInterval = QueryInterval;
+            }
+            if (_SelfSpecified)
+            {
+                created.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                created.DisplayName = DisplayName;
+            }
+            if (_LastMemberQueryIntervalSpecified)
+            {
+                created.LastMemberQueryInterval = LastMemberQueryInterval;
+            }
+            if (_ChildrenSpecified)
+            {
+                created.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                created.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                created.ResourceType = ResourceType;
+            }
+            if (_QueryMaxResponseTimeSpecified)
+            {
+                created.QueryMaxResponseTime = QueryMaxResponseTime;
+            }
+            if (_RobustnessVariableSpecified)
+            {
+                created.RobustnessVariable = RobustnessVariable;
+            }
+            if (_RevisionSpecified)
+            {
+                created.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                created.Id = Id;
+            }
 
             // The cast selects the Validate defined for Model.Resource.
             var validationResult = ((Model.Resource) created).Validate();

@@ -206,6 +206,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 // ProcessRecord.
 WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyInterVrfRoutingConfig");
 EvteTo.Bindings.Nsx.Policy.Model.PolicyInterVrfRoutingConfig Data = new EvteTo.Bindings.Nsx.Policy.Model.PolicyInterVrfRoutingConfig();
+if (_DescriptionSpecified)
+{
+    Data.Description = Description;
+}
+if (_SelfSpecified)
+{
+    Data.Self = Self;
+}
+if (_DisplayNameSpecified)
+{
+    Data.DisplayName = DisplayName;
+}
+if (_StaticRouteAdvertisementSpecified)
+{
+    Data.StaticRouteAdvertisement = StaticRouteAdvertisement;
+}
+if (_ChildrenSpecified)
+{
+    Data.Children = Children;
+}
+if (_TagsSpecified)
+{
+    Data.Tags = Tags;
+}
+if (_TargetPathSpecified)
+{
+    Data.TargetPath = TargetPath;
+}
+if (_ResourceTypeSpecified)
+{
+    Data.ResourceType = ResourceType;
+}
+if (_RevisionSpecified)
+{
+    Data.Revision = Revision;
+}
+if (_BgpRouteLeakingSpecified)
+{
+    Data.BgpRouteLeaking = BgpRouteLeaking;
+}
+if (_IdSpecified)
+{
+    Data.Id = Id;
+}
 // The cast makes Validate resolve through the Resource type, so the checks that run are
 // Resource's.
 var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();

@@ -188,6 +188,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyLabel");
 EvteTo.Bindings.Nsx.Policy.Model.PolicyLabel Data = new EvteTo.Bindings.Nsx.Policy.Model.PolicyLabel();
+if (_DescriptionSpecified)
+{
+    Data.Description = Description;
+}
+if (_RefsSpecified)
+{
+    Data.Refs = Refs;
+}
+if (_SelfSpecified)
+{
+    Data.Self = Self;
+}
+if (_DisplayNameSpecified)
+{
+    Data.DisplayName = DisplayName;
+}
+if (_ChildrenSpecified)
+{
+    Data.Children = Children;
+}
+if (_TagsSpecified)
+{
+    Data.Tags = Tags;
+}
+if (_ResourceTypeSpecified)
+{
+    Data.ResourceType = ResourceType;
+}
+if (_TypeSpecified)
+{
+    Data.Type = Type;
+}
+if (_RevisionSpecified)
+{
+    Data.Revision = Revision;
+}
+if (_IdSpecified)
+{
+    Data.Id = Id;
+}
 // The cast routes the call to Resource's Validate.
 var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();
 // A null result and an empty result are both treated as success.

@@ -214,6 +214,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyLatencyStatProfile");
 EvteTo.Bindings.Nsx.Policy.Model.PolicyLatencyStatProfile Data = new EvteTo.Bindings.Nsx.Policy.Model.PolicyLatencyStatProfile();
+if (_DescriptionSpecified)
+{
+    Data.Description = Description;
+}
+if (_SelfSpecified)
+{
+    Data.Self = Self;
+}
+if (_SamplingIntervalSpecified)
+{
+    Data.SamplingInterval = SamplingInterval;
+}
+if (_PnicLatencyEnabledSpecified)
+{
+    Data.PnicLatencyEnabled = PnicLatencyEnabled;
+}
+if (_AppliedToGroupPathSpecified)
+{
+    Data.AppliedToGroupPath = AppliedToGroupPath;
+}
+if (_DisplayNameSpecified)
+{
+    Data.DisplayName = DisplayName;
+}
+if (_ChildrenSpecified)
+{
+    Data.Children = Children;
+}
+if (_TagsSpecified)
+{
+    Data.Tags = Tags;
+}
+if (_ResourceTypeSpecified)
+{
+    Data.ResourceType = ResourceType;
+}
+if (_SamplingRateSpecified)
+{
+    Data.SamplingRate = SamplingRate;
+}
+if (_RevisionSpecified)
+{
+    Data.Revision = Revision;
+}
+if (_IdSpecified)
+{
+    Data.Id = Id;
+}
 // The cast makes Validate resolve through the Resource type.
 var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();
 if (ValidationResult != null && ValidationResult.Any())

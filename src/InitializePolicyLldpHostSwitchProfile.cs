@@ -173,6 +173,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyLldpHostSwitchProfile");
 EvteTo.Bindings.Nsx.Policy.Model.PolicyLldpHostSwitchProfile Data = new EvteTo.Bindings.Nsx.Policy.Model.PolicyLldpHostSwitchProfile();
+if (_DescriptionSpecified)
+{
+    Data.Description = Description;
+}
+if (_SelfSpecified)
+{
+    Data.Self = Self;
+}
+if (_DisplayNameSpecified)
+{
+    Data.DisplayName = DisplayName;
+}
+if (_ChildrenSpecified)
+{
+    Data.Children = Children;
+}
+if (_TagsSpecified)
+{
+    Data.Tags = Tags;
+}
+if (_ResourceTypeSpecified)
+{
+    Data.ResourceType = ResourceType;
+}
+if (_RevisionSpecified)
+{
+    Data.Revision = Revision;
+}
+if (_IdSpecified)
+{
+    Data.Id = Id;
+}
+if (_SendEnabledSpecified)
+{
+    Data.SendEnabled = SendEnabled;
+}
 // The cast makes Validate resolve through the Resource type.
 var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();
 // Both null and empty results are treated as valid.

@@ -155,6 +155,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create output object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyManualHealthCheck");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.PolicyManualHealthCheck();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_IsTransientSpecified) {
+                output.IsTransient = IsTransient;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_TransportZonePathSpecified) {
+                output.TransportZonePath = TransportZonePath;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_ClusterScopeFilterSpecified) {
+                output.ClusterScopeFilter = ClusterScopeFilter;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_VlansSpecified) {
+                output.Vlans = Vlans;
+            }
 
             var validationResults = output.Validate();
             // A null result from Validate is treated the same as an empty one, meaning the object

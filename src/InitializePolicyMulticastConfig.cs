@@ -150,6 +150,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create output object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastConfig");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.PolicyMulticastConfig();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_IgmpProfilePathSpecified) {
+                output.IgmpProfilePath = IgmpProfilePath;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_EnabledSpecified) {
+                output.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_ReplicationMulticastRangeSpecified) {
+                output.ReplicationMulticastRange = ReplicationMulticastRange;
+            }
+            if (_PimProfilePathSpecified) {
+                output.PimProfilePath = PimProfilePath;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
 
             var validationResults = output.Validate();
             // A null validation result counts as passing, the same as an empty sequence.

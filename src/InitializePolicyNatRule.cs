@@ -237,6 +237,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create output object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.PolicyNatRule();
+            if (_ActionSpecified) {
+                output.Action = Action;
+            }
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_SourceNetworkSpecified) {
+                output.SourceNetwork = SourceNetwork;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified) {
+                output.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_LoggingSpecified) {
+                output.Logging = Logging;
+            }
+            if (_ServiceSpecified) {
+                output.Service = Service;
+            }
+            if (_EnabledSpecified) {
+                output.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_DestinationNetworkSpecified) {
+                output.DestinationNetwork = DestinationNetwork;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_ScopeSpecified) {
+                output.Scope = Scope;
+            }
+            if (_TranslatedNetworkSpecified) {
+                output.TranslatedNetwork = TranslatedNetwork;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_PolicyBasedVpnModeSpecified) {
+                output.PolicyBasedVpnMode = PolicyBasedVpnMode;
+            }
+            if (_TranslatedPortsSpecified) {
+                output.TranslatedPorts = TranslatedPorts;
+            }
+            if (_FirewallMatchSpecified) {
+                output.FirewallMatch = FirewallMatch;
+            }
 
             var validationResults = output.Validate();
             // A null return from Validate is handled as no errors.

@@ -136,6 +136,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create output object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyNiocProfile");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.PolicyNiocProfile();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_HostInfraTrafficResSpecified) {
+                output.HostInfraTrafficRes = HostInfraTrafficRes;
+            }
+            if (_EnabledSpecified) {
+                output.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
 
             var validationResults = output.Validate();
             // Null or empty validation results both let the object through.

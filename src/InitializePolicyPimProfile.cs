@@ -146,6 +146,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Create output object
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyPimProfile");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.PolicyPimProfile();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_RpAddressSpecified) {
+                output.RpAddress = RpAddress;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_RpAddressMulticastRangesSpecified) {
+                output.RpAddressMulticastRanges = RpAddressMulticastRanges;
+            }
+            if (_BsmEnabledSpecified) {
+                output.BsmEnabled = BsmEnabled;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
 
             var validationResults = output.Validate();
             // A null result from Validate is treated as passing, the same as an empty one.

@@ -22,6 +22,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.PolicyPktCapResource
             {
             };
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
             // Validation goes through the BasePktCapResource view of the object, so the rules
             // checked here are the ones that type's Validate applies.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.BasePktCapResource)result).Validate();

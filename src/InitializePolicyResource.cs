@@ -23,6 +23,34 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.PolicyResource
             {
             };
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
             // Validation goes through the Resource view of the object, so the checks are the ones
             // defined on that type's Validate.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

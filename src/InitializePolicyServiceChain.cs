@@ -23,6 +23,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.PolicyServiceChain
             {
             };
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._FailurePolicySpecified)
+            {
+                result.FailurePolicy = this.FailurePolicy;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._ServiceSegmentPathSpecified)
+            {
+                result.ServiceSegmentPath = this.ServiceSegmentPath;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._PathSelectionPolicySpecified)
+            {
+                result.PathSelectionPolicy = this.PathSelectionPolicy;
+            }
+            if (this._ReversePathServiceProfilesSpecified)
+            {
+                result.ReversePathServiceProfiles = this.ReversePathServiceProfiles;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._ForwardPathServiceProfilesSpecified)
+            {
+                result.ForwardPathServiceProfiles = this.ForwardPathServiceProfiles;
+            }
             // Validation goes through the Resource view of the object, so only the checks that
             // type's Validate applies are run here.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();

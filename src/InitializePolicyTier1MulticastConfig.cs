@@ -199,6 +199,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTier1MulticastConfig");
             var policyTier1MulticastConfig = new PolicyTier1MulticastConfig();
+            if (this._DescriptionSpecified)
+            {
+                policyTier1MulticastConfig.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                policyTier1MulticastConfig.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                policyTier1MulticastConfig.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                policyTier1MulticastConfig.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                policyTier1MulticastConfig.Tags = this.Tags;
+            }
+            if (this._EnabledSpecified)
+            {
+                policyTier1MulticastConfig.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                policyTier1MulticastConfig.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                policyTier1MulticastConfig.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                policyTier1MulticastConfig.Id = this.Id;
+            }
             // Validation goes through the Resource base type, so only the rules reachable through
             // that type are checked at this point.
             var validation_result = ((Resource)policyTier1MulticastConfig).Validate();

@@ -102,6 +102,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationDelivered");
             var policyTraceflowObservationDelivered = new PolicyTraceflowObservationDelivered();
+            if (this._ResourceTypeSpecified)
+            {
+                policyTraceflowObservationDelivered.ResourceType = this.ResourceType;
+            }
+            if (this._ParentPortPathSpecified)
+            {
+                policyTraceflowObservationDelivered.ParentPortPath = this.ParentPortPath;
+            }
+            if (this._VlanIdSpecified)
+            {
+                policyTraceflowObservationDelivered.VlanId = this.VlanId;
+            }
+            if (this._UplinkNameSpecified)
+            {
+                policyTraceflowObservationDelivered.UplinkName = this.UplinkName;
+            }
             // The cast makes the check run through the TraceflowObservation type, which every
             // observation command here shares.
             var validation_result = ((TraceflowObservation)policyTraceflowObservationDelivered).Validate();

@@ -65,6 +65,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationDropped");
             var policyTraceflowObservationDropped = new PolicyTraceflowObservationDropped();
+            if (this._UplinkNameSpecified)
+            {
+                policyTraceflowObservationDropped.UplinkName = this.UplinkName;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                policyTraceflowObservationDropped.ResourceType = this.ResourceType;
+            }
             // Validation runs through the shared TraceflowObservation base type.
             var validation_result = ((TraceflowObservation)policyTraceflowObservationDropped).Validate();
             if (validation_result != null && validation_result.Any())

@@ -105,6 +105,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationDroppedLogical");
             var policyTraceflowObservationDroppedLogical = new PolicyTraceflowObservationDroppedLogical();
+            if (this._SrcConnectivityPolicySpecified)
+            {
+                policyTraceflowObservationDroppedLogical.SrcConnectivityPolicy = this.SrcConnectivityPolicy;
+            }
+            if (this._UplinkNameSpecified)
+            {
+                policyTraceflowObservationDroppedLogical.UplinkName = this.UplinkName;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                policyTraceflowObservationDroppedLogical.ResourceType = this.ResourceType;
+            }
+            if (this._DstConnectivityPolicySpecified)
+            {
+                policyTraceflowObservationDroppedLogical.DstConnectivityPolicy = this.DstConnectivityPolicy;
+            }
             // The cast means the TraceflowObservation validation is what runs here.
             var validation_result = ((TraceflowObservation)policyTraceflowObservationDroppedLogical).Validate();
             // A null validation result counts as no error.

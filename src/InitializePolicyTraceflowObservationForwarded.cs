@@ -141,6 +141,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationForwarded");
             var policyTraceflowObservationForwarded = new PolicyTraceflowObservationForwarded();
+            if (this._ContextSpecified)
+            {
+                policyTraceflowObservationForwarded.Context = this.Context;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                policyTraceflowObservationForwarded.ResourceType = this.ResourceType;
+            }
+            if (this._RemoteIpAddressSpecified)
+            {
+                policyTraceflowObservationForwarded.RemoteIpAddress = this.RemoteIpAddress;
+            }
+            if (this._LocalIpAddressSpecified)
+            {
+                policyTraceflowObservationForwarded.LocalIpAddress = this.LocalIpAddress;
+            }
+            if (this._VtepLabelSpecified)
+            {
+                policyTraceflowObservationForwarded.VtepLabel = this.VtepLabel;
+            }
+            if (this._UplinkNameSpecified)
+            {
+                policyTraceflowObservationForwarded.UplinkName = this.UplinkName;
+            }
             // The check runs through the TraceflowObservation base type, like the other
             // observation commands.
             var validation_result = ((TraceflowObservation)policyTraceflowObservationForwarded).Validate();

@@ -141,6 +141,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationForwardedLogical");
             var policyTraceflowObservationForwardedLogical = new PolicyTraceflowObservationForwardedLogical();
+            if (this._IpsecVpnSpecified)
+            {
+                policyTraceflowObservationForwardedLogical.IpsecVpn = this.IpsecVpn;
+            }
+            if (this._VlanExtensionResultInfoSpecified)
+            {
+                policyTraceflowObservationForwardedLogical.VlanExtensionResultInfo = this.VlanExtensionResultInfo;
+            }
+            if (this._DstConnectivityPolicySpecified)
+            {
+                policyTraceflowObservationForwardedLogical.DstConnectivityPolicy = this.DstConnectivityPolicy;
+            }
+            if (this._SrcConnectivityPolicySpecified)
+            {
+                policyTraceflowObservationForwardedLogical.SrcConnectivityPolicy = this.SrcConnectivityPolicy;
+            }
+            if (this._IpsecVpnPathSpecified)
+            {
+                policyTraceflowObservationForwardedLogical.IpsecVpnPath = this.IpsecVpnPath;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                policyTraceflowObservationForwardedLogical.ResourceType = this.ResourceType;
+            }
             // Validation goes through the shared TraceflowObservation base type.
             var validation_result = ((TraceflowObservation)policyTraceflowObservationForwardedLogical).Validate();
             // Both a null and an empty result let the object through.

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// TraceflowObservation base, and writes it to the pipeline. ConfirmImpact None means it never
     /// asks for confirmation, since it only builds a local object.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTraceflowObservationReceived", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationReceived", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceived))]
     public class InitializePolicyTraceflowObservationReceived : PSCmdlet
     {
@@ -124,6 +124,26 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceived");
             var spec = new EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceived();
+            if (this._ResourceTypeSpecified)
+            {
+                spec.ResourceType = this.ResourceType;
+            }
+            if (this._RemoteIpAddressSpecified)
+            {
+                spec.RemoteIpAddress = this.RemoteIpAddress;
+            }
+            if (this._LocalIpAddressSpecified)
+            {
+                spec.LocalIpAddress = this.LocalIpAddress;
+            }
+            if (this._VtepLabelSpecified)
+            {
+                spec.VtepLabel = this.VtepLabel;
+            }
+            if (this._UplinkNameSpecified)
+            {
+                spec.UplinkName = this.UplinkName;
+            }
 
             // The cast picks the Validate defined for TraceflowObservation, so the rules checked
             // are that base type's rules.

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a logical received traceflow observation and validates it against its
     /// TraceflowObservation base before output.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTraceflowObservationReceivedLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationReceivedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceivedLogical))]
     public class InitializePolicyTraceflowObservationReceivedLogical : PSCmdlet
     {
@@ -98,6 +98,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceivedLogical");
             var spec = new EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceivedLogical();
+            if (this._IpsecVpnSpecified)
+            {
+                spec.IpsecVpn = this.IpsecVpn;
+            }
+            if (this._VlanExtensionBasicInfoSpecified)
+            {
+                spec.VlanExtensionBasicInfo = this.VlanExtensionBasicInfo;
+            }
+            if (this._IpsecVpnPathSpecified)
+            {
+                spec.IpsecVpnPath = this.IpsecVpnPath;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                spec.ResourceType = this.ResourceType;
+            }
 
             // Validation goes through the TraceflowObservation base type, as in the other
             // observation cmdlets.

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a relayed logical traceflow observation. ResourceType is its only
     /// parameter, and that parameter is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTraceflowObservationRelayedLogical", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationRelayedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationRelayedLogical))]
     public class InitializePolicyTraceflowObservationRelayedLogical : PSCmdlet
     {
@@ -37,6 +37,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationRelayedLogical");
             var spec = new EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationRelayedLogical();
+            if (this._ResourceTypeSpecified)
+            {
+                spec.ResourceType = this.ResourceType;
+            }
 
             // Uses the TraceflowObservation base rules. If any rule fails, every failure is
             // written and then the command throws.

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a policy transport zone, checks it against the Resource base validation,
     /// and writes it out. ConfirmImpact None, as it changes nothing on a server.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZone))]
     public class InitializePolicyTransportZone : PSCmdlet
     {
@@ -316,6 +316,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZone");
             var spec = new EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZone();
+            if (this._DescriptionSpecified)
+            {
+                spec.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                spec.Self = this.Self;
+            }
+            if (this._TransportZoneTypeSpecified)
+            {
+                spec.TransportZoneType = this.TransportZoneType;
+            }
+            if (this._TransportZoneProfilePathsSpecified)
+            {
+                spec.TransportZoneProfilePaths = this.TransportZoneProfilePaths;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                spec.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                spec.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                spec.Tags = this.Tags;
+            }
+            if (this._UplinkTeamingPolicyNamesSpecified)
+            {
+                spec.UplinkTeamingPolicyNames = this.UplinkTeamingPolicyNames;
+            }
+            if (this._IsDefaultSpecified)
+            {
+                spec.IsDefault = this.IsDefault;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                spec.ResourceType = this.ResourceType;
+            }
+            if (this._NestedNsxSpecified)
+            {
+                spec.NestedNsx = this.NestedNsx;
+            }
+            if (this._AuthorizedVlansSpecified)
+            {
+                spec.AuthorizedVlans = this.AuthorizedVlans;
+            }
+            if (this._RevisionSpecified)
+            {
+                spec.Revision = this.Revision;
+            }
+            if (this._TzTypeSpecified)
+            {
+                spec.TzType = this.TzType;
+            }
+            if (this._IdSpecified)
+            {
+                spec.Id = this.Id;
+            }
 
             // The cast selects the Validate defined on the Resource base type, so the checks run
             // are the Resource-level rules.

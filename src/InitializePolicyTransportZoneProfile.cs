@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a policy transport zone profile, validates it as a Resource, and writes
     /// it out.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZoneProfile))]
     public class InitializePolicyTransportZoneProfile : PSCmdlet
     {
@@ -211,6 +211,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZoneProfile");
             var spec = new EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZoneProfile();
+            if (this._DescriptionSpecified)
+            {
+                spec.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                spec.Self = this.Self;
+            }
+            if (this._BfdConfigSpecified)
+            {
+                spec.BfdConfig = this.BfdConfig;
+            }
+            if (this._TzProfileTypeSpecified)
+            {
+                spec.TzProfileType = this.TzProfileType;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                spec.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                spec.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                spec.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                spec.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                spec.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                spec.Id = this.Id;
+            }
 
             // Resource base validation is what runs here.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)spec).Validate();

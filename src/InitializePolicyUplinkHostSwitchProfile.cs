@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a policy uplink host switch profile, validates it as a Resource, and
     /// writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "PolicyUplinkHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "PolicyUplinkHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyUplinkHostSwitchProfile))]
     public class InitializePolicyUplinkHostSwitchProfile : PSCmdlet
     {
@@ -287,6 +287,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyUplinkHostSwitchProfile");
             var spec = new EvteTo.Bindings.Nsx.Policy.Model.PolicyUplinkHostSwitchProfile();
+            if (this._DescriptionSpecified)
+            {
+                spec.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                spec.Self = this.Self;
+            }
+            if (this._MtuSpecified)
+            {
+                spec.Mtu = this.Mtu;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                spec.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                spec.Children = this.Children;
+            }
+            if (this._OverlayEncapSpecified)
+            {
+                spec.OverlayEncap = this.OverlayEncap;
+            }
+            if (this._TagsSpecified)
+            {
+                spec.Tags = this.Tags;
+            }
+            if (this._LagsSpecified)
+            {
+                spec.Lags = this.Lags;
+            }
+            if (this._NamedTeamingsSpecified)
+            {
+                spec.NamedTeamings = this.NamedTeamings;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                spec.ResourceType = this.ResourceType;
+            }
+            if (this._TeamingSpecified)
+            {
+                spec.Teaming = this.Teaming;
+            }
+            if (this._RevisionSpecified)
+            {
+                spec.Revision = this.Revision;
+            }
+            if (this._TransportVlanSpecified)
+            {
+                spec.TransportVlan = this.TransportVlan;
+            }
+            if (this._IdSpecified)
+            {
+                spec.Id = this.Id;
+            }
 
             // The cast selects the Resource-level Validate.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)spec).Validate();

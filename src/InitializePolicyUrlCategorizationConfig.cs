@@ -227,12 +227,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _IdSpecified;
 
         /// <summary>
-        /// Copies no parameter onto the new object, so validation and output always see a
-        /// default-built instance, whatever was bound.
+        /// Copies each bound parameter onto the new object, so validation and output see the
+        /// values the caller gave.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyUrlCategorizationConfig");
             var instance = new EvteTo.Bindings.Nsx.Policy.Model.PolicyUrlCategorizationConfig();
+            if (this._DescriptionSpecified) {
+                instance.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                instance.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+                instance.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                instance.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                instance.Tags = this.Tags;
+            }
+            if (this._EnabledSpecified) {
+                instance.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified) {
+                instance.ResourceType = this.ResourceType;
+            }
+            if (this._ContextProfilesSpecified) {
+                instance.ContextProfiles = this.ContextProfiles;
+            }
+            if (this._UpdateFrequencySpecified) {
+                instance.UpdateFrequency = this.UpdateFrequency;
+            }
+            if (this._RevisionSpecified) {
+                instance.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                instance.Id = this.Id;
+            }
             var validationResults = instance.Validate();
             // A null result and an empty sequence both mean the object passed validation.
             if (validationResults != null && validationResults.Any()) {

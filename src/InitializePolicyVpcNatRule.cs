@@ -332,14 +332,63 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _FirewallMatchSpecified;
 
         /// <summary>
-        /// Creates the rule with no parameter values applied, so every bound value, including the
-        /// mandatory Action, leaves the output unchanged.
+        /// Creates the rule with every bound value applied, including the mandatory Action.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyVpcNatRule");
             var instance = new EvteTo.Bindings.Nsx.Policy.Model.PolicyVpcNatRule();
-            // Validate runs on the default-built rule, so any failure here comes from its defaults
-            // and not from caller input.
+            if (this._ActionSpecified) {
+                instance.Action = this.Action;
+            }
+            if (this._DescriptionSpecified) {
+                instance.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                instance.Self = this.Self;
+            }
+            if (this._ServiceEntrySpecified) {
+                instance.ServiceEntry = this.ServiceEntry;
+            }
+            if (this._SourceNetworkSpecified) {
+                instance.SourceNetwork = this.SourceNetwork;
+            }
+            if (this._DisplayNameSpecified) {
+                instance.DisplayName = this.DisplayName;
+            }
+            if (this._SequenceNumberSpecified) {
+                instance.SequenceNumber = this.SequenceNumber;
+            }
+            if (this._ChildrenSpecified) {
+                instance.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                instance.Tags = this.Tags;
+            }
+            if (this._LoggingSpecified) {
+                instance.Logging = this.Logging;
+            }
+            if (this._EnabledSpecified) {
+                instance.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified) {
+                instance.ResourceType = this.ResourceType;
+            }
+            if (this._DestinationNetworkSpecified) {
+                instance.DestinationNetwork = this.DestinationNetwork;
+            }
+            if (this._RevisionSpecified) {
+                instance.Revision = this.Revision;
+            }
+            if (this._TranslatedNetworkSpecified) {
+                instance.TranslatedNetwork = this.TranslatedNetwork;
+            }
+            if (this._IdSpecified) {
+                instance.Id = this.Id;
+            }
+            if (this._FirewallMatchSpecified) {
+                instance.FirewallMatch = this.FirewallMatch;
+            }
+            // Validate runs on the rule as built above, caller input included.
             var validationResults = instance.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // One error record is written per validation result, each tagged InvalidArgument

@@ -11,8 +11,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     public class InitializePolicyVsphereDeploymentConfig : PSCmdlet {
 
         /// <summary>
-        /// VcId, ComputeId and StorageId are mandatory for binding, but ProcessRecord below copies
-        /// none of them onto the instance.
+        /// VcId, ComputeId and StorageId are mandatory for binding, and ProcessRecord below copies
+        /// them onto the instance.
         /// </summary>
         private string _VcId;
 
@@ -166,8 +166,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _StorageIdSpecified;
 
         /// <summary>
-        /// Only PlacementType is copied; every other parameter, mandatory or not, leaves the
-        /// instance's own value as it was.
+        /// Every bound parameter is copied; an unbound one leaves the instance's own value as it
+        /// was.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyVsphereDeploymentConfig");
@@ -176,8 +176,29 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._PlacementTypeSpecified) {
                 instance.PlacementType = this.PlacementType;
             }
+            if (this._VcIdSpecified) {
+                instance.VcId = this.VcId;
+            }
+            if (this._EdgeHostAffinityConfigSpecified) {
+                instance.EdgeHostAffinityConfig = this.EdgeHostAffinityConfig;
+            }
+            if (this._ReservationInfoSpecified) {
+                instance.ReservationInfo = this.ReservationInfo;
+            }
+            if (this._ComputeFolderIdSpecified) {
+                instance.ComputeFolderId = this.ComputeFolderId;
+            }
+            if (this._ComputeIdSpecified) {
+                instance.ComputeId = this.ComputeId;
+            }
+            if (this._HostIdSpecified) {
+                instance.HostId = this.HostId;
+            }
+            if (this._StorageIdSpecified) {
+                instance.StorageId = this.StorageId;
+            }
 
-            // Validate therefore checks an instance whose only caller-set field is PlacementType.
+            // Validate therefore checks an instance holding every bound value.
             var validationResults = instance.Validate();
             if (validationResults != null && validationResults.Any()) {
                 foreach (var validationResult in validationResults) {

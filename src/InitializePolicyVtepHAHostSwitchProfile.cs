@@ -260,14 +260,52 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _IdSpecified;
 
         /// <summary>
-        /// None of the mandatory timing values are copied onto the instance, so the ranges in the
-        /// help text are checked only on its defaults, never on the caller's numbers.
+        /// Every bound value, the mandatory timing values included, is copied onto the instance
+        /// before it is validated.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PolicyVtepHAHostSwitchProfile");
             var instance = new EvteTo.Bindings.Nsx.Policy.Model.PolicyVtepHAHostSwitchProfile();
-            // Any failure here comes from the default-built profile; the same object is built no
-            // matter which values were bound.
+            if (this._DescriptionSpecified) {
+                instance.Description = this.Description;
+            }
+            if (this._FailoverTimeoutSpecified) {
+                instance.FailoverTimeout = this.FailoverTimeout;
+            }
+            if (this._AutoRecoverySpecified) {
+                instance.AutoRecovery = this.AutoRecovery;
+            }
+            if (this._SelfSpecified) {
+                instance.Self = this.Self;
+            }
+            if (this._AutoRecoveryInitialWaitSpecified) {
+                instance.AutoRecoveryInitialWait = this.AutoRecoveryInitialWait;
+            }
+            if (this._DisplayNameSpecified) {
+                instance.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                instance.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                instance.Tags = this.Tags;
+            }
+            if (this._AutoRecoveryMaxBackoffSpecified) {
+                instance.AutoRecoveryMaxBackoff = this.AutoRecoveryMaxBackoff;
+            }
+            if (this._EnabledSpecified) {
+                instance.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified) {
+                instance.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                instance.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                instance.Id = this.Id;
+            }
+            // Any failure here comes from the profile as built above from the bound values.
             var validationResults = instance.Validate();
             if (validationResults != null && validationResults.Any()) {
                 foreach (var validationResult in validationResults) {

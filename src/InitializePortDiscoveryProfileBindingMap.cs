@@ -8,7 +8,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 
 
@@ -95,6 +94,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PortDiscoveryProfileBindingMap");
 
             EvteTo.Bindings.Nsx.Policy.Model.PortDiscoveryProfileBindingMap output = new EvteTo.Bindings.Nsx.Policy.Model.PortDiscoveryProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_IpDiscoveryProfilePathSpecified)
+            {
+                output.IpDiscoveryProfilePath = IpDiscoveryProfilePath;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_MacDiscoveryProfilePathSpecified)
+            {
+                output.MacDiscoveryProfilePath = MacDiscoveryProfilePath;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
             
             // Validate is called through the Resource type, so the Resource implementation
             // performs the checks.

@@ -8,7 +8,6 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Sdk.Nsx.Policy.Cmdlets;
 
 
 
@@ -100,6 +99,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PortMirroringInstance");
 
             EvteTo.Bindings.Nsx.Policy.Model.PortMirroringInstance output = new EvteTo.Bindings.Nsx.Policy.Model.PortMirroringInstance();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SnapLengthSpecified)
+            {
+                output.SnapLength = SnapLength;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DirectionSpecified)
+            {
+                output.Direction = Direction;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
+            if (_DestinationGroupSpecified)
+            {
+                output.DestinationGroup = DestinationGroup;
+            }
             
             // The call goes through the Resource type, so the checks that run are the ones
             // Resource.Validate defines.

@@ -360,6 +360,28 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PortMirroringProfile");
 
             EvteTo.Bindings.Nsx.Policy.Model.PortMirroringProfile data = new EvteTo.Bindings.Nsx.Policy.Model.PortMirroringProfile();
+            if (_TcpIpStackSpecified) { data.TcpIpStack = TcpIpStack; };
+            if (_DescriptionSpecified) { data.Description = Description; };
+            if (_SnapLengthSpecified) { data.SnapLength = SnapLength; };
+            if (_DestinationPnicsSpecified) { data.DestinationPnics = DestinationPnics; };
+            if (_SelfSpecified) { data.Self = Self; };
+            if (_DirectionSpecified) { data.Direction = Direction; };
+            if (_EncapsulationTypeSpecified) { data.EncapsulationType = EncapsulationType; };
+            if (_DisplayNameSpecified) { data.DisplayName = DisplayName; };
+            if (_GreKeySpecified) { data.GreKey = GreKey; };
+            if (_PreserveOriginalVlanSpecified) { data.PreserveOriginalVlan = PreserveOriginalVlan; };
+            if (_ChildrenSpecified) { data.Children = Children; };
+            if (_PortMirroringFiltersSpecified) { data.PortMirroringFilters = PortMirroringFilters; };
+            if (_TagsSpecified) { data.Tags = Tags; };
+            if (_ErspanIdSpecified) { data.ErspanId = ErspanId; };
+            if (_ProfileTypeSpecified) { data.ProfileType = ProfileType; };
+            if (_EncapsulationVlanIdSpecified) { data.EncapsulationVlanId = EncapsulationVlanId; };
+            if (_ResourceTypeSpecified) { data.ResourceType = ResourceType; };
+            if (_SourceVlanIdsSpecified) { data.SourceVlanIds = SourceVlanIds; };
+            if (_RevisionSpecified) { data.Revision = Revision; };
+            if (_IdSpecified) { data.Id = Id; };
+            if (_DestinationGroupSpecified) { data.DestinationGroup = DestinationGroup; };
+            if (_FilterActionSpecified) { data.FilterAction = FilterAction; };
             // A null result is treated the same as an empty one, meaning the object passed
             // validation.
             var results = data.Validate();

@@ -176,6 +176,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMap");
 
             EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMap data = new EvteTo.Bindings.Nsx.Policy.Model.PortMonitoringProfileBindingMap();
+            if (_DescriptionSpecified) { data.Description = Description; };
+            if (_SelfSpecified) { data.Self = Self; };
+            if (_DisplayNameSpecified) { data.DisplayName = DisplayName; };
+            if (_ChildrenSpecified) { data.Children = Children; };
+            if (_PortMirroringProfilePathSpecified) { data.PortMirroringProfilePath = PortMirroringProfilePath; };
+            if (_TagsSpecified) { data.Tags = Tags; };
+            if (_ResourceTypeSpecified) { data.ResourceType = ResourceType; };
+            if (_IpfixL2ProfilePathSpecified) { data.IpfixL2ProfilePath = IpfixL2ProfilePath; };
+            if (_RevisionSpecified) { data.Revision = Revision; };
+            if (_IdSpecified) { data.Id = Id; };
             var results = data.Validate();
             // Null and empty validation results both count as success.
             if (results != null && results.Any())

@@ -161,6 +161,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMap");
 
             EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMap data = new EvteTo.Bindings.Nsx.Policy.Model.PortQoSProfileBindingMap();
+            if (_DescriptionSpecified) { data.Description = Description; };
+            if (_SelfSpecified) { data.Self = Self; };
+            if (_DisplayNameSpecified) { data.DisplayName = DisplayName; };
+            if (_ChildrenSpecified) { data.Children = Children; };
+            if (_TagsSpecified) { data.Tags = Tags; };
+            if (_ResourceTypeSpecified) { data.ResourceType = ResourceType; };
+            if (_QosProfilePathSpecified) { data.QosProfilePath = QosProfilePath; };
+            if (_RevisionSpecified) { data.Revision = Revision; };
+            if (_IdSpecified) { data.Id = Id; };
             var results = data.Validate();
             // A null result list is accepted as a pass, the same as an empty list.
             if (results != null && results.Any())

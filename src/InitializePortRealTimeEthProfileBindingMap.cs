@@ -160,6 +160,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PortRealTimeEthProfileBindingMap");
 
             EvteTo.Bindings.Nsx.Policy.Model.PortRealTimeEthProfileBindingMap data = new EvteTo.Bindings.Nsx.Policy.Model.PortRealTimeEthProfileBindingMap();
+            if (_DescriptionSpecified) { data.Description = Description; };
+            if (_RealTimeEthProfilePathSpecified) { data.RealTimeEthProfilePath = RealTimeEthProfilePath; };
+            if (_SelfSpecified) { data.Self = Self; };
+            if (_DisplayNameSpecified) { data.DisplayName = DisplayName; };
+            if (_ChildrenSpecified) { data.Children = Children; };
+            if (_TagsSpecified) { data.Tags = Tags; };
+            if (_ResourceTypeSpecified) { data.ResourceType = ResourceType; };
+            if (_RevisionSpecified) { data.Revision = Revision; };
+            if (_IdSpecified) { data.Id = Id; };
             var results = data.Validate();
             // Validation passes on either a null or an empty result list.
             if (results != null && results.Any())

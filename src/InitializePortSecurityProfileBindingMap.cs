@@ -174,6 +174,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PortSecurityProfileBindingMap");
 
             EvteTo.Bindings.Nsx.Policy.Model.PortSecurityProfileBindingMap data = new EvteTo.Bindings.Nsx.Policy.Model.PortSecurityProfileBindingMap();
+            if (_SpoofguardProfilePathSpecified) { data.SpoofguardProfilePath = SpoofguardProfilePath; };
+            if (_DescriptionSpecified) { data.Description = Description; };
+            if (_SegmentSecurityProfilePathSpecified) { data.SegmentSecurityProfilePath = SegmentSecurityProfilePath; };
+            if (_SelfSpecified) { data.Self = Self; };
+            if (_DisplayNameSpecified) { data.DisplayName = DisplayName; };
+            if (_ChildrenSpecified) { data.Children = Children; };
+            if (_TagsSpecified) { data.Tags = Tags; };
+            if (_ResourceTypeSpecified) { data.ResourceType = ResourceType; };
+            if (_RevisionSpecified) { data.Revision = Revision; };
+            if (_IdSpecified) { data.Id = Id; };
             var results = data.Validate();
             // Null and empty validation results are both treated as success.
             if (results != null && results.Any())

@@ -88,6 +88,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 instance.ResourceType = ResourceType;
             }
+            if (_HostSwitchesSpecified)
+            {
+                instance.HostSwitches = HostSwitches;
+            }
 
             // Any rule failure stops the cmdlet, so nothing is written for that record.
             IEnumerable<IValidationResult> validationResults = instance.Validate();

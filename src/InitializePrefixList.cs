@@ -227,6 +227,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PrefixList");
 
             var instance = new EvteTo.Bindings.Nsx.Policy.Model.PrefixList();
+            if (_DescriptionSpecified)
+            {
+                instance.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                instance.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                instance.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                instance.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                instance.ResourceType = ResourceType;
+            }
+            if (_PrefixesSpecified)
+            {
+                instance.Prefixes = Prefixes;
+            }
+            if (_RevisionSpecified)
+            {
+                instance.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                instance.Id = Id;
+            }
 
             // A null result from Validate counts as no failures.
             IEnumerable<IValidationResult> validationResults = instance.Validate();

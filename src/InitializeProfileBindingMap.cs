@@ -225,6 +225,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ProfileBindingMap");
 
             var instance = new EvteTo.Bindings.Nsx.Policy.Model.ProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                instance.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                instance.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                instance.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                instance.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                instance.ResourceType = ResourceType;
+            }
+            if (_ProfilePathSpecified)
+            {
+                instance.ProfilePath = ProfilePath;
+            }
+            if (_RevisionSpecified)
+            {
+                instance.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                instance.Id = Id;
+            }
 
             // A null or empty result means the object is valid.
             IEnumerable<IValidationResult> validationResults = instance.Validate();

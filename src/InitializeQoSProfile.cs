@@ -2,36 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core;
-using EvteTo.VimAutomation.Cis.Core.Util;
-using EvteTo.VimAutomation.Cis.Core.Attributes;
-using EvteTo.VimAutomation.Cis.Core.Types;
-using EvteTo.VimAutomation.Cis.Core.Commands.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Types.V1.Servers;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10.Commands;
-using EvteTo.Vcf.Sso.Interop.V1.Saml.Ssolib;
-using EvteTo.Vcf.Sso.Interop.V1.Saml.Ssolib.Api;
-using EvteTo.Vcf.Sso.Types.V1.Saml.Ssolib.Dto;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.Vcf.Sso.Interop.V1.Ssoadmin;
-using EvteTo.Vcf.Sso.Interop.V1.Ssoadmin.Api;
-using EvteTo.Vcf.Sso.Types.V1.Ssoadmin.Dto;
 using System.Numerics;
 using Newtonsoft.Json;
-using EvteTo.Vcf.Sso.Interop.V1;
-using EvteTo.Vcf.Sso.Logging;
-using EvteTo.Binding.OpenApi.Interop;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
-    /// Builds a QoSProfile, but ProcessRecord sets none of the parameters on the model, so the
-    /// object returned always has only its constructor defaults.
+    /// Builds a QoSProfile; ProcessRecord copies each bound parameter onto the model, and the
+    /// rest keep their constructor defaults.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "QoSProfile", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.QoSProfile))]
@@ -39,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         #region ------------- Parameters -------------
         /// <summary>
         /// Description, DisplayName, Tags, Children and the other parameters are bound and flagged,
-        /// but the flags are never read in ProcessRecord.
+        /// and ProcessRecord copies a value only when its flag is set.
         /// </summary>
         private string _Description;
         private bool _DescriptionSpecified;
@@ -112,6 +92,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.QoSProfile");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.QoSProfile();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_ClassOfServiceSpecified) {
+                model.ClassOfService = ClassOfService;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                model.Children = Children;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_ShaperConfigurationsSpecified) {
+                model.ShaperConfigurations = ShaperConfigurations;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
+            if (_DscpSpecified) {
+                model.Dscp = Dscp;
+            }
 
             // The cast picks the Validate defined for Resource, so only the rules declared at that
             // level are checked here.

@@ -2,43 +2,23 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Cis.Core;
-using EvteTo.VimAutomation.Cis.Core.Util;
-using EvteTo.VimAutomation.Cis.Core.Attributes;
-using EvteTo.VimAutomation.Cis.Core.Types;
-using EvteTo.VimAutomation.Cis.Core.Commands.Cmdlets;
-using EvteTo.VimAutomation.Sdk.Types.V1.Servers;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Servers;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10.Commands;
-using EvteTo.Vcf.Sso.Interop.V1.Saml.Ssolib;
-using EvteTo.Vcf.Sso.Interop.V1.Saml.Ssolib.Api;
-using EvteTo.Vcf.Sso.Types.V1.Saml.Ssolib.Dto;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.Vcf.Sso.Interop.V1.Ssoadmin;
-using EvteTo.Vcf.Sso.Interop.V1.Ssoadmin.Api;
-using EvteTo.Vcf.Sso.Types.V1.Ssoadmin.Dto;
 using System.Numerics;
 using Newtonsoft.Json;
-using EvteTo.Vcf.Sso.Interop.V1;
-using EvteTo.Vcf.Sso.Logging;
-using EvteTo.Binding.OpenApi.Interop;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
-    /// Builds a QoSProfileBindingMap; as in the profile command, none of the bound parameters are
-    /// copied, so the output always has only constructor defaults.
+    /// Builds a QoSProfileBindingMap; as in the profile command, each bound parameter is copied,
+    /// and the rest keep their constructor defaults.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "QoSProfileBindingMap", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.QoSProfileBindingMap))]
     public class InitializeQoSProfileBindingMap : PSCmdlet {
         #region ------------- Parameters -------------
         /// <summary>
-        /// These parameters are bound and flagged but not read in ProcessRecord.
+        /// These parameters are bound and flagged, and ProcessRecord copies the flagged ones.
         /// </summary>
         private string _Description;
         private bool _DescriptionSpecified;
@@ -89,6 +69,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.QoSProfileBindingMap");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.QoSProfileBindingMap();
+            if (_DescriptionSpecified) {
+                model.Description = Description;
+            }
+            if (_SelfSpecified) {
+                model.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                model.Children = Children;
+            }
+            if (_TagsSpecified) {
+                model.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                model.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                model.Id = Id;
+            }
 
             // Validation goes through the Resource cast, so it runs the Resource-level Validate.
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy.Model;
+using Action = EvteTo.Bindings.Nsx.Policy.Model.Action;
 using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -187,6 +188,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Reaction");
             Reaction model = new Reaction();
+            if (this._DescriptionSpecified)
+            {
+                model.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                model.Self = this.Self;
+            }
+            if (this._EventsSpecified)
+            {
+                model.Events = this.Events;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                model.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                model.Tags = this.Tags;
+            }
+            if (this._ActionsSpecified)
+            {
+                model.Actions = this.Actions;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                model.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                model.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                model.Id = this.Id;
+            }
             IEnumerable<IValidationResult> validationResults = model.Validate();
             // Both a null result and an empty sequence mean the model passed validation.
             if (validationResults != null && validationResults.Any())

@@ -1,8 +1,6 @@
 using System.Net.Http;
 using System.Security.Principal;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a RealTimeEthProfile model object, runs its validation and writes it to
     /// the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RealTimeEthProfile")]
+    [Cmdlet(VerbsData.Initialize, "RealTimeEthProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RealTimeEthProfile))]
     public class InitializeRealTimeEthProfile : PSCmdlet
     {
@@ -243,6 +241,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A fresh model instance is created on every ProcessRecord call, so piped input yields
             // one object per record.
             var OutputObject = new EvteTo.Bindings.Nsx.Policy.Model.RealTimeEthProfile();
+            if (this._DescriptionSpecified)
+            {
+                OutputObject.Description = this.Description;
+            }
+            if (this._ParallelRedundancyProtSpecified)
+            {
+                OutputObject.ParallelRedundancyProt = this.ParallelRedundancyProt;
+            }
+            if (this._SelfSpecified)
+            {
+                OutputObject.Self = this.Self;
+            }
+            if (this._ProfinetSpecified)
+            {
+                OutputObject.Profinet = this.Profinet;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                OutputObject.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                OutputObject.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                OutputObject.Tags = this.Tags;
+            }
+            if (this._LatencyMeasurementSpecified)
+            {
+                OutputObject.LatencyMeasurement = this.LatencyMeasurement;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                OutputObject.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                OutputObject.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                OutputObject.Id = this.Id;
+            }
 
             // The cast makes the call go through the Resource type's Validate. A null or empty
             // result means the object passed.

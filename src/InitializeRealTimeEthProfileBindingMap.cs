@@ -1,8 +1,6 @@
 using System.Net.Http;
 using System.Security.Principal;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a RealTimeEthProfileBindingMap model object, validates it and writes it
     /// to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RealTimeEthProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "RealTimeEthProfileBindingMap")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RealTimeEthProfileBindingMap))]
     public class InitializeRealTimeEthProfileBindingMap : PSCmdlet
     {
@@ -184,6 +182,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RealTimeEthProfileBindingMap");
 
             var OutputObject = new EvteTo.Bindings.Nsx.Policy.Model.RealTimeEthProfileBindingMap();
+            if (this._DescriptionSpecified)
+            {
+                OutputObject.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                OutputObject.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                OutputObject.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                OutputObject.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                OutputObject.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                OutputObject.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                OutputObject.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                OutputObject.Id = this.Id;
+            }
 
             // Validation goes through the Resource type's Validate. Null and empty results are
             // both treated as success.

@@ -347,6 +347,90 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RealizedLogicalPort");
             RealizedLogicalPort model = new RealizedLogicalPort();
+            if (this._DescriptionSpecified)
+            {
+                model.Description = this.Description;
+            }
+            if (this._IntentReferenceSpecified)
+            {
+                model.IntentReference = this.IntentReference;
+            }
+            if (this._PublishStatusErrorDetailsSpecified)
+            {
+                model.PublishStatusErrorDetails = this.PublishStatusErrorDetails;
+            }
+            if (this._TimeTakenForRealizationSpecified)
+            {
+                model.TimeTakenForRealization = this.TimeTakenForRealization;
+            }
+            if (this._SelfSpecified)
+            {
+                model.Self = this.Self;
+            }
+            if (this._RuntimeErrorSpecified)
+            {
+                model.RuntimeError = this.RuntimeError;
+            }
+            if (this._PublishStatusErrorCodeSpecified)
+            {
+                model.PublishStatusErrorCode = this.PublishStatusErrorCode;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                model.DisplayName = this.DisplayName;
+            }
+            if (this._TagsSpecified)
+            {
+                model.Tags = this.Tags;
+            }
+            if (this._RealizationSpecificIdentifierSpecified)
+            {
+                model.RealizationSpecificIdentifier = this.RealizationSpecificIdentifier;
+            }
+            if (this._PublishStatusSpecified)
+            {
+                model.PublishStatus = this.PublishStatus;
+            }
+            if (this._RuntimeStatusSpecified)
+            {
+                model.RuntimeStatus = this.RuntimeStatus;
+            }
+            if (this._AlarmsSpecified)
+            {
+                model.Alarms = this.Alarms;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                model.ResourceType = this.ResourceType;
+            }
+            if (this._OperationalStatusSpecified)
+            {
+                model.OperationalStatus = this.OperationalStatus;
+            }
+            if (this._RealizationApiSpecified)
+            {
+                model.RealizationApi = this.RealizationApi;
+            }
+            if (this._RevisionSpecified)
+            {
+                model.Revision = this.Revision;
+            }
+            if (this._StateSpecified)
+            {
+                model.State = this.State;
+            }
+            if (this._IdSpecified)
+            {
+                model.Id = this.Id;
+            }
+            if (this._OperationalStatusErrorSpecified)
+            {
+                model.OperationalStatusError = this.OperationalStatusError;
+            }
+            if (this._PublishStatusErrorSpecified)
+            {
+                model.PublishStatusError = this.PublishStatusError;
+            }
             // Validate may return null. Both null and an empty sequence are treated as valid.
             IEnumerable<IValidationResult> validationResults = model.Validate();
             if (validationResults != null && validationResults.Any())

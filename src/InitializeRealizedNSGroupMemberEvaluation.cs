@@ -231,6 +231,90 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroupMemberEvaluation");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.RealizedNSGroupMemberEvaluation();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_IntentReferenceSpecified)
+            {
+                result.IntentReference = IntentReference;
+            }
+            if (_PublishStatusErrorDetailsSpecified)
+            {
+                result.PublishStatusErrorDetails = PublishStatusErrorDetails;
+            }
+            if (_TimeTakenForRealizationSpecified)
+            {
+                result.TimeTakenForRealization = TimeTakenForRealization;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_RuntimeErrorSpecified)
+            {
+                result.RuntimeError = RuntimeError;
+            }
+            if (_PublishStatusErrorCodeSpecified)
+            {
+                result.PublishStatusErrorCode = PublishStatusErrorCode;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_RealizationSpecificIdentifierSpecified)
+            {
+                result.RealizationSpecificIdentifier = RealizationSpecificIdentifier;
+            }
+            if (_PublishStatusSpecified)
+            {
+                result.PublishStatus = PublishStatus;
+            }
+            if (_RuntimeStatusSpecified)
+            {
+                result.RuntimeStatus = RuntimeStatus;
+            }
+            if (_AlarmsSpecified)
+            {
+                result.Alarms = Alarms;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_OperationalStatusSpecified)
+            {
+                result.OperationalStatus = OperationalStatus;
+            }
+            if (_RealizationApiSpecified)
+            {
+                result.RealizationApi = RealizationApi;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_StateSpecified)
+            {
+                result.State = State;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_OperationalStatusErrorSpecified)
+            {
+                result.OperationalStatusError = OperationalStatusError;
+            }
+            if (_PublishStatusErrorSpecified)
+            {
+                result.PublishStatusError = PublishStatusError;
+            }
 
             // The cast makes Validate bind to the member declared on Resource, so the rules
             // applied are the ones Resource provides for this instance.

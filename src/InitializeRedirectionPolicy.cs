@@ -1,8 +1,6 @@
 using System.Net.Http;
 using System.Security.Principal;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a RedirectionPolicy model object, validates it and writes it to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RedirectionPolicy")]
+    [Cmdlet(VerbsData.Initialize, "RedirectionPolicy")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RedirectionPolicy))]
     public class InitializeRedirectionPolicy : PSCmdlet
     {
@@ -381,6 +379,78 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new instance is made per record, so objects written for earlier pipeline input are
             // never changed.
             var OutputObject = new EvteTo.Bindings.Nsx.Policy.Model.RedirectionPolicy();
+            if (this._StatefulSpecified)
+            {
+                OutputObject.Stateful = this.Stateful;
+            }
+            if (this._DescriptionSpecified)
+            {
+                OutputObject.Description = this.Description;
+            }
+            if (this._CategorySpecified)
+            {
+                OutputObject.Category = this.Category;
+            }
+            if (this._SelfSpecified)
+            {
+                OutputObject.Self = this.Self;
+            }
+            if (this._LockedSpecified)
+            {
+                OutputObject.Locked = this.Locked;
+            }
+            if (this._TcpStrictSpecified)
+            {
+                OutputObject.TcpStrict = this.TcpStrict;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                OutputObject.DisplayName = this.DisplayName;
+            }
+            if (this._SequenceNumberSpecified)
+            {
+                OutputObject.SequenceNumber = this.SequenceNumber;
+            }
+            if (this._ChildrenSpecified)
+            {
+                OutputObject.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                OutputObject.Tags = this.Tags;
+            }
+            if (this._CommentsSpecified)
+            {
+                OutputObject.Comments = this.Comments;
+            }
+            if (this._RedirectToSpecified)
+            {
+                OutputObject.RedirectTo = this.RedirectTo;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                OutputObject.ResourceType = this.ResourceType;
+            }
+            if (this._RulesSpecified)
+            {
+                OutputObject.Rules = this.Rules;
+            }
+            if (this._RevisionSpecified)
+            {
+                OutputObject.Revision = this.Revision;
+            }
+            if (this._ScopeSpecified)
+            {
+                OutputObject.Scope = this.Scope;
+            }
+            if (this._IdSpecified)
+            {
+                OutputObject.Id = this.Id;
+            }
+            if (this._SchedulerPathSpecified)
+            {
+                OutputObject.SchedulerPath = this.SchedulerPath;
+            }
 
             // The cast routes the call through the Resource type's Validate. A null result counts
             // as no errors, the same as an empty one.

@@ -1,8 +1,6 @@
 using System.Net.Http;
 using System.Security.Principal;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using System.Collections.Generic;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
@@ -13,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a RedirectionRule model object, validates it and writes it to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RedirectionRule")]
+    [Cmdlet(VerbsData.Initialize, "RedirectionRule")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RedirectionRule))]
     public class InitializeRedirectionRule : PSCmdlet
     {
@@ -495,6 +493,102 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RedirectionRule");
 
             var OutputObject = new EvteTo.Bindings.Nsx.Policy.Model.RedirectionRule();
+            if (this._ActionSpecified)
+            {
+                OutputObject.Action = this.Action;
+            }
+            if (this._DescriptionSpecified)
+            {
+                OutputObject.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                OutputObject.Self = this.Self;
+            }
+            if (this._DirectionSpecified)
+            {
+                OutputObject.Direction = this.Direction;
+            }
+            if (this._ServiceEntriesSpecified)
+            {
+                OutputObject.ServiceEntries = this.ServiceEntries;
+            }
+            if (this._ProfilesSpecified)
+            {
+                OutputObject.Profiles = this.Profiles;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                OutputObject.DisplayName = this.DisplayName;
+            }
+            if (this._SequenceNumberSpecified)
+            {
+                OutputObject.SequenceNumber = this.SequenceNumber;
+            }
+            if (this._ChildrenSpecified)
+            {
+                OutputObject.Children = this.Children;
+            }
+            if (this._DisabledSpecified)
+            {
+                OutputObject.Disabled = this.Disabled;
+            }
+            if (this._TagsSpecified)
+            {
+                OutputObject.Tags = this.Tags;
+            }
+            if (this._NotesSpecified)
+            {
+                OutputObject.Notes = this.Notes;
+            }
+            if (this._LoggedSpecified)
+            {
+                OutputObject.Logged = this.Logged;
+            }
+            if (this._DestinationGroupsSpecified)
+            {
+                OutputObject.DestinationGroups = this.DestinationGroups;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                OutputObject.ResourceType = this.ResourceType;
+            }
+            if (this._SourcesExcludedSpecified)
+            {
+                OutputObject.SourcesExcluded = this.SourcesExcluded;
+            }
+            if (this._DestinationsExcludedSpecified)
+            {
+                OutputObject.DestinationsExcluded = this.DestinationsExcluded;
+            }
+            if (this._ServicesSpecified)
+            {
+                OutputObject.Services = this.Services;
+            }
+            if (this._RevisionSpecified)
+            {
+                OutputObject.Revision = this.Revision;
+            }
+            if (this._ScopeSpecified)
+            {
+                OutputObject.Scope = this.Scope;
+            }
+            if (this._SourceGroupsSpecified)
+            {
+                OutputObject.SourceGroups = this.SourceGroups;
+            }
+            if (this._IpProtocolSpecified)
+            {
+                OutputObject.IpProtocol = this.IpProtocol;
+            }
+            if (this._IdSpecified)
+            {
+                OutputObject.Id = this.Id;
+            }
+            if (this._TagSpecified)
+            {
+                OutputObject.Tag = this.Tag;
+            }
 
             // The Resource cast picks the base validation. A null or empty result lets the rule be
             // written.

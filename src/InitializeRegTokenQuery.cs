@@ -1,8 +1,6 @@
 using System.Net.Http;
 using System.Security.Principal;
 using System.Management.Automation;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Util10;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using System.Linq;
 
@@ -11,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Cmdlet that builds a RegTokenQuery model object from the optional Token parameter.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "RegTokenQuery")]
+    [Cmdlet(VerbsData.Initialize, "RegTokenQuery")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.RegTokenQuery))]
     public class InitializeRegTokenQuery : PSCmdlet
     {

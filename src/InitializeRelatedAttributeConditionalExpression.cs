@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>RelatedAttribute</c> : RelatedAttribute object containing the details of the related attribute to be constrained
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "RelatedAttributeConditionalExpression", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "RelatedAttributeConditionalExpression", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.RelatedAttributeConditionalExpression))]
    public class InitializeRelatedAttributeConditionalExpression : PSCmdlet {
 
@@ -176,6 +176,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
       protected override void ProcessRecord() {
          WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RelatedAttributeConditionalExpression");
          var request = new Bindings.Nsx.Policy.Model.RelatedAttributeConditionalExpression();
+         if (_ConditionSpecified) {
+            request.Condition = Condition;
+         }
+         if (_DescriptionSpecified) {
+            request.Description = Description;
+         }
+         if (_ResourceTypeSpecified) {
+            request.ResourceType = ResourceType;
+         }
+         if (_SelfSpecified) {
+            request.Self = Self;
+         }
+         if (_RelatedAttributeSpecified) {
+            request.RelatedAttribute = RelatedAttribute;
+         }
+         if (_RevisionSpecified) {
+            request.Revision = Revision;
+         }
+         if (_DisplayNameSpecified) {
+            request.DisplayName = DisplayName;
+         }
+         if (_IdSpecified) {
+            request.Id = Id;
+         }
+         if (_TagsSpecified) {
+            request.Tags = Tags;
+         }
 
          // Validation runs through the Resource view of the request, so only the rules that
          // Resource defines are checked here.

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>Port</c> : Remote port.
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "RemoteFileServer", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "RemoteFileServer", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.RemoteFileServer))]
    public class InitializeRemoteFileServer : PSCmdlet {
 

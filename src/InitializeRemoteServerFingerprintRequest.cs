@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>Port</c> : Remote port. If not specified, defaults to 22
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "RemoteServerFingerprintRequest", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "RemoteServerFingerprintRequest", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.RemoteServerFingerprintRequest))]
    public class InitializeRemoteServerFingerprintRequest : PSCmdlet {
 

@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>Icons</c> : List of icons to be used for replacing UI tokens (position based). These icons can be used instead of the alternate text specified in displayValue and tooltips.
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "RenderConfiguration", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "RenderConfiguration", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.RenderConfiguration))]
    public class InitializeRenderConfiguration : PSCmdlet {
 

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>Self</c> : URI of a resource in API responses. This field is ignored during the creation (POST) and update (PUT) of a resource.
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "Resource", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "Resource", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.Resource))]
    public class InitializeResource : PSCmdlet {
 

@@ -16,7 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>FieldPointer</c> : Pointer path to a field within the source resource using TraversalExpression The pointer can uniquely identify a field within the resource. The source resource corresponds to the parent resource at the path specified and only 1 field can be referenced from this resource. The source resource should be of the same type as specified in the operation. Attribute names are joined using dot separator. For specifying information about list element use TargetDisplayName or SourceDisplayName
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "ResourceFieldPointer", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "ResourceFieldPointer", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.ResourceFieldPointer))]
    public class InitializeResourceFieldPointer : PSCmdlet {
 

@@ -23,7 +23,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// the server according to the resource type registered in URI mapping.
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "ResourceInfo", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "ResourceInfo", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.ResourceInfo))]
    public class InitializeResourceInfo : PSCmdlet {
 

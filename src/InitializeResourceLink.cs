@@ -25,7 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// Note that there shall be only one property each of parent_href, direct_parent_href and child_href in the additional property.
    /// </para>
    /// </summary>
-   [CmdletAttribute(VerbsCommon.Initialize, "ResourceLink", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "ResourceLink", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.ResourceLink))]
    public class InitializeResourceLink : PSCmdlet {
 

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>ResourcePath</c> : Resource path
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "ResourceObject", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "ResourceObject", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.ResourceObject))]
    public class InitializeResourceObject : PSCmdlet {
 

@@ -19,7 +19,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>ResourceType</c> : Type of the resource
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "ResourceOperation", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "ResourceOperation", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.ResourceOperation))]
    public class InitializeResourceOperation : PSCmdlet {
 
@@ -79,6 +79,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
          // Source.
          if (_ResourceTypeSpecified) {
             ((Bindings.Nsx.Policy.Model.Source)request).ResourceType = ResourceType;
+         }
+         if (_ResourcePointerSpecified) {
+            request.ResourcePointer = ResourcePointer;
+         }
+         if (_OperationTypesSpecified) {
+            request.OperationTypes = OperationTypes;
          }
 
          // Validation runs against the Source view, so only the rules that Source defines are

@@ -15,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>TargetId</c> : target resource id
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "ResourceReference", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "ResourceReference", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.ResourceReference))]
    public class InitializeResourceReference : PSCmdlet {
 

@@ -24,7 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
    /// <c>Passphrase</c> : Passphrase to decrypt system config inside the backup.
    /// </para>
    /// </remarks>
-   [CmdletAttribute(VerbsCommon.Initialize, "RestoreConfiguration", ConfirmImpact = ConfirmImpact.None)]
+   [CmdletAttribute(VerbsData.Initialize, "RestoreConfiguration", ConfirmImpact = ConfirmImpact.None)]
    [OutputTypeAttribute(typeof(Bindings.Nsx.Policy.Model.RestoreConfiguration))]
    public class InitializeRestoreConfiguration : PSCmdlet {
 

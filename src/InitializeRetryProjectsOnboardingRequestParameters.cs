@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Initialize;
 
@@ -70,6 +69,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RetryProjectsOnboardingRequestParameters");
 
             var item = new RetryProjectsOnboardingRequestParameters();
+            if (_ProjectsSpecified)
+            {
+                item.Projects = Projects;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
             
             var validationResults = item.Validate();
 

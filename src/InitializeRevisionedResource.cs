@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Initialize;
 
@@ -72,6 +71,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_SelfSpecified)
             {
                 item.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
             }
 
             

@@ -1,6 +1,5 @@
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Initialize;
 

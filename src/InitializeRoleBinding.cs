@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Initialize;
 
@@ -226,6 +225,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RoleBinding");
 
             var item = new RoleBinding();
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_IdentitySourceIdSpecified)
+            {
+                item.IdentitySourceId = IdentitySourceId;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_RolesForPathsSpecified)
+            {
+                item.RolesForPaths = RolesForPaths;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
+            if (_ReadRolesForPathsSpecified)
+            {
+                item.ReadRolesForPaths = ReadRolesForPaths;
+            }
+            if (_IdentitySourceTypeSpecified)
+            {
+                item.IdentitySourceType = IdentitySourceType;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
             
             // Validation is checked against the model's rules. Any failure is reported as
             // InvalidArgument, with the failing ValidationResult attached as the target object.

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Initialize;
 
@@ -174,6 +173,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RoleWithFeatures");
 
             var item = new RoleWithFeatures();
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_FeaturesSpecified)
+            {
+                item.Features = Features;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
             
             // A null result and an empty result both count as success.
             var validationResults = item.Validate();

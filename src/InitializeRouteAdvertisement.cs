@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using System.ComponentModel;
-using EvteTo.Binding.OpenApi.Runtime.Core;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Sdk.Nsx.Policy.Initialize;
 
@@ -192,6 +191,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RouteAdvertisement");
 
             var item = new RouteAdvertisement();
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_DisableVpcRouteAdvertisementSpecified)
+            {
+                item.DisableVpcRouteAdvertisement = DisableVpcRouteAdvertisement;
+            }
+            if (_ChildrenSpecified)
+            {
+                item.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
             
             var validationResults = item.Validate();
 

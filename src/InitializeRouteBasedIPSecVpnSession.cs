@@ -309,6 +309,98 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RouteBasedIPSecVpnSession");
             RouteBasedIPSecVpnSession result = new RouteBasedIPSecVpnSession();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_TcpMssClampingSpecified)
+            {
+                result.TcpMssClamping = TcpMssClamping;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_ForceWhitelistingSpecified)
+            {
+                result.ForceWhitelisting = ForceWhitelisting;
+            }
+            if (_ConnectionInitiationModeSpecified)
+            {
+                result.ConnectionInitiationMode = ConnectionInitiationMode;
+            }
+            if (_PeerAddressSpecified)
+            {
+                result.PeerAddress = PeerAddress;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TunnelProfilePathSpecified)
+            {
+                result.TunnelProfilePath = TunnelProfilePath;
+            }
+            if (_TunnelInterfacesSpecified)
+            {
+                result.TunnelInterfaces = TunnelInterfaces;
+            }
+            if (_IkeProfilePathSpecified)
+            {
+                result.IkeProfilePath = IkeProfilePath;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_LocalEndpointPathSpecified)
+            {
+                result.LocalEndpointPath = LocalEndpointPath;
+            }
+            if (_PskSpecified)
+            {
+                result.Psk = Psk;
+            }
+            if (_EnabledSpecified)
+            {
+                result.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SiteOverridesSpecified)
+            {
+                result.SiteOverrides = SiteOverrides;
+            }
+            if (_AuthenticationModeSpecified)
+            {
+                result.AuthenticationMode = AuthenticationMode;
+            }
+            if (_ComplianceSuiteSpecified)
+            {
+                result.ComplianceSuite = ComplianceSuite;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_DpdProfilePathSpecified)
+            {
+                result.DpdProfilePath = DpdProfilePath;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_PeerIdSpecified)
+            {
+                result.PeerId = PeerId;
+            }
 
             #pragma warning disable CS0618
             // The cast selects the Validate defined on Resource, so the checks applied are those

@@ -93,6 +93,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_ResourceTypeSpecified) {
                 ((L3VpnSession)result).ResourceType = ResourceType;
             }
+            if (_ForceWhitelistingSpecified) {
+                result.ForceWhitelisting = ForceWhitelisting;
+            }
+            if (_DefaultRuleLoggingSpecified) {
+                result.DefaultRuleLogging = DefaultRuleLogging;
+            }
+            if (_RoutingConfigPathSpecified) {
+                result.RoutingConfigPath = RoutingConfigPath;
+            }
+            if (_TunnelSubnetsSpecified) {
+                result.TunnelSubnets = TunnelSubnets;
+            }
 
             // Validation uses the checks of L3VpnSession because of the cast, after the
             // assignments above.

@@ -151,6 +151,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RouteController");
             RouteController result = new RouteController();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_HaModeSpecified)
+            {
+                result.HaMode = HaMode;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_VirtualNetworkApplianceClusterPathSpecified)
+            {
+                result.VirtualNetworkApplianceClusterPath = VirtualNetworkApplianceClusterPath;
+            }
 
             #pragma warning disable CS0618
             // The cast selects the Validate defined on Resource, so the checks applied are those

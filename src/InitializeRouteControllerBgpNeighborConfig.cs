@@ -275,6 +275,86 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RouteControllerBgpNeighborConfig");
             RouteControllerBgpNeighborConfig result = new RouteControllerBgpNeighborConfig();
+            if (_BfdSpecified)
+            {
+                result.Bfd = Bfd;
+            }
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_HoldDownTimeSpecified)
+            {
+                result.HoldDownTime = HoldDownTime;
+            }
+            if (_AllowAsInSpecified)
+            {
+                result.AllowAsIn = AllowAsIn;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_RemoteAsNumSpecified)
+            {
+                result.RemoteAsNum = RemoteAsNum;
+            }
+            if (_NeighborAddressSpecified)
+            {
+                result.NeighborAddress = NeighborAddress;
+            }
+            if (_MaximumHopLimitSpecified)
+            {
+                result.MaximumHopLimit = MaximumHopLimit;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_PasswordSpecified)
+            {
+                result.Password = Password;
+            }
+            if (_KeepAliveTimeSpecified)
+            {
+                result.KeepAliveTime = KeepAliveTime;
+            }
+            if (_GatewayIpsSpecified)
+            {
+                result.GatewayIps = GatewayIps;
+            }
+            if (_GracefulRestartModeSpecified)
+            {
+                result.GracefulRestartMode = GracefulRestartMode;
+            }
+            if (_EnabledSpecified)
+            {
+                result.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_SourceAddressesSpecified)
+            {
+                result.SourceAddresses = SourceAddresses;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
 
             #pragma warning disable CS0618
             // The cast selects the Validate defined on Resource, so the checks applied are those

@@ -245,6 +245,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RouteControllerBgpRoutingConfig");
             Bindings.RouteControllerBgpRoutingConfig item = new Bindings.RouteControllerBgpRoutingConfig();
+            if (_EcmpSpecified)
+            {
+                item.Ecmp = Ecmp;
+            }
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                item.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_GracefulRestartConfigSpecified)
+            {
+                item.GracefulRestartConfig = GracefulRestartConfig;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_LocalAsNumSpecified)
+            {
+                item.LocalAsNum = LocalAsNum;
+            }
+            if (_PeerRouteConvergenceTimerSpecified)
+            {
+                item.PeerRouteConvergenceTimer = PeerRouteConvergenceTimer;
+            }
+            if (_MultipathRelaxSpecified)
+            {
+                item.MultipathRelax = MultipathRelax;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
 
             // Validation goes through the Resource base type.
             var Validator = ((Bindings.Resource)item).Validate();

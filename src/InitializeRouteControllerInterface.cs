@@ -227,6 +227,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.RouteControllerInterface");
             Bindings.RouteControllerInterface item = new Bindings.RouteControllerInterface();
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_MtuSpecified)
+            {
+                item.Mtu = Mtu;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                item.Children = Children;
+            }
+            if (_UrpfModeSpecified)
+            {
+                item.UrpfMode = UrpfMode;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_InterfaceAddressSpecified)
+            {
+                item.InterfaceAddress = InterfaceAddress;
+            }
+            if (_FloatingIpSubnetsSpecified)
+            {
+                item.FloatingIpSubnets = FloatingIpSubnets;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
 
             var Validator = ((Bindings.Resource)item).Validate();
             // Validation errors are all reported before the terminating throw, so a single bad

@@ -8,8 +8,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet that builds a new SecurityPolicy, runs its validation and writes it to the pipeline.
-    /// Parameter values are recorded on the cmdlet, but ProcessRecord does not copy any of them
-    /// onto the object it returns.
+    /// Parameter values are recorded on the cmdlet, and ProcessRecord copies the bound ones onto
+    /// the object it returns.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SecurityPolicy", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicy))]
@@ -296,9 +296,92 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicy");
 
-            // The object is created with its defaults only; none of the bound parameter values are
-            // applied before validation.
+            // Every bound parameter value is applied before validation.
             var output = new EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicy();
+            if (_StatefulSpecified)
+            {
+                output.Stateful = Stateful;
+            }
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_CategorySpecified)
+            {
+                output.Category = Category;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_LoggingEnabledSpecified)
+            {
+                output.LoggingEnabled = LoggingEnabled;
+            }
+            if (_LockedSpecified)
+            {
+                output.Locked = Locked;
+            }
+            if (_ConnectivityPreferenceSpecified)
+            {
+                output.ConnectivityPreference = ConnectivityPreference;
+            }
+            if (_TcpStrictSpecified)
+            {
+                output.TcpStrict = TcpStrict;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                output.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_CommentsSpecified)
+            {
+                output.Comments = Comments;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RulesSpecified)
+            {
+                output.Rules = Rules;
+            }
+            if (_ConnectivityStrategySpecified)
+            {
+                output.ConnectivityStrategy = ConnectivityStrategy;
+            }
+            if (_ApplicationConnectivityStrategySpecified)
+            {
+                output.ApplicationConnectivityStrategy = ApplicationConnectivityStrategy;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                output.Scope = Scope;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
+            if (_SchedulerPathSpecified)
+            {
+                output.SchedulerPath = SchedulerPath;
+            }
 
             // The cast routes the call to the Validate defined on Resource. A null or empty result
             // means the object passed.

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet that builds a new SecurityPolicyContainerCluster, validates it and writes it out. The
-    /// parameter values are stored but are not copied onto the object.
+    /// bound parameter values are copied onto the object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SecurityPolicyContainerCluster", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicyContainerCluster))]
@@ -30,7 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private bool _ContainerClusterPathSpecified;
         /// <summary>
         /// Mandatory, so PowerShell prompts for ContainerClusterPath or fails binding before
-        /// ProcessRecord runs, even though the value is not used afterwards.
+        /// ProcessRecord runs.
         /// </summary>
         [Parameter(Mandatory = true)]
         public string ContainerClusterPath
@@ -150,9 +150,49 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicyContainerCluster");
 
-            // Only the default constructor is used here, so any required field that Validate
-            // checks will be unset.
+            // The default constructor is used here, and the bound values are copied onto the
+            // object before Validate checks it.
             var output = new EvteTo.Bindings.Nsx.Policy.Model.SecurityPolicyContainerCluster();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_ContainerClusterPathSpecified)
+            {
+                output.ContainerClusterPath = ContainerClusterPath;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_ContainerClusterTypeSpecified)
+            {
+                output.ContainerClusterType = ContainerClusterType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
 
             // Validation goes through the Resource base type. Both null and an empty result count
             // as success.

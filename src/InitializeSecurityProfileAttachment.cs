@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet that builds a new SecurityProfileAttachment, validates it and writes it out. The
-    /// bound parameter values are not assigned to the output object.
+    /// bound parameter values are assigned to the output object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SecurityProfileAttachment", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityProfileAttachment))]
@@ -150,9 +150,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SecurityProfileAttachment");
 
-            // The object is created with default values only; the bound parameters are not
-            // applied.
+            // The object is created with default values, and the bound parameters are applied.
             var output = new EvteTo.Bindings.Nsx.Policy.Model.SecurityProfileAttachment();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SecurityProfileSpecified)
+            {
+                output.SecurityProfile = SecurityProfile;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_AttachedToSpecified)
+            {
+                output.AttachedTo = AttachedTo;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
 
             // Validation is called through Resource. A null or empty result lets the object
             // through.

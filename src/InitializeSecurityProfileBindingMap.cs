@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet that builds a new SecurityProfileBindingMap, validates it and writes it out. None of
-    /// its parameters are mandatory, and their values are not copied onto the object.
+    /// its parameters are mandatory, and the bound values are copied onto the object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SecurityProfileBindingMap))]
@@ -122,9 +122,41 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SecurityProfileBindingMap");
 
-            // The object is created with default values only, so the outcome of validation does
-            // not depend on the parameters.
+            // The object is created with default values, and the bound parameters are applied
+            // before validation.
             var output = new EvteTo.Bindings.Nsx.Policy.Model.SecurityProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
 
             // A null or empty result from the Resource-level Validate means the object is
             // accepted.

@@ -8,7 +8,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     #region Cmdlet
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Cmdlet that builds a local Segment object, validates it and writes it to the pipeline;
     /// nothing is sent to the network.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Segment")]
+    [Cmdlet(VerbsData.Initialize, "Segment")]
     [OutputType(typeof(Segment))]
     public class InitializeSegment : PSCmdlet {
         #region Fields
@@ -394,6 +393,87 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Segment");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.Segment();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_LsIdSpecified) {
+                output.LsId = LsId;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_OverlayIdSpecified) {
+                output.OverlayId = OverlayId;
+            }
+            if (_AdminStateSpecified) {
+                output.AdminState = AdminState;
+            }
+            if (_BridgeProfilesSpecified) {
+                output.BridgeProfiles = BridgeProfiles;
+            }
+            if (_L2ExtensionSpecified) {
+                output.L2Extension = L2Extension;
+            }
+            if (_MetadataProxyPathsSpecified) {
+                output.MetadataProxyPaths = MetadataProxyPaths;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_VlanIdsSpecified) {
+                output.VlanIds = VlanIds;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_AdvancedConfigSpecified) {
+                output.AdvancedConfig = AdvancedConfig;
+            }
+            if (_FederationConfigSpecified) {
+                output.FederationConfig = FederationConfig;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_ConnectivityPathSpecified) {
+                output.ConnectivityPath = ConnectivityPath;
+            }
+            if (_MacPoolIdSpecified) {
+                output.MacPoolId = MacPoolId;
+            }
+            if (_DomainNameSpecified) {
+                output.DomainName = DomainName;
+            }
+            if (_TransportZonePathSpecified) {
+                output.TransportZonePath = TransportZonePath;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_ReplicationModeSpecified) {
+                output.ReplicationMode = ReplicationMode;
+            }
+            if (_EvpnTenantConfigPathSpecified) {
+                output.EvpnTenantConfigPath = EvpnTenantConfigPath;
+            }
+            if (_ExtraConfigsSpecified) {
+                output.ExtraConfigs = ExtraConfigs;
+            }
+            if (_SubnetsSpecified) {
+                output.Subnets = Subnets;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_DhcpConfigPathSpecified) {
+                output.DhcpConfigPath = DhcpConfigPath;
+            }
+            if (_AddressBindingsSpecified) {
+                output.AddressBindings = AddressBindings;
+            }
             // Validate may return null or an empty sequence; both count as valid, so the object is
             // written out.
             var validationResult = output.Validate();

@@ -8,14 +8,13 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     #region Cmdlet
     /// <summary>
     /// Cmdlet that builds a SegmentAdvancedConfig, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentAdvancedConfig")]
+    [Cmdlet(VerbsData.Initialize, "SegmentAdvancedConfig")]
     [OutputType(typeof(SegmentAdvancedConfig))]
     public class InitializeSegmentAdvancedConfig : PSCmdlet {
         #region Fields
@@ -202,6 +201,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // default otherwise instead of receiving the enum's zero value.
             if (_ConnectivitySpecified) {
                 output.Connectivity = Connectivity;
+            }
+            if (_InterRouterSpecified) {
+                output.InterRouter = InterRouter;
+            }
+            if (_OriginTypeSpecified) {
+                output.OriginType = OriginType;
+            }
+            if (_UplinkTeamingPolicyNameSpecified) {
+                output.UplinkTeamingPolicyName = UplinkTeamingPolicyName;
+            }
+            if (_LocalEgressSpecified) {
+                output.LocalEgress = LocalEgress;
+            }
+            if (_HybridSpecified) {
+                output.Hybrid = Hybrid;
+            }
+            if (_NodeLocalSwitchSpecified) {
+                output.NodeLocalSwitch = NodeLocalSwitch;
+            }
+            if (_NdraProfilePathSpecified) {
+                output.NdraProfilePath = NdraProfilePath;
+            }
+            if (_OriginIdSpecified) {
+                output.OriginId = OriginId;
+            }
+            if (_MulticastSpecified) {
+                output.Multicast = Multicast;
+            }
+            if (_AddressPoolPathsSpecified) {
+                output.AddressPoolPaths = AddressPoolPaths;
+            }
+            if (_UrpfModeSpecified) {
+                output.UrpfMode = UrpfMode;
+            }
+            if (_LocalEgressRoutingPoliciesSpecified) {
+                output.LocalEgressRoutingPolicies = LocalEgressRoutingPolicies;
             }
             // A null or empty result means the object is valid.
             var validationResult = output.Validate();

@@ -8,7 +8,6 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     #region Cmdlet
@@ -16,7 +15,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Cmdlet that builds a SegmentConnectionBindingMap, validates it and writes it to the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentConnectionBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "SegmentConnectionBindingMap")]
     [OutputType(typeof(SegmentConnectionBindingMap))]
     public class InitializeSegmentConnectionBindingMap : PSCmdlet {
         #region Fields
@@ -167,6 +166,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SegmentConnectionBindingMap");
             var output = new EvteTo.Bindings.Nsx.Policy.Model.SegmentConnectionBindingMap();
+            if (_VlanTrafficTagSpecified) {
+                output.VlanTrafficTag = VlanTrafficTag;
+            }
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_SegmentPathSpecified) {
+                output.SegmentPath = SegmentPath;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
             // Null or empty validation output means the object passed.
             var validationResult = output.Validate();
             if (validationResult != null && validationResult.Count() > 0) {

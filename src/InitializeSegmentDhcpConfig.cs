@@ -8,14 +8,13 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     #region Cmdlet
     /// <summary>
     /// Cmdlet that builds a SegmentDhcpConfig, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDhcpConfig")]
+    [Cmdlet(VerbsData.Initialize, "SegmentDhcpConfig")]
     [OutputType(typeof(SegmentDhcpConfig))]
     public class InitializeSegmentDhcpConfig : PSCmdlet {
         #region Fields

@@ -8,14 +8,13 @@ using EvteTo.Binding.OpenApi;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     #region Cmdlet
     /// <summary>
     /// Cmdlet that builds a SegmentDhcpV4Config, validates it and writes it to the pipeline.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentDhcpV4Config")]
+    [Cmdlet(VerbsData.Initialize, "SegmentDhcpV4Config")]
     [OutputType(typeof(SegmentDhcpV4Config))]
     public class InitializeSegmentDhcpV4Config : PSCmdlet {
         #region Fields
@@ -113,6 +112,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             if (_ResourceTypeSpecified) {
                 output.ResourceType = ResourceType;
+            }
+            if (_OptionsSpecified) {
+                output.Options = Options;
             }
             // Null or empty validation output means the object is written out.
             var validationResult = output.Validate();

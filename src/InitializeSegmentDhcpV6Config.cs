@@ -134,6 +134,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.ResourceType = ResourceType;
             }
+            if (_PreferredTimeSpecified)
+            {
+                result.PreferredTime = PreferredTime;
+            }
+            if (_ExcludedRangesSpecified)
+            {
+                result.ExcludedRanges = ExcludedRanges;
+            }
+            if (_DomainNamesSpecified)
+            {
+                result.DomainNames = DomainNames;
+            }
+            if (_SntpServersSpecified)
+            {
+                result.SntpServers = SntpServers;
+            }
             
             // Validation runs on the finished object, after every copied value is in place, so it
             // can check fields against each other.

@@ -166,6 +166,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // record ever reaches the next output.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SegmentPort");
             var result = new SegmentPort();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_AttachmentSpecified)
+            {
+                result.Attachment = Attachment;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_AdminStateSpecified)
+            {
+                result.AdminState = AdminState;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_IgnoredAddressBindingsSpecified)
+            {
+                result.IgnoredAddressBindings = IgnoredAddressBindings;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_InitStateSpecified)
+            {
+                result.InitState = InitState;
+            }
+            if (_TofuVersionSpecified)
+            {
+                result.TofuVersion = TofuVersion;
+            }
+            if (_ExtraConfigsSpecified)
+            {
+                result.ExtraConfigs = ExtraConfigs;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_AddressBindingsSpecified)
+            {
+                result.AddressBindings = AddressBindings;
+            }
             
             // Validation runs on the finished object, just before output, so a rule the model
             // enforces is checked before anything leaves the cmdlet.

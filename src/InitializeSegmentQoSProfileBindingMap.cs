@@ -115,6 +115,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // record ever reaches the next output.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SegmentQoSProfileBindingMap");
             var result = new SegmentQoSProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_QosProfilePathSpecified)
+            {
+                result.QosProfilePath = QosProfilePath;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             
             // Validation runs on the finished object, just before output, so a rule the model
             // enforces is checked before anything leaves the cmdlet.

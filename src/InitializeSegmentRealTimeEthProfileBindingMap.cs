@@ -3,10 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Common;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Management.Automation;
 
@@ -15,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// pipeline only if validation reports nothing. No parameter is mandatory, so it can be called
     /// with no arguments at all.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentRealTimeEthProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentRealTimeEthProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SegmentRealTimeEthProfileBindingMap))]
     public class InitializeSegmentRealTimeEthProfileBindingMap : PSCmdlet
     {
@@ -126,6 +122,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap");
             var item = new EvteTo.Bindings.Nsx.Policy.Model.SegmentRealTimeEthProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_RealTimeEthProfilePathSpecified)
+            {
+                item.RealTimeEthProfilePath = RealTimeEthProfilePath;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                item.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
             // Validate runs on the object exactly as it stands at this point, and whatever it
             // finds decides whether anything is written out.
             var validationResult = item.Validate();

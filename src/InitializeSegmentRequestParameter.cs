@@ -3,10 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Common;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Management.Automation;
 
@@ -14,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a SegmentRequestParameter. Both parameters are mandatory, so PowerShell
     /// prompts for them or fails binding before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentRequestParameter", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentRequestParameter", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SegmentRequestParameter))]
     public class InitializeSegmentRequestParameter : PSCmdlet
     {
@@ -51,6 +47,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_ResourceTypeSpecified)
             {
                 item.ResourceType = ResourceType;
+            }
+            if (_ForceSpecified)
+            {
+                item.Force = Force;
             }
 
             var validationResult = item.Validate();

@@ -3,10 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Common;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Management.Automation;
 
@@ -14,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds one SegmentSecurityFeature. It returns a single element of the kind that
     /// the Features list of SegmentSecurityFeatures holds.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentSecurityFeature", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentSecurityFeature", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SegmentSecurityFeature))]
     public class InitializeSegmentSecurityFeature : PSCmdlet
     {
@@ -51,6 +47,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_EnableSpecified)
             {
                 item.Enable = Enable;
+            }
+            if (_FeatureSpecified)
+            {
+                item.Feature = Feature;
             }
 
             var validationResult = item.Validate();

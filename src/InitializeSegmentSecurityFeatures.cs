@@ -3,10 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Common;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Management.Automation;
 
@@ -14,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a SegmentSecurityFeatures container. Features is the only mandatory
     /// parameter, so binding fails unless a list is supplied.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentSecurityFeatures", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentSecurityFeatures", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SegmentSecurityFeatures))]
     public class InitializeSegmentSecurityFeatures : PSCmdlet
     {
@@ -120,7 +116,43 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityFeatures");
             var item = new EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityFeatures();
-            // Validate sees the object as constructed on the line above. Any rule it enforces on
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_FeaturesSpecified)
+            {
+                item.Features = Features;
+            }
+            if (_ChildrenSpecified)
+            {
+                item.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
+            // Validate sees the object as built above. Any rule it enforces on
             // Features applies to that object.
             var validationResult = item.Validate();
 

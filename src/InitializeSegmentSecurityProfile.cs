@@ -3,10 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Common;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Management.Automation;
 
@@ -14,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a SegmentSecurityProfile. It has many optional switches and settings, and
     /// none of them is mandatory.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SegmentSecurityProfile))]
     public class InitializeSegmentSecurityProfile : PSCmdlet
     {
@@ -219,7 +215,79 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfile");
             var item = new EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfile();
-            // Validation runs on the newly constructed profile. Its outcome alone decides between
+            if (_DhcpServerBlockEnabledSpecified)
+            {
+                item.DhcpServerBlockEnabled = DhcpServerBlockEnabled;
+            }
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_RateLimitsSpecified)
+            {
+                item.RateLimits = RateLimits;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_RaGuardEnabledSpecified)
+            {
+                item.RaGuardEnabled = RaGuardEnabled;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                item.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_BpduFilterAllowSpecified)
+            {
+                item.BpduFilterAllow = BpduFilterAllow;
+            }
+            if (_DhcpServerBlockV6EnabledSpecified)
+            {
+                item.DhcpServerBlockV6Enabled = DhcpServerBlockV6Enabled;
+            }
+            if (_RateLimitsEnabledSpecified)
+            {
+                item.RateLimitsEnabled = RateLimitsEnabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_BpduFilterEnableSpecified)
+            {
+                item.BpduFilterEnable = BpduFilterEnable;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_DhcpClientBlockV6EnabledSpecified)
+            {
+                item.DhcpClientBlockV6Enabled = DhcpClientBlockV6Enabled;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
+            if (_NonIpTrafficBlockEnabledSpecified)
+            {
+                item.NonIpTrafficBlockEnabled = NonIpTrafficBlockEnabled;
+            }
+            if (_DhcpClientBlockEnabledSpecified)
+            {
+                item.DhcpClientBlockEnabled = DhcpClientBlockEnabled;
+            }
+            // Validation runs on the profile as built above. Its outcome alone decides between
             // writing errors and emitting the object.
             var validationResult = item.Validate();
 

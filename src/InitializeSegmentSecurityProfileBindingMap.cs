@@ -3,10 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Common;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Management.Automation;
 
@@ -14,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a SegmentSecurityProfileBindingMap. It carries two separate profile
     /// paths, SpoofguardProfilePath and SegmentSecurityProfilePath, and both are optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentSecurityProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SegmentSecurityProfileBindingMap))]
     public class InitializeSegmentSecurityProfileBindingMap : PSCmdlet
     {
@@ -130,7 +126,47 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap");
             var item = new EvteTo.Bindings.Nsx.Policy.Model.SegmentSecurityProfileBindingMap();
-            // Validate runs on the binding map as constructed. The checks that follow treat a null
+            if (_SpoofguardProfilePathSpecified)
+            {
+                item.SpoofguardProfilePath = SpoofguardProfilePath;
+            }
+            if (_DescriptionSpecified)
+            {
+                item.Description = Description;
+            }
+            if (_SegmentSecurityProfilePathSpecified)
+            {
+                item.SegmentSecurityProfilePath = SegmentSecurityProfilePath;
+            }
+            if (_SelfSpecified)
+            {
+                item.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                item.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                item.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                item.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                item.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                item.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                item.Id = Id;
+            }
+            // Validate runs on the binding map as built above. The checks that follow treat a null
             // result and an empty result alike.
             var validationResult = item.Validate();
 

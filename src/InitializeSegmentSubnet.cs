@@ -3,10 +3,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Binding.OpenApi.Core;
-    using EvteTo.Binding.OpenApi.Serialization;
-    using EvteTo.Binding.OpenApi.Common;
-    using EvteTo.Binding.OpenApi.Constants;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using System.Management.Automation;
 
@@ -14,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that builds a SegmentSubnet from GatewayAddress, DhcpConfig and DhcpRanges, all of
     /// them optional.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SegmentSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SegmentSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SegmentSubnet))]
     public class InitializeSegmentSubnet : PSCmdlet
     {

@@ -91,6 +91,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._TargetIdSpecified)  {
                 resSelectableResourceReference.TargetId = this.TargetId;
             }
+            if (this._SelectedSpecified)  {
+                resSelectableResourceReference.Selected = this.Selected;
+            }
 
 
             // Validation runs after all assignments so it sees the finished object; a null result

@@ -84,6 +84,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SelectiveSyncSettings");
             EvteTo.Bindings.Nsx.Policy.Model.SelectiveSyncSettings resSelectiveSyncSettings = new EvteTo.Bindings.Nsx.Policy.Model.SelectiveSyncSettings();
+            if (this._EnabledSpecified) {
+                resSelectiveSyncSettings.Enabled = this.Enabled;
+            }
+            if (this._SelectedOrgUnitsSpecified) {
+                resSelectiveSyncSettings.SelectedOrgUnits = this.SelectedOrgUnits;
+            }
+            if (this._SelfSpecified) {
+                resSelectiveSyncSettings.Self = this.Self;
+            }
 
             // A null result from Validate is handled the same as an empty one.
             var results = resSelectiveSyncSettings.Validate();

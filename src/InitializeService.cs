@@ -218,6 +218,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Service");
             EvteTo.Bindings.Nsx.Policy.Model.Service resService = new EvteTo.Bindings.Nsx.Policy.Model.Service();
+            if (this._DescriptionSpecified) {
+                resService.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                resService.Self = this.Self;
+            }
+            if (this._ServiceEntriesSpecified) {
+                resService.ServiceEntries = this.ServiceEntries;
+            }
+            if (this._ServiceTypeSpecified) {
+                resService.ServiceType = this.ServiceType;
+            }
+            if (this._DisplayNameSpecified) {
+                resService.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                resService.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                resService.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified) {
+                resService.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                resService.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                resService.Id = this.Id;
+            }
 
 
             // Validation is what decides whether an object is emitted, and it checks the object

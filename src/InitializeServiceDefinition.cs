@@ -316,6 +316,51 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ServiceDefinition");
             EvteTo.Bindings.Nsx.Policy.Model.ServiceDefinition resServiceDefinition = new EvteTo.Bindings.Nsx.Policy.Model.ServiceDefinition();
+            if (this._DescriptionSpecified) {
+                resServiceDefinition.Description = this.Description;
+            }
+            if (this._FunctionalitiesSpecified) {
+                resServiceDefinition.Functionalities = this.Functionalities;
+            }
+            if (this._VendorIdSpecified) {
+                resServiceDefinition.VendorId = this.VendorId;
+            }
+            if (this._TransportsSpecified) {
+                resServiceDefinition.Transports = this.Transports;
+            }
+            if (this._ResourceTypeSpecified) {
+                resServiceDefinition.ResourceType = this.ResourceType;
+            }
+            if (this._SelfSpecified) {
+                resServiceDefinition.Self = this.Self;
+            }
+            if (this._AttachmentPointSpecified) {
+                resServiceDefinition.AttachmentPoint = this.AttachmentPoint;
+            }
+            if (this._ImplementationsSpecified) {
+                resServiceDefinition.Implementations = this.Implementations;
+            }
+            if (this._RevisionSpecified) {
+                resServiceDefinition.Revision = this.Revision;
+            }
+            if (this._DisplayNameSpecified) {
+                resServiceDefinition.DisplayName = this.DisplayName;
+            }
+            if (this._IdSpecified) {
+                resServiceDefinition.Id = this.Id;
+            }
+            if (this._ServiceCapabilitySpecified) {
+                resServiceDefinition.ServiceCapability = this.ServiceCapability;
+            }
+            if (this._ServiceDeploymentSpecSpecified) {
+                resServiceDefinition.ServiceDeploymentSpec = this.ServiceDeploymentSpec;
+            }
+            if (this._TagsSpecified) {
+                resServiceDefinition.Tags = this.Tags;
+            }
+            if (this._OnFailurePolicySpecified) {
+                resServiceDefinition.OnFailurePolicy = this.OnFailurePolicy;
+            }
 
 
             // Validation runs on the object as it stands at this point; a null result is treated

@@ -179,6 +179,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry");
             EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry resServiceEntry = new EvteTo.Bindings.Nsx.Policy.Model.ServiceEntry();
+            if (this._DescriptionSpecified) {
+                resServiceEntry.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                resServiceEntry.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+                resServiceEntry.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                resServiceEntry.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                resServiceEntry.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified) {
+                resServiceEntry.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                resServiceEntry.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                resServiceEntry.Id = this.Id;
+            }
 
 
             // Validation decides whether the entry is emitted; a null result counts as no

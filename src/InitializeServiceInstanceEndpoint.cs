@@ -119,6 +119,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ServiceInstanceEndpoint");
 
             var result = new ServiceInstanceEndpoint();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._ServiceInterfacePathSpecified)
+            {
+                result.ServiceInterfacePath = this.ServiceInterfacePath;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._TargetIpsSpecified)
+            {
+                result.TargetIps = this.TargetIps;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
 
             // The cast makes the call go through Validate as reached from Resource, so the checks
             // run are those the object exposes as a Resource.

@@ -114,6 +114,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ServiceInterface");
 
             var result = new ServiceInterface();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._DhcpRelayPathSpecified)
+            {
+                result.DhcpRelayPath = this.DhcpRelayPath;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._SubnetsSpecified)
+            {
+                result.Subnets = this.Subnets;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
 
             // The call goes through the Resource type, so the Validate reached from Resource
             // decides which checks run.

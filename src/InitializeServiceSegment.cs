@@ -117,6 +117,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ServiceSegment");
 
             var result = new ServiceSegment();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._LrPathsSpecified)
+            {
+                result.LrPaths = this.LrPaths;
+            }
+            if (this._TransportZonePathSpecified)
+            {
+                result.TransportZonePath = this.TransportZonePath;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
 
             // The cast routes the call to Validate as reached from Resource.
             var result_validation = ((Resource)result).Validate();

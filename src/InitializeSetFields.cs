@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Field settings for field type management operation
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SetFields", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SetFields", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SetFields))]
     public class InitializeSetFields : PSCmdlet
     {
@@ -68,6 +68,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ResourceTypeSpecified)
             {
                 _Def.ResourceType = this.ResourceType;
+            }
+            if (this._FieldSettingsSpecified)
+            {
+                _Def.FieldSettings = this.FieldSettings;
             }
 
             // Validation runs on the built model, not on the raw parameters.

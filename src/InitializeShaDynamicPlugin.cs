@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Generically defined dynamic plugin for Service Health Analytics (SHA) product
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaDynamicPlugin", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin))]
     public class InitializeShaDynamicPlugin : PSCmdlet
     {
@@ -191,6 +191,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A new model is created on each ProcessRecord call, so piped input yields one object
             // per record.
             EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin _Def = new EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPlugin();
+            if (this._DescriptionSpecified)
+            {
+                _Def.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                _Def.Self = this.Self;
+            }
+            if (this._AppliedToGroupPathSpecified)
+            {
+                _Def.AppliedToGroupPath = this.AppliedToGroupPath;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                _Def.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                _Def.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                _Def.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                _Def.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                _Def.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                _Def.Id = this.Id;
+            }
 
             // Validation runs on the model as built here, and its results decide whether anything
             // is emitted.

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Generically defined dynamic plugin object that carries runtime configuration to the third-party agent
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaDynamicPluginProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaDynamicPluginProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPluginProfile))]
     public class InitializeShaDynamicPluginProfile : PSCmdlet
     {
@@ -257,6 +257,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             // A fresh model is built for each pipeline record.
             EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPluginProfile _Def = new EvteTo.Bindings.Nsx.Policy.Model.ShaDynamicPluginProfile();
+            if (this._DescriptionSpecified)
+            {
+                _Def.Description = this.Description;
+            }
+            if (this._ConfigSpecified)
+            {
+                _Def.Config = this.Config;
+            }
+            if (this._SelfSpecified)
+            {
+                _Def.Self = this.Self;
+            }
+            if (this._AppliedToGroupPathSpecified)
+            {
+                _Def.AppliedToGroupPath = this.AppliedToGroupPath;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                _Def.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                _Def.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                _Def.Tags = this.Tags;
+            }
+            if (this._PluginPathSpecified)
+            {
+                _Def.PluginPath = this.PluginPath;
+            }
+            if (this._EnabledSpecified)
+            {
+                _Def.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                _Def.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                _Def.Revision = this.Revision;
+            }
+            if (this._AppliedToUaSpecified)
+            {
+                _Def.AppliedToUa = this.AppliedToUa;
+            }
+            if (this._IdSpecified)
+            {
+                _Def.Id = this.Id;
+            }
 
             // Validation decides whether the model is written; the parameter binder checks only
             // presence.

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Config that defines a monitoring metric for Edge hosts in the 20second Vertical view of VeloCloud Orchestrator
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEdgeVodap20secMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEdgeVodap20secMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaEdgeVodap20secMonitorConfig))]
     public class InitializeShaEdgeVodap20secMonitorConfig : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Config that defines a monitoring metric for Edge hosts in the 5minute Summary view of VeloCloud Orchestrator
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEdgeVodap5minMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEdgeVodap5minMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaEdgeVodap5minMonitorConfig))]
     public class InitializeShaEdgeVodap5minMonitorConfig : PSCmdlet
     {

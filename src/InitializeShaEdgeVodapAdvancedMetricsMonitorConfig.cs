@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Config that defines a monitoring metric for Edge hosts in the Advanced Metrics view of VeloCloud Orchestrator
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEdgeVodapAdvancedMetricsMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEdgeVodapAdvancedMetricsMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaEdgeVodapAdvancedMetricsMonitorConfig))]
     public class InitializeShaEdgeVodapAdvancedMetricsMonitorConfig : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Config for monitoring device datapath for every metric
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEsxDatapathMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEsxDatapathMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaEsxDatapathMonitorConfig))]
     public class InitializeShaEsxDatapathMonitorConfig : PSCmdlet
     {

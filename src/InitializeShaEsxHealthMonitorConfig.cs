@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Config for monitoring device health for every metric
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEsxHealthMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEsxHealthMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaEsxHealthMonitorConfig))]
     public class InitializeShaEsxHealthMonitorConfig : PSCmdlet
     {

@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// <summary>
     /// Config for monitoring device observer alarms for every metric
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "ShaEsxObsrvAlarmsMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "ShaEsxObsrvAlarmsMonitorConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ShaEsxObsrvAlarmsMonitorConfig))]
     public class InitializeShaEsxObsrvAlarmsMonitorConfig : PSCmdlet
     {

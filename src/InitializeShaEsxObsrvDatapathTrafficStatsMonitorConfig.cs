@@ -81,6 +81,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          // default.
          if (this._ResourceTypeSpecified) model.ResourceType = this.ResourceType;
          if (this._EnableSpecified) model.Enable = this.Enable;
+         if (this._CheckIntervalSpecified) model.CheckInterval = this.CheckInterval;
 
          // Validation runs after the assignments so that it checks the values the caller supplied,
          // not an empty object.

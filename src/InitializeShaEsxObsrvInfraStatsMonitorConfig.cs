@@ -77,6 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          // Copying only bound parameters leaves unbound model properties at the model's defaults.
          if (this._ResourceTypeSpecified) model.ResourceType = this.ResourceType;
          if (this._EnableSpecified) model.Enable = this.Enable;
+         if (this._CheckIntervalSpecified) model.CheckInterval = this.CheckInterval;
 
          // The model is validated only after its properties are set, so the check reflects the
          // caller's input.

@@ -118,10 +118,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaEsxObsrvSegmentStatsFileDumpMonitorConfig");
          var model = new EvteTo.Bindings.Nsx.Policy.Model.ShaEsxObsrvSegmentStatsFileDumpMonitorConfig();
 
-         // Only ResourceType and Enable are copied, and only when bound. Every other model
-         // property keeps its default.
+         // Each value is copied only when bound. Every other model property keeps its default.
          if (this._ResourceTypeSpecified) model.ResourceType = this.ResourceType;
          if (this._EnableSpecified) model.Enable = this.Enable;
+         if (this._CheckIntervalSpecified) model.CheckInterval = this.CheckInterval;
+         if (this._SegmentListSpecified) model.SegmentList = this.SegmentList;
+         if (this._DisableAfterSpecified) model.DisableAfter = this.DisableAfter;
+         if (this._FileDumpBackupCountDpSegmentStatsSpecified) model.FileDumpBackupCountDpSegmentStats = this.FileDumpBackupCountDpSegmentStats;
 
          // Validation sees the model only after the mandatory values are set, so their presence is
          // part of what it checks.

@@ -76,6 +76,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          // Bound values are copied, and anything unbound stays at the model's default.
          if (this._ResourceTypeSpecified) model.ResourceType = this.ResourceType;
          if (this._EnableSpecified) model.Enable = this.Enable;
+         if (this._EnableEsxDatapathPerSegmentStatsSpecified) model.EnableEsxDatapathPerSegmentStats = this.EnableEsxDatapathPerSegmentStats;
 
          // Validation runs only after the properties are assigned, so it checks the caller's
          // values.

@@ -75,6 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          // Only bound parameters are copied onto the model, so omitted ones keep its defaults.
          if (this._ResourceTypeSpecified) model.ResourceType = this.ResourceType;
          if (this._EnableSpecified) model.Enable = this.Enable;
+         if (this._CheckIntervalSpecified) model.CheckInterval = this.CheckInterval;
 
          // The model is validated after assignment, so the check covers the supplied values.
          var validationAttributes = model.Validate();

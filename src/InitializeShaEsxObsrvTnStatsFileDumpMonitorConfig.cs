@@ -86,10 +86,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaEsxObsrvTnStatsFileDumpMonitorConfig");
          var model = new EvteTo.Bindings.Nsx.Policy.Model.ShaEsxObsrvTnStatsFileDumpMonitorConfig();
 
-         // ResourceType and Enable are the only properties copied, and each only when it was
-         // bound.
+         // Each property is copied only when it was bound.
          if (this._ResourceTypeSpecified) model.ResourceType = this.ResourceType;
          if (this._EnableSpecified) model.Enable = this.Enable;
+         if (this._CheckIntervalSpecified) model.CheckInterval = this.CheckInterval;
+         if (this._DisableAfterSpecified) model.DisableAfter = this.DisableAfter;
 
          // Validation runs after assignment, so it checks what the caller supplied.
          var validationAttributes = model.Validate();

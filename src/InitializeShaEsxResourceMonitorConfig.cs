@@ -90,6 +90,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          // Only bound values are copied, so all other model properties keep their defaults.
          if (this._ResourceTypeSpecified) model.ResourceType = this.ResourceType;
          if (this._EnableSpecified) model.Enable = this.Enable;
+         if (this._CheckIntervalSpecified) model.CheckInterval = this.CheckInterval;
+         if (this._AgentMemoryThresholdSpecified) model.AgentMemoryThreshold = this.AgentMemoryThreshold;
 
          // The model is validated only after assignment, so the check sees the caller's input.
          var validationAttributes = model.Validate();

@@ -3,16 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Interop;
-
-using EvteTo.Binding.OpenApi.Model.Skeleton;
-using EvteTo.Binding.OpenApi.Model.Converter;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.Binding.OpenApi.Model.Serializers;
-using EvteTo.Binding.OpenApi.Model.Initialization;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Attributes;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -34,8 +25,44 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaMetricExporterMonitor");
             
-            // The object is validated exactly as the model's constructor leaves it.
+            // The object is validated with the bound values copied onto it below.
             var output = new EvteTo.Bindings.Nsx.Policy.Model.ShaMetricExporterMonitor();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
+            if (_ExportedMetricSpecSpecified)
+            {
+                output.ExportedMetricSpec = ExportedMetricSpec;
+            }
 
             // A null result and an empty result both count as passing.
             var validationErrors = output.Validate();

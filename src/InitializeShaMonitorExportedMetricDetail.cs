@@ -2,16 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 
-using EvteTo.VimAutomation.Sdk.Runtime;
-using EvteTo.VimAutomation.Sdk.Interop;
-
-using EvteTo.Binding.OpenApi.Model.Skeleton;
-using EvteTo.Binding.OpenApi.Model.Converter;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.Binding.OpenApi.Model.Serializers;
-using EvteTo.Binding.OpenApi.Model.Initialization;
-using EvteTo.Sdk.Nsx.Policy.Initialize.Attributes;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 

@@ -228,6 +228,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Shown only when -Debug is given or DebugPreference allows it.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorProfile");
             EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorProfile value = new EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorProfile();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._SubMonitorConfigsSpecified)
+            {
+                value.SubMonitorConfigs = this.SubMonitorConfigs;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._AppliedToUaSpecified)
+            {
+                value.AppliedToUa = this.AppliedToUa;
+            }
+            if (this._ConfigsSpecified)
+            {
+                value.Configs = this.Configs;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
+            if (this._AppliedToGroupPathsSpecified)
+            {
+                value.AppliedToGroupPaths = this.AppliedToGroupPaths;
+            }
             // Validate may return null. Null and an empty sequence both mean the object passed.
             var validationResults = value.Validate();
             if (validationResults == null || !validationResults.Any())

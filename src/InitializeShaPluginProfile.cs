@@ -224,6 +224,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile");
             EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile value = new EvteTo.Bindings.Nsx.Policy.Model.ShaPluginProfile();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._AppliedToGroupPathSpecified)
+            {
+                value.AppliedToGroupPath = this.AppliedToGroupPath;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._PluginPathSpecified)
+            {
+                value.PluginPath = this.PluginPath;
+            }
+            if (this._EnabledSpecified)
+            {
+                value.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._AppliedToUaSpecified)
+            {
+                value.AppliedToUa = this.AppliedToUa;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
             // Validate returning null is treated the same as an empty result set, meaning no
             // problems.
             var validationResults = value.Validate();

@@ -243,6 +243,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaPredefinedPluginProfile");
             EvteTo.Bindings.Nsx.Policy.Model.ShaPredefinedPluginProfile value = new EvteTo.Bindings.Nsx.Policy.Model.ShaPredefinedPluginProfile();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._ConfigSpecified)
+            {
+                value.Config = this.Config;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._AppliedToGroupPathSpecified)
+            {
+                value.AppliedToGroupPath = this.AppliedToGroupPath;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._PluginPathSpecified)
+            {
+                value.PluginPath = this.PluginPath;
+            }
+            if (this._EnabledSpecified)
+            {
+                value.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._AppliedToUaSpecified)
+            {
+                value.AppliedToUa = this.AppliedToUa;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
             // A null result from Validate counts as valid, the same as an empty sequence.
             var validationResults = value.Validate();
             if (validationResults == null || !validationResults.Any())

@@ -151,6 +151,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaStandardMonitor");
             EvteTo.Bindings.Nsx.Policy.Model.ShaStandardMonitor value = new EvteTo.Bindings.Nsx.Policy.Model.ShaStandardMonitor();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
             // Null from Validate is treated as no problems.
             var validationResults = value.Validate();
             if (validationResults == null || !validationResults.Any())

@@ -1,11 +1,9 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Util10Ps.Helpers;
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Util;
     
     
     /// <summary>
@@ -188,6 +186,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaSubMetricExporterMonitor");
             EvteTo.Bindings.Nsx.Policy.Model.ShaSubMetricExporterMonitor outputObject = new EvteTo.Bindings.Nsx.Policy.Model.ShaSubMetricExporterMonitor();
+            if (this._DescriptionSpecified) {
+                outputObject.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                outputObject.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+                outputObject.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                outputObject.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                outputObject.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified) {
+                outputObject.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                outputObject.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                outputObject.Id = this.Id;
+            }
+            if (this._ExportedMetricSpecSpecified) {
+                outputObject.ExportedMetricSpec = this.ExportedMetricSpec;
+            }
             // The cast binds this call to the Validate member seen through Resource. A null or
             // empty result counts as valid.
             System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)outputObject).Validate();

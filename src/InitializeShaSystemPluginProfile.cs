@@ -1,11 +1,9 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Util10Ps.Helpers;
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Util;
     
     
     /// <summary>
@@ -261,6 +259,45 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaSystemPluginProfile");
             EvteTo.Bindings.Nsx.Policy.Model.ShaSystemPluginProfile outputObject = new EvteTo.Bindings.Nsx.Policy.Model.ShaSystemPluginProfile();
+            if (this._DescriptionSpecified) {
+                outputObject.Description = this.Description;
+            }
+            if (this._ConfigSpecified) {
+                outputObject.Config = this.Config;
+            }
+            if (this._SelfSpecified) {
+                outputObject.Self = this.Self;
+            }
+            if (this._AppliedToGroupPathSpecified) {
+                outputObject.AppliedToGroupPath = this.AppliedToGroupPath;
+            }
+            if (this._DisplayNameSpecified) {
+                outputObject.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                outputObject.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                outputObject.Tags = this.Tags;
+            }
+            if (this._PluginPathSpecified) {
+                outputObject.PluginPath = this.PluginPath;
+            }
+            if (this._EnabledSpecified) {
+                outputObject.Enabled = this.Enabled;
+            }
+            if (this._ResourceTypeSpecified) {
+                outputObject.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified) {
+                outputObject.Revision = this.Revision;
+            }
+            if (this._AppliedToUaSpecified) {
+                outputObject.AppliedToUa = this.AppliedToUa;
+            }
+            if (this._IdSpecified) {
+                outputObject.Id = this.Id;
+            }
             // The cast binds this call to the Validate member seen through Resource. A null or
             // empty sequence means the object is valid.
             System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)outputObject).Validate();

@@ -189,6 +189,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Share");
             EvteTo.Bindings.Nsx.Policy.Model.Share value = new EvteTo.Bindings.Nsx.Policy.Model.Share();
+            if (this._SharingStrategySpecified)
+            {
+                value.SharingStrategy = this.SharingStrategy;
+            }
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._SharedWithSpecified)
+            {
+                value.SharedWith = this.SharedWith;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
             // Null or empty results both count as valid.
             var validationResults = value.Validate();
             if (validationResults == null || !validationResults.Any())

@@ -190,6 +190,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SharedResource");
             EvteTo.Bindings.Nsx.Policy.Model.SharedResource value = new EvteTo.Bindings.Nsx.Policy.Model.SharedResource();
+            if (this._DescriptionSpecified)
+            {
+                value.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                value.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                value.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                value.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                value.Tags = this.Tags;
+            }
+            if (this._WithPermissionSpecified)
+            {
+                value.WithPermission = this.WithPermission;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                value.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                value.Revision = this.Revision;
+            }
+            if (this._ResourceObjectsSpecified)
+            {
+                value.ResourceObjects = this.ResourceObjects;
+            }
+            if (this._IdSpecified)
+            {
+                value.Id = this.Id;
+            }
             // A null result counts as success, the same as an empty one.
             var validationResults = value.Validate();
             if (validationResults == null || !validationResults.Any())

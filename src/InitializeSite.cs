@@ -1,11 +1,9 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Util10Ps.Helpers;
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Util;
     
     
     /// <summary>
@@ -280,6 +278,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Site");
             EvteTo.Bindings.Nsx.Policy.Model.Site outputObject = new EvteTo.Bindings.Nsx.Policy.Model.Site();
+            if (this._DescriptionSpecified) {
+                outputObject.Description = this.Description;
+            }
+            if (this._SelfSpecified) {
+                outputObject.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified) {
+                outputObject.DisplayName = this.DisplayName;
+            }
+            if (this._SiteTypeSpecified) {
+                outputObject.SiteType = this.SiteType;
+            }
+            if (this._ChildrenSpecified) {
+                outputObject.Children = this.Children;
+            }
+            if (this._FederationConfigSpecified) {
+                outputObject.FederationConfig = this.FederationConfig;
+            }
+            if (this._FailIfRtepMisconfiguredSpecified) {
+                outputObject.FailIfRtepMisconfigured = this.FailIfRtepMisconfigured;
+            }
+            if (this._TagsSpecified) {
+                outputObject.Tags = this.Tags;
+            }
+            if (this._FailIfRttExceededSpecified) {
+                outputObject.FailIfRttExceeded = this.FailIfRttExceeded;
+            }
+            if (this._ResourceTypeSpecified) {
+                outputObject.ResourceType = this.ResourceType;
+            }
+            if (this._SiteConnectionInfoSpecified) {
+                outputObject.SiteConnectionInfo = this.SiteConnectionInfo;
+            }
+            if (this._RevisionSpecified) {
+                outputObject.Revision = this.Revision;
+            }
+            if (this._MaximumRttSpecified) {
+                outputObject.MaximumRtt = this.MaximumRtt;
+            }
+            if (this._IdSpecified) {
+                outputObject.Id = this.Id;
+            }
             // The cast binds this call to the Validate member seen through Resource. A null or
             // empty result means the object is valid.
             System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)outputObject).Validate();

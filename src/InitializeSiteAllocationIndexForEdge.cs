@@ -1,10 +1,8 @@
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Sdk.Util10Ps.Helpers;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.Util;
     
     
     /// <summary>

@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Builds one SiteNodeConnectionInfo per pipeline record from the bound parameters, validates
     /// it, and writes it to the pipeline only if validation reports no problems.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SiteNodeConnectionInfo", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SiteNodeConnectionInfo", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteNodeConnectionInfo))]
     public class InitializeSiteNodeConnectionInfo : PSCmdlet {
         /// <summary>

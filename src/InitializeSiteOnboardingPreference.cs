@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Emits a SiteOnboardingPreference after checking it against the Resource base validation
     /// rules.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SiteOnboardingPreference", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SiteOnboardingPreference", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteOnboardingPreference))]
     public class InitializeSiteOnboardingPreference : PSCmdlet {
         /// <summary>
@@ -116,6 +116,27 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SiteOnboardingPreference");
 
             SiteOnboardingPreference output = new SiteOnboardingPreference();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
 
             // The cast selects the Validate defined on Resource, so only the base-class rules are
             // checked here.

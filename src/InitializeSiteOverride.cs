@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Builds a SiteOverride. Four parameters are mandatory, so PowerShell prompts for or rejects a
     /// call that is missing any of them before ProcessRecord runs.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SiteOverride", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SiteOverride", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteOverride))]
     public class InitializeSiteOverride : PSCmdlet {
         private string _LocaleServicePath;

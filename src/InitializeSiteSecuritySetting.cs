@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
     /// Emits a SiteSecuritySetting that has been checked against the Resource base rules.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SiteSecuritySetting", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SiteSecuritySetting", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteSecuritySetting))]
     public class InitializeSiteSecuritySetting : PSCmdlet {
         private string _Description;
@@ -144,6 +144,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SiteSecuritySetting");
 
             SiteSecuritySetting output = new SiteSecuritySetting();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_AirGappedSpecified) {
+                output.AirGapped = AirGapped;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
 
             // The Resource cast means Validate applies only the checks declared on the base type.
             var detectsResult = ((Resource) output).Validate();

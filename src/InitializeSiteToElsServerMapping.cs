@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Emits a SiteToElsServerMapping after base Resource validation. ElsServers and SitePath must
     /// be bound, or the cmdlet does not run.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SiteToElsServerMapping", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SiteToElsServerMapping", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteToElsServerMapping))]
     public class InitializeSiteToElsServerMapping : PSCmdlet {
         private string _Description;
@@ -163,6 +163,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SiteToElsServerMapping");
 
             SiteToElsServerMapping output = new SiteToElsServerMapping();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_ElsServersSpecified) {
+                output.ElsServers = ElsServers;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_SitePathSpecified) {
+                output.SitePath = SitePath;
+            }
 
             // The cast restricts validation to the Resource base rules.
             var detectsResult = ((Resource) output).Validate();

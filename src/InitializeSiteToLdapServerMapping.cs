@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Emits a SiteToLdapServerMapping after base Resource validation. LdapServers and SitePath are
     /// required at binding time.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SiteToLdapServerMapping", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SiteToLdapServerMapping", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteToLdapServerMapping))]
     public class InitializeSiteToLdapServerMapping : PSCmdlet {
         private string _Description;
@@ -162,6 +162,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SiteToLdapServerMapping");
 
             SiteToLdapServerMapping output = new SiteToLdapServerMapping();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_LdapServersSpecified) {
+                output.LdapServers = LdapServers;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                output.Children = Children;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_SitePathSpecified) {
+                output.SitePath = SitePath;
+            }
 
             // Only the rules declared on Resource are evaluated because of the cast.
             var detectsResult = ((Resource) output).Validate();

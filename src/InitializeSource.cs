@@ -8,7 +8,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// <summary>
     /// Emits a Source whose ResourceType is required and must be one of the enum's named values.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "Source", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "Source", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(Source))]
     public class InitializeSource : PSCmdlet {
         /// <summary>

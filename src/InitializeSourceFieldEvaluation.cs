@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Emits a SourceFieldEvaluation. All four parameters are mandatory, so binding fails if any
     /// one is missing.
     /// </summary>
-    [Cmdlet(VerbsCommon.Initialize, "SourceFieldEvaluation", ConfirmImpact=ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "SourceFieldEvaluation", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SourceFieldEvaluation))]
     public class InitializeSourceFieldEvaluation : PSCmdlet {
         /// <summary>
@@ -86,6 +86,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // that might hide it.
             if (this._ResourceTypeSpecified) {
                 ((Evaluation) output).ResourceType = this.ResourceType;
+            }
+            if (this._OperatorSpecified) {
+                output.Operator = this.Operator;
+            }
+            if (this._ExpectedSpecified) {
+                output.Expected = this.Expected;
+            }
+            if (this._FieldPointerSpecified) {
+                output.FieldPointer = this.FieldPointer;
             }
 
             // Validation uses the Evaluation rules selected by the cast.

@@ -23,10 +23,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         /// </summary>
         private EvteTo.Bindings.Nsx.Policy.Model.Legend _Legend;
         #pragma warning disable CS0414
-        /// <summary>
-        /// The flag is written by the setter but not read anywhere in this class, so CS0414 is
-        /// turned off around each one to keep the build free of warnings.
-        /// </summary>
         private Boolean _LegendSpecified;
         #pragma warning restore CS0414
         /// <summary>
@@ -292,6 +288,106 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 	    {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SpacerWidgetConfiguration");
             var _retVal = new EvteTo.Bindings.Nsx.Policy.Model.SpacerWidgetConfiguration();
+            if (_LegendSpecified)
+            {
+                _retVal.Legend = Legend;
+            }
+            if (_DescriptionSpecified)
+            {
+                _retVal.Description = Description;
+            }
+            if (_DrilldownIdSpecified)
+            {
+                _retVal.DrilldownId = DrilldownId;
+            }
+            if (_IconsSpecified)
+            {
+                _retVal.Icons = Icons;
+            }
+            if (_DatasourcesSpecified)
+            {
+                _retVal.Datasources = Datasources;
+            }
+            if (_SelfSpecified)
+            {
+                _retVal.Self = Self;
+            }
+            if (_SharedSpecified)
+            {
+                _retVal.Shared = Shared;
+            }
+            if (_SpanSpecified)
+            {
+                _retVal.Span = Span;
+            }
+            if (_IsDrilldownSpecified)
+            {
+                _retVal.IsDrilldown = IsDrilldown;
+            }
+            if (_FiltersSpecified)
+            {
+                _retVal.Filters = Filters;
+            }
+            if (_ShowHeaderSpecified)
+            {
+                _retVal.ShowHeader = ShowHeader;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _retVal.DisplayName = DisplayName;
+            }
+            if (_TagsSpecified)
+            {
+                _retVal.Tags = Tags;
+            }
+            if (_ConditionSpecified)
+            {
+                _retVal.Condition = Condition;
+            }
+            if (_PlotConfigsSpecified)
+            {
+                _retVal.PlotConfigs = PlotConfigs;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _retVal.ResourceType = ResourceType;
+            }
+            if (_WeightSpecified)
+            {
+                _retVal.Weight = Weight;
+            }
+            if (_RowspanSpecified)
+            {
+                _retVal.Rowspan = Rowspan;
+            }
+            if (_RevisionSpecified)
+            {
+                _retVal.Revision = Revision;
+            }
+            if (_FilterSpecified)
+            {
+                _retVal.VarFilter = VarFilter;
+            }
+            if (_FilterValueRequiredSpecified)
+            {
+                _retVal.FilterValueRequired = FilterValueRequired;
+            }
+            if (_FooterSpecified)
+            {
+                _retVal.Footer = Footer;
+            }
+            if (_DefaultFilterValueSpecified)
+            {
+                _retVal.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified)
+            {
+                _retVal.FeatureSet = FeatureSet;
+            }
+            if (_IdSpecified)
+            {
+                _retVal.Id = Id;
+            }
     		// The cast makes the call go through Resource.Validate, so validation follows that
     		// method as declared on Resource.
     		var _hasErrors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)_retVal).Validate();

@@ -15,10 +15,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     public class InitializeSpoofGuardProfile 
         : PSCmdlet
     {        
-        /// <summary>
-        /// The Specified flags are set but not read in this class, so CS0414 is suppressed around
-        /// each one.
-        /// </summary>
         private System.String _Description;
         #pragma warning disable CS0414
         private Boolean _DescriptionSpecified;
@@ -149,6 +145,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 	    {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SpoofGuardProfile");
             var _retVal = new EvteTo.Bindings.Nsx.Policy.Model.SpoofGuardProfile();
+            if (_DescriptionSpecified)
+            {
+                _retVal.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _retVal.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _retVal.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _retVal.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _retVal.Tags = Tags;
+            }
+            if (_AddressBindingWhitelistSpecified)
+            {
+                _retVal.AddressBindingWhitelist = AddressBindingWhitelist;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _retVal.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                _retVal.Revision = Revision;
+            }
+            if (_AddressBindingAllowlistSpecified)
+            {
+                _retVal.AddressBindingAllowlist = AddressBindingAllowlist;
+            }
+            if (_IdSpecified)
+            {
+                _retVal.Id = Id;
+            }
     		// The cast sends validation through Resource.Validate.
     		var _hasErrors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)_retVal).Validate();
     		// A null error list is treated as no errors.

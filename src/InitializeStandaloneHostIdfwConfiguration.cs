@@ -15,10 +15,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     public class InitializeStandaloneHostIdfwConfiguration 
         : PSCmdlet
     {        
-        /// <summary>
-        /// The Specified flags are set by the setters and never read in this class, which is why
-        /// CS0414 is disabled around them.
-        /// </summary>
         private System.String _Description;
         #pragma warning disable CS0414
         private Boolean _DescriptionSpecified;
@@ -132,6 +128,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 	    {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StandaloneHostIdfwConfiguration");
             var _retVal = new EvteTo.Bindings.Nsx.Policy.Model.StandaloneHostIdfwConfiguration();
+            if (_DescriptionSpecified)
+            {
+                _retVal.Description = Description;
+            }
+            if (_IdfwEnabledSpecified)
+            {
+                _retVal.IdfwEnabled = IdfwEnabled;
+            }
+            if (_SelfSpecified)
+            {
+                _retVal.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _retVal.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _retVal.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _retVal.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _retVal.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                _retVal.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                _retVal.Id = Id;
+            }
     		// Validation goes through the Resource base type via the cast.
     		var _hasErrors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)_retVal).Validate();
     		// Null and empty error lists both count as valid.

@@ -59,6 +59,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((HostSwitchSpec)result).ResourceType = this.ResourceType;
             }
+            if (this._HostSwitchesSpecified)
+            {
+                result.HostSwitches = this.HostSwitches;
+            }
 				
             // Validation goes through the HostSwitchSpec base, so it checks against the base
             // type's rules.

@@ -173,6 +173,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StaticARPConfig");
 
             var result = new StaticARPConfig();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._MacAddressSpecified)
+            {
+                result.MacAddress = this.MacAddress;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IpAddressSpecified)
+            {
+                result.IpAddress = this.IpAddress;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
 				
             // Validation goes through the Resource base, so the checks applied are those defined
             // on Resource.

@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -136,6 +133,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ResourceTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpListSpec).ResourceType = ResourceType;
+            }
+            if (this._IpListSpecified)
+            {
+                InitializedStaticIpListSpec.IpList = IpList;
+            }
+            if (this._DefaultGatewaySpecified)
+            {
+                InitializedStaticIpListSpec.DefaultGateway = DefaultGateway;
+            }
+            if (this._SubnetMaskSpecified)
+            {
+                InitializedStaticIpListSpec.SubnetMask = SubnetMask;
             }
             // Validation runs through the IpAssignmentSpec base type, so it checks the rules
             // declared there for the object as it stands after the copy above.

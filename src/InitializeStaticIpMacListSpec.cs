@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -136,6 +133,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ResourceTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpMacListSpec).ResourceType = ResourceType;
+            }
+            if (this._IpMacListSpecified)
+            {
+                InitializedStaticIpMacListSpec.IpMacList = IpMacList;
+            }
+            if (this._DefaultGatewaySpecified)
+            {
+                InitializedStaticIpMacListSpec.DefaultGateway = DefaultGateway;
+            }
+            if (this._SubnetMaskSpecified)
+            {
+                InitializedStaticIpMacListSpec.SubnetMask = SubnetMask;
             }
             // The cast selects the IpAssignmentSpec validation rules, applied to the object as
             // filled so far.

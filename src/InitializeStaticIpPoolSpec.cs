@@ -2,11 +2,8 @@ using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -84,6 +81,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ResourceTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpPoolSpec).ResourceType = ResourceType;
+            }
+            if (this._IpPoolIdSpecified)
+            {
+                InitializedStaticIpPoolSpec.IpPoolId = IpPoolId;
             }
             // The object is checked against the IpAssignmentSpec rules through the base type.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpPoolSpec).Validate();

@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -111,6 +108,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._IpAssignmentTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4).IpAssignmentType = IpAssignmentType;
+            }
+            if (this._DefaultGatewaySpecified)
+            {
+                InitializedStaticIpv4.DefaultGateway = DefaultGateway;
+            }
+            if (this._ManagementPortSubnetsSpecified)
+            {
+                InitializedStaticIpv4.ManagementPortSubnets = ManagementPortSubnets;
             }
             // Validation uses the PolicyIpAssignmentSpec base type, so its rules decide whether
             // the object is emitted.

@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -135,6 +132,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._IpAssignmentTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4List).IpAssignmentType = IpAssignmentType;
+            }
+            if (this._IpListSpecified)
+            {
+                InitializedStaticIpv4List.IpList = IpList;
+            }
+            if (this._DefaultGatewaySpecified)
+            {
+                InitializedStaticIpv4List.DefaultGateway = DefaultGateway;
+            }
+            if (this._SubnetMaskSpecified)
+            {
+                InitializedStaticIpv4List.SubnetMask = SubnetMask;
             }
             // The object is checked through the PolicyIpAssignmentSpec base type as it stands
             // after the copy above.

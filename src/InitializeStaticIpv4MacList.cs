@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -135,6 +132,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._IpAssignmentTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4MacList).IpAssignmentType = IpAssignmentType;
+            }
+            if (this._IpMacListSpecified)
+            {
+                InitializedStaticIpv4MacList.IpMacList = IpMacList;
+            }
+            if (this._DefaultGatewaySpecified)
+            {
+                InitializedStaticIpv4MacList.DefaultGateway = DefaultGateway;
+            }
+            if (this._SubnetMaskSpecified)
+            {
+                InitializedStaticIpv4MacList.SubnetMask = SubnetMask;
             }
             // Validation runs against the PolicyIpAssignmentSpec rules through the base type.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4MacList).Validate();

@@ -2,11 +2,8 @@ using Newtonsoft.Json;
 using System;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -84,6 +81,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._IpAssignmentTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4Pool).IpAssignmentType = IpAssignmentType;
+            }
+            if (this._IpPoolSpecified)
+            {
+                InitializedStaticIpv4Pool.IpPool = IpPool;
             }
             // The PolicyIpAssignmentSpec base type supplies the rules checked here.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4Pool).Validate();

@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -136,6 +133,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._IpAssignmentTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv6List).IpAssignmentType = IpAssignmentType;
+            }
+            if (this._IpListSpecified)
+            {
+                InitializedStaticIpv6List.IpList = IpList;
+            }
+            if (this._DefaultGatewaySpecified)
+            {
+                InitializedStaticIpv6List.DefaultGateway = DefaultGateway;
+            }
+            if (this._PrefixLengthSpecified)
+            {
+                InitializedStaticIpv6List.PrefixLength = PrefixLength;
             }
             // The PolicyIpAssignmentSpec rules are applied through the base type.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv6List).Validate();

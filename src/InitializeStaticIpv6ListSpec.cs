@@ -3,11 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Binding.OpenApi.Model.Annotation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using Connection = EvteTo.VimAutomation.Sdk.Types.V1.ConnectionServer;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
@@ -136,6 +133,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ResourceTypeSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.Ipv6AssignmentSpec)InitializedStaticIpv6ListSpec).ResourceType = ResourceType;
+            }
+            if (this._DefaultGatewaySpecified)
+            {
+                InitializedStaticIpv6ListSpec.DefaultGateway = DefaultGateway;
+            }
+            if (this._PrefixLengthSpecified)
+            {
+                InitializedStaticIpv6ListSpec.PrefixLength = PrefixLength;
+            }
+            if (this._Ipv6ListSpecified)
+            {
+                InitializedStaticIpv6ListSpec.Ipv6List = Ipv6List;
             }
             // This spec validates through Ipv6AssignmentSpec, not the IpAssignmentSpec base used
             // by the IPv4-style list specs.

@@ -3,9 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 
@@ -90,6 +87,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_IpAssignmentTypeSpecified)
             {
                 element.IpAssignmentType = IpAssignmentType;
+            }
+            if (_IpMacListSpecified)
+            {
+                element.IpMacList = IpMacList;
+            }
+            if (_DefaultGatewaySpecified)
+            {
+                element.DefaultGateway = DefaultGateway;
+            }
+            if (_PrefixLengthSpecified)
+            {
+                element.PrefixLength = PrefixLength;
             }
 
             // Validation runs on the finished object, so it reports the object's own rules rather

@@ -3,9 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 
@@ -87,6 +84,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_ResourceTypeSpecified)
             {
                 element.ResourceType = ResourceType;
+            }
+            if (_DefaultGatewaySpecified)
+            {
+                element.DefaultGateway = DefaultGateway;
+            }
+            if (_Ipv6MacListSpecified)
+            {
+                element.Ipv6MacList = Ipv6MacList;
+            }
+            if (_PrefixLengthSpecified)
+            {
+                element.PrefixLength = PrefixLength;
             }
 
             // Validation runs after all assignments, so it sees the object as it will be emitted.

@@ -3,9 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 
@@ -150,6 +147,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StaticMimeContent");
 
             var element = new StaticMimeContent();
+            if (_DescriptionSpecified)
+            {
+                element.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                element.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                element.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                element.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                element.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                element.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                element.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                element.Id = Id;
+            }
+            if (_TextMessageSpecified)
+            {
+                element.TextMessage = TextMessage;
+            }
 
             // Validation inspects the object as constructed here and reports what it finds.
             var validationResults = element.Validate();

@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 

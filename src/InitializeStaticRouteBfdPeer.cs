@@ -3,9 +3,6 @@ using System.Linq;
 using System.Management.Automation;
 using System.Collections.Generic;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Sdk.Util10;
-using EvteTo.VimAutomation.Sdk.Util10Ps;
-using EvteTo.VimAutomation.Sdk.Interop.V1.Runtime;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 
@@ -200,6 +197,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StaticRouteBfdPeer");
 
             var element = new StaticRouteBfdPeer();
+            if (_DescriptionSpecified)
+            {
+                element.Description = Description;
+            }
+            if (_BfdProfilePathSpecified)
+            {
+                element.BfdProfilePath = BfdProfilePath;
+            }
+            if (_SelfSpecified)
+            {
+                element.Self = Self;
+            }
+            if (_PeerAddressSpecified)
+            {
+                element.PeerAddress = PeerAddress;
+            }
+            if (_DisplayNameSpecified)
+            {
+                element.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                element.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                element.Tags = Tags;
+            }
+            if (_EnabledSpecified)
+            {
+                element.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                element.ResourceType = ResourceType;
+            }
+            if (_SourceAddressesSpecified)
+            {
+                element.SourceAddresses = SourceAddresses;
+            }
+            if (_RevisionSpecified)
+            {
+                element.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                element.Scope = Scope;
+            }
+            if (_IdSpecified)
+            {
+                element.Id = Id;
+            }
 
             // Validation runs on the constructed peer object, and its results decide whether
             // anything is emitted.

@@ -8,16 +8,14 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vapi.Core;
 #pragma warning disable 0108
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     
     /// <summary>
-    /// Cmdlet that builds a StaticRoutes object, validates it, and writes it to the pipeline. None
-    /// of the bound parameters are copied onto the new object, so it leaves with default values
-    /// whatever the caller passes.
+    /// Cmdlet that builds a StaticRoutes object, validates it, and writes it to the pipeline. The
+    /// bound parameters are copied onto the new object; the rest keep their default values.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "StaticRoutes", ConfirmImpact = ConfirmImpact.None) ]
     [System.Management.Automation.OutputTypeAttribute(typeof(StaticRoutes))]
@@ -37,8 +35,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private Boolean _DescriptionSpecified;
 
         /// <summary>
-        /// Mandatory makes PowerShell prompt for or demand NextHops before ProcessRecord runs, even
-        /// though the value never reaches the output object.
+        /// Mandatory makes PowerShell prompt for or demand NextHops before ProcessRecord runs.
         /// </summary>
         [System.Management.Automation.ParameterAttribute(Mandatory = true)]
         public List<RouterNexthop> NextHops
@@ -156,9 +153,53 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StaticRoutes");
             var newObject = new StaticRoutes();
+            if (_DescriptionSpecified)
+            {
+                newObject.Description = Description;
+            }
+            if (_NextHopsSpecified)
+            {
+                newObject.NextHops = NextHops;
+            }
+            if (_SelfSpecified)
+            {
+                newObject.Self = Self;
+            }
+            if (_NetworkSpecified)
+            {
+                newObject.Network = Network;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                newObject.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                newObject.Tags = Tags;
+            }
+            if (_EnabledOnSecondarySpecified)
+            {
+                newObject.EnabledOnSecondary = EnabledOnSecondary;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObject.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                newObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                newObject.Id = Id;
+            }
             {
                 // Validation goes through the Resource view of the object, so it runs whatever
-                // checks that type defines for the object's current, default state.
+                // checks that type defines for the object's current state.
                 var validationError = ((Resource)newObject).Validate();
 
                 // A null result and an empty result both mean valid.

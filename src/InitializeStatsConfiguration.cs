@@ -8,15 +8,14 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vapi.Core;
 #pragma warning disable 0108
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     
     /// <summary>
-    /// Cmdlet that builds a StatsConfiguration. None of the bound parameters are copied onto it, so
-    /// the object that is validated and written has default values.
+    /// Cmdlet that builds a StatsConfiguration. The bound parameters are copied onto it before the
+    /// object is validated and written.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "StatsConfiguration", ConfirmImpact = ConfirmImpact.None) ]
     [System.Management.Automation.OutputTypeAttribute(typeof(StatsConfiguration))]
@@ -351,6 +350,126 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StatsConfiguration");
             var newObject = new StatsConfiguration();
+            if (_LegendSpecified)
+            {
+                newObject.Legend = Legend;
+            }
+            if (_DescriptionSpecified)
+            {
+                newObject.Description = Description;
+            }
+            if (_DrilldownIdSpecified)
+            {
+                newObject.DrilldownId = DrilldownId;
+            }
+            if (_LabelSpecified)
+            {
+                newObject.Label = Label;
+            }
+            if (_IconsSpecified)
+            {
+                newObject.Icons = Icons;
+            }
+            if (_DatasourcesSpecified)
+            {
+                newObject.Datasources = Datasources;
+            }
+            if (_SelfSpecified)
+            {
+                newObject.Self = Self;
+            }
+            if (_SharedSpecified)
+            {
+                newObject.Shared = Shared;
+            }
+            if (_SpanSpecified)
+            {
+                newObject.Span = Span;
+            }
+            if (_IsDrilldownSpecified)
+            {
+                newObject.IsDrilldown = IsDrilldown;
+            }
+            if (_FiltersSpecified)
+            {
+                newObject.Filters = Filters;
+            }
+            if (_StatSpecified)
+            {
+                newObject.Stat = Stat;
+            }
+            if (_ShowHeaderSpecified)
+            {
+                newObject.ShowHeader = ShowHeader;
+            }
+            if (_SectionsSpecified)
+            {
+                newObject.Sections = Sections;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObject.DisplayName = DisplayName;
+            }
+            if (_TagsSpecified)
+            {
+                newObject.Tags = Tags;
+            }
+            if (_ConditionSpecified)
+            {
+                newObject.Condition = Condition;
+            }
+            if (_PlotConfigsSpecified)
+            {
+                newObject.PlotConfigs = PlotConfigs;
+            }
+            if (_NavigationSpecified)
+            {
+                newObject.Navigation = Navigation;
+            }
+            if (_SubTypeSpecified)
+            {
+                newObject.SubType = SubType;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObject.ResourceType = ResourceType;
+            }
+            if (_WeightSpecified)
+            {
+                newObject.Weight = Weight;
+            }
+            if (_RowspanSpecified)
+            {
+                newObject.Rowspan = Rowspan;
+            }
+            if (_RevisionSpecified)
+            {
+                newObject.Revision = Revision;
+            }
+            if (_FilterSpecified)
+            {
+                newObject.VarFilter = VarFilter;
+            }
+            if (_FilterValueRequiredSpecified)
+            {
+                newObject.FilterValueRequired = FilterValueRequired;
+            }
+            if (_FooterSpecified)
+            {
+                newObject.Footer = Footer;
+            }
+            if (_DefaultFilterValueSpecified)
+            {
+                newObject.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified)
+            {
+                newObject.FeatureSet = FeatureSet;
+            }
+            if (_IdSpecified)
+            {
+                newObject.Id = Id;
+            }
             {
                 // Validation goes through the Resource view of the object, so it runs whatever
                 // checks that type defines.

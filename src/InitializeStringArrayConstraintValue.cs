@@ -7,14 +7,13 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vapi.Core;
 #pragma warning disable 0108
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds a StringArrayConstraintValue. Of its two mandatory parameters, only
-    /// ResourceType is copied onto the object.
+    /// Cmdlet that builds a StringArrayConstraintValue. Both of its mandatory parameters are
+    /// copied onto the object.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "StringArrayConstraintValue", ConfirmImpact = ConfirmImpact.None) ]
     [System.Management.Automation.OutputTypeAttribute(typeof(StringArrayConstraintValue))]
@@ -52,6 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The assignment goes through the ConstraintValue base type, which is where the
             // ResourceType property is declared for this object.
             if (_ResourceTypeSpecified) { ((ConstraintValue)newObject).ResourceType = this.ResourceType; }
+            if (_ValuesSpecified) { newObject.Values = this.Values; }
             {
                 // Validation also runs through the base type, so it uses the checks
                 // ConstraintValue defines.

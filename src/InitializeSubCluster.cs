@@ -8,15 +8,14 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vapi.Core;
 #pragma warning disable 0108
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     
     /// <summary>
-    /// Cmdlet that builds a SubCluster. None of the bound parameters are copied onto it, so the
-    /// object that is validated and written has default values.
+    /// Cmdlet that builds a SubCluster. The bound parameters are copied onto it before the
+    /// object is validated and written.
     /// </summary>
     [System.Management.Automation.CmdletAttribute("Initialize", "SubCluster", ConfirmImpact = ConfirmImpact.None) ]
     [System.Management.Automation.OutputTypeAttribute(typeof(SubCluster))]
@@ -97,7 +96,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private Boolean _ResourceTypeSpecified;
 
         /// <summary>
-        /// SubClusterInfo is also mandatory and is likewise not copied onto the output object.
+        /// SubClusterInfo is also mandatory and is likewise copied onto the output object.
         /// </summary>
         [System.Management.Automation.ParameterAttribute(Mandatory = true)]
         public SubClusterInfo SubClusterInfo
@@ -138,6 +137,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SubCluster");
             var newObject = new SubCluster();
+            if (_DescriptionSpecified)
+            {
+                newObject.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                newObject.Self = Self;
+            }
+            if (_ComputeCollectionIdSpecified)
+            {
+                newObject.ComputeCollectionId = ComputeCollectionId;
+            }
+            if (_DisplayNameSpecified)
+            {
+                newObject.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                newObject.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                newObject.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                newObject.ResourceType = ResourceType;
+            }
+            if (_SubClusterInfoSpecified)
+            {
+                newObject.SubClusterInfo = SubClusterInfo;
+            }
+            if (_RevisionSpecified)
+            {
+                newObject.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                newObject.Id = Id;
+            }
             {
                 // Validation goes through the Resource view of the object.
                 var validationError = ((Resource)newObject).Validate();

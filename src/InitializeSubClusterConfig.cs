@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using EvteTo.Binding.OpenApi.Model.Validation;
 using EvteTo.Bindings.Nsx.Policy;
 using EvteTo.Bindings.Nsx.Policy.Model;
-using EvteTo.Vapi.Core;
 #pragma warning disable 0108
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -117,6 +117,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.SubnetConnectionBindingMap");
             SubnetConnectionBindingMap obj = new SubnetConnectionBindingMap();
+            if (_VlanTrafficTagSpecified) {
+                obj.VlanTrafficTag = VlanTrafficTag;
+            }
+            if (_DescriptionSpecified) {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified) {
+                obj.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                obj.Children = Children;
+            }
+            if (_SubnetPathSpecified) {
+                obj.SubnetPath = SubnetPath;
+            }
+            if (_TagsSpecified) {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                obj.Id = Id;
+            }
 
             // A non-empty result writes one error per entry and then throws, so nothing is sent
             // down the pipeline.

@@ -2,8 +2,6 @@ using System;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10.Helpers;
 
 using Cmdlet = System.Management.Automation.PSCmdlet;
 using CmdletAttribute = System.Management.Automation.CmdletAttribute;
@@ -14,18 +12,13 @@ using Parameter = System.Management.Automation.ParameterAttribute;
 
 using System.Net.Http;
 
-using EvteTo.VimAutomation.Common.Util10.Attributes;
-using EvteTo.VimAutomation.Common.Util10.Commands;
-
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy;
 
-using EvteTo.VimAutomation.Common.Util10.Infrastructure;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
@@ -122,14 +115,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private bool _IdSpecified;
 
         /// <summary>
-        /// Builds a TagAttachment and validates it. The bound parameters are not copied onto the
-        /// object here, so Validate sees a freshly constructed instance.
+        /// Builds a TagAttachment and validates it. The bound parameters are copied onto the
+        /// object first, so Validate sees the values the caller gave.
         /// </summary>
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TagAttachment");
             var tmp = new EvteTo.Bindings.Nsx.Policy.Model.TagAttachment();
-            // Validation runs on the object exactly as constructed above. A null or empty error
+            if (_DescriptionSpecified)
+            {
+                tmp.Description = this.Description;
+            }
+            if (_SelfSpecified)
+            {
+                tmp.Self = this.Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                tmp.DisplayName = this.DisplayName;
+            }
+            if (_ApplyToSpecified)
+            {
+                tmp.ApplyTo = this.ApplyTo;
+            }
+            if (_ChildrenSpecified)
+            {
+                tmp.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                tmp.Tags = this.Tags;
+            }
+            if (_RemoveFromSpecified)
+            {
+                tmp.RemoveFrom = this.RemoveFrom;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                tmp.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                tmp.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                tmp.Id = this.Id;
+            }
+            // Validation runs on the object exactly as built above. A null or empty error
             // list lets it pass.
             var errors = tmp.Validate();
             if (errors != null && errors.Any())

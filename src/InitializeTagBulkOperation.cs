@@ -2,8 +2,6 @@ using System;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10.Helpers;
 
 using Cmdlet = System.Management.Automation.PSCmdlet;
 using CmdletAttribute = System.Management.Automation.CmdletAttribute;
@@ -14,18 +12,13 @@ using Parameter = System.Management.Automation.ParameterAttribute;
 
 using System.Net.Http;
 
-using EvteTo.VimAutomation.Common.Util10.Attributes;
-using EvteTo.VimAutomation.Common.Util10.Commands;
-
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy;
 
-using EvteTo.VimAutomation.Common.Util10.Infrastructure;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
@@ -117,8 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private string _Id;
         private bool _IdSpecified;
         /// <summary>
-        /// Tag is mandatory, so PowerShell refuses to run the cmdlet without it, even though
-        /// ProcessRecord below does not read it.
+        /// Tag is mandatory, so PowerShell refuses to run the cmdlet without it.
         /// </summary>
         [Parameter(Mandatory=true)]
         public EvteTo.Bindings.Nsx.Policy.Model.Tag Tag
@@ -130,13 +122,57 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private bool _TagSpecified;
 
         /// <summary>
-        /// Builds a TagBulkOperation and validates it. No bound parameter is copied onto the object
-        /// here, so the result depends only on the model's construction.
+        /// Builds a TagBulkOperation and validates it. Each bound parameter is copied onto the
+        /// object first.
         /// </summary>
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TagBulkOperation");
             var tmp = new EvteTo.Bindings.Nsx.Policy.Model.TagBulkOperation();
+            if (_DescriptionSpecified)
+            {
+                tmp.Description = this.Description;
+            }
+            if (_SelfSpecified)
+            {
+                tmp.Self = this.Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                tmp.DisplayName = this.DisplayName;
+            }
+            if (_ApplyToSpecified)
+            {
+                tmp.ApplyTo = this.ApplyTo;
+            }
+            if (_ChildrenSpecified)
+            {
+                tmp.Children = this.Children;
+            }
+            if (_TagsSpecified)
+            {
+                tmp.Tags = this.Tags;
+            }
+            if (_RemoveFromSpecified)
+            {
+                tmp.RemoveFrom = this.RemoveFrom;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                tmp.ResourceType = this.ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                tmp.Revision = this.Revision;
+            }
+            if (_IdSpecified)
+            {
+                tmp.Id = this.Id;
+            }
+            if (_TagSpecified)
+            {
+                tmp.Tag = this.Tag;
+            }
             // A null or empty error list means the object is written out unchanged.
             var errors = tmp.Validate();
             if (errors != null && errors.Any())

@@ -2,8 +2,6 @@ using System;
 
 using EvteTo.Bindings.Nsx.Policy.Model;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.VimAutomation.Common.Util10;
-using EvteTo.VimAutomation.Common.Util10.Helpers;
 
 using Cmdlet = System.Management.Automation.PSCmdlet;
 using CmdletAttribute = System.Management.Automation.CmdletAttribute;
@@ -14,14 +12,10 @@ using Parameter = System.Management.Automation.ParameterAttribute;
 
 using System.Net.Http;
 
-using EvteTo.VimAutomation.Common.Util10.Attributes;
-using EvteTo.VimAutomation.Common.Util10.Commands;
-
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 
-using EvteTo.VimAutomation.Sdk.Util10Ps;
 using EvteTo.Bindings.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

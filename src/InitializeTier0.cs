@@ -5,17 +5,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
     using System.Net.Http;
     using System.Net.Http.Headers;
-    using EvteTo.Binding.OpenApi.Model.Common;
-    using EvteTo.Binding.OpenApi.Model.Meta;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Common;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.Vim.Sso.Types;
-    using EvteTo.Vim.VimSsoContext;
     using Bindings = EvteTo.Bindings.Nsx.Policy;
     using Model = EvteTo.Bindings.Nsx.Policy.Model;
-    using Paths = EvteTo.Bindings.Nsx.Policy.Paths;
 
     /// <summary>
     /// Builds a Tier0 gateway object. Every parameter is optional, so the command can be run with
@@ -332,6 +324,90 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Tier0");
             Bindings.Model.Tier0 result = new Bindings.Model.Tier0();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_InternalTransitSubnetsSpecified) {
+                result.InternalTransitSubnets = InternalTransitSubnets;
+            }
+            if (_HaModeSpecified) {
+                result.HaMode = HaMode;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_ArpLimitSpecified) {
+                result.ArpLimit = ArpLimit;
+            }
+            if (_VrfConfigSpecified) {
+                result.VrfConfig = VrfConfig;
+            }
+            if (_ForceWhitelistingSpecified) {
+                result.ForceWhitelisting = ForceWhitelisting;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IntersiteConfigSpecified) {
+                result.IntersiteConfig = IntersiteConfig;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_AdvancedConfigSpecified) {
+                result.AdvancedConfig = AdvancedConfig;
+            }
+            if (_TgwTransitSubnetsSpecified) {
+                result.TgwTransitSubnets = TgwTransitSubnets;
+            }
+            if (_FederationConfigSpecified) {
+                result.FederationConfig = FederationConfig;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_DhcpConfigPathsSpecified) {
+                result.DhcpConfigPaths = DhcpConfigPaths;
+            }
+            if (_EnableRdPerEdgeSpecified) {
+                result.EnableRdPerEdge = EnableRdPerEdge;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_FailoverModeSpecified) {
+                result.FailoverMode = FailoverMode;
+            }
+            if (_DisableFirewallSpecified) {
+                result.DisableFirewall = DisableFirewall;
+            }
+            if (_VrfTransitSubnetsSpecified) {
+                result.VrfTransitSubnets = VrfTransitSubnets;
+            }
+            if (_TransitSubnetsSpecified) {
+                result.TransitSubnets = TransitSubnets;
+            }
+            if (_RdAdminFieldSpecified) {
+                result.RdAdminField = RdAdminField;
+            }
+            if (_DefaultRuleLoggingSpecified) {
+                result.DefaultRuleLogging = DefaultRuleLogging;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_StatefulServicesSpecified) {
+                result.StatefulServices = StatefulServices;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_Ipv6ProfilePathsSpecified) {
+                result.Ipv6ProfilePaths = Ipv6ProfilePaths;
+            }
+            if (_MultiVrfInterSrRoutingSpecified) {
+                result.MultiVrfInterSrRouting = MultiVrfInterSrRouting;
+            }
             var resultValidationResults = result.Validate();
             // A null validation result is treated as success, not as an error.
             if (resultValidationResults != null && resultValidationResults.Any()) {

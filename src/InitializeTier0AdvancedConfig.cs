@@ -4,17 +4,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
     using System.Net.Http;
     using System.Net.Http.Headers;
-    using EvteTo.Binding.OpenApi.Model.Common;
-    using EvteTo.Binding.OpenApi.Model.Meta;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Common;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.Vim.Sso.Types;
-    using EvteTo.Vim.VimSsoContext;
     using Bindings = EvteTo.Bindings.Nsx.Policy;
     using Model = EvteTo.Bindings.Nsx.Policy.Model;
-    using Paths = EvteTo.Bindings.Nsx.Policy.Paths;
 
     /// <summary>
     /// Builds a Tier0AdvancedConfig. Both parameters are optional, so the object may be validated
@@ -57,6 +49,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // value, which would otherwise be sent as a real choice.
             if (_ConnectivitySpecified) {
                 result.Connectivity = Connectivity;
+            }
+            if (_ForwardingUpTimerSpecified) {
+                result.ForwardingUpTimer = ForwardingUpTimer;
             }
             // Validation happens after the copy, so it checks exactly the fields set above.
             var resultValidationResults = result.Validate();

@@ -5,17 +5,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Management.Automation;
     using System.Net.Http;
     using System.Net.Http.Headers;
-    using EvteTo.Binding.OpenApi.Model.Common;
-    using EvteTo.Binding.OpenApi.Model.Meta;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Runtime;
-    using EvteTo.VimAutomation.Sdk.Types.V1.Common;
-    using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
-    using EvteTo.Vim.Sso.Types;
-    using EvteTo.Vim.VimSsoContext;
     using Bindings = EvteTo.Bindings.Nsx.Policy;
     using Model = EvteTo.Bindings.Nsx.Policy.Model;
-    using Paths = EvteTo.Bindings.Nsx.Policy.Paths;
 
     /// <summary>
     /// Builds a Tier0DeploymentMap. EnforcementPoint is the only mandatory parameter, so PowerShell
@@ -135,6 +127,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Tier0DeploymentMap");
             Bindings.Model.Tier0DeploymentMap result = new Bindings.Model.Tier0DeploymentMap();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_EnforcementPointSpecified) {
+                result.EnforcementPoint = EnforcementPoint;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             var resultValidationResults = result.Validate();
             // A null or empty validation result both count as success.
             if (resultValidationResults != null && resultValidationResults.Any()) {

@@ -14,25 +14,14 @@ using Microsoft.CSharp.RuntimeBinder;
 
 using Newtonsoft.Json;
 
-using EvteTo.Binding.OpenApi.Binding;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Metadata;
-using EvteTo.Binding.OpenApi.Model.Operation;
-using EvteTo.Binding.OpenApi.Model.Structure;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.RestApi;
-using EvteTo.Binding.OpenApi.Runtime;
-
-using EvteTo.Sdk.OpenApi.Core.Adapters;
-using EvteTo.Sdk.OpenApi.Helper;
-
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>
 /// Namespace for all cmdlets of EvteTo.Sdk.Nsx.Policy PowerShell module.
 /// </summary>
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    using Model = EvteTo.Bindings.Nsx.Policy.Model;
+
     /// <summary>
     /// Cmdlet that builds a Tier0Interface model object, validates it and writes it to the
     /// pipeline. ConfirmImpact.None means PowerShell never asks for confirmation.
@@ -381,6 +370,78 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Tier0Interface");
             Model.Tier0Interface i = new Model.Tier0Interface();
+            if (_DescriptionSpecified) {
+                i.Description = Description;
+            }
+            if (_SegmentPathSpecified) {
+                i.SegmentPath = SegmentPath;
+            }
+            if (_DhcpRelayPathSpecified) {
+                i.DhcpRelayPath = DhcpRelayPath;
+            }
+            if (_LsIdSpecified) {
+                i.LsId = LsId;
+            }
+            if (_SelfSpecified) {
+                i.Self = Self;
+            }
+            if (_EdgeClusterMemberIndexSpecified) {
+                i.EdgeClusterMemberIndex = EdgeClusterMemberIndex;
+            }
+            if (_IgmpLocalJoinGroupsSpecified) {
+                i.IgmpLocalJoinGroups = IgmpLocalJoinGroups;
+            }
+            if (_AdminStateSpecified) {
+                i.AdminState = AdminState;
+            }
+            if (_MtuSpecified) {
+                i.Mtu = Mtu;
+            }
+            if (_MulticastSpecified) {
+                i.Multicast = Multicast;
+            }
+            if (_DisplayNameSpecified) {
+                i.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                i.Children = Children;
+            }
+            if (_UrpfModeSpecified) {
+                i.UrpfMode = UrpfMode;
+            }
+            if (_TagsSpecified) {
+                i.Tags = Tags;
+            }
+            if (_OspfSpecified) {
+                i.Ospf = Ospf;
+            }
+            if (_ProxyArpFiltersSpecified) {
+                i.ProxyArpFilters = ProxyArpFilters;
+            }
+            if (_AccessVlanIdSpecified) {
+                i.AccessVlanId = AccessVlanId;
+            }
+            if (_ResourceTypeSpecified) {
+                i.ResourceType = ResourceType;
+            }
+            if (_SubnetsSpecified) {
+                i.Subnets = Subnets;
+            }
+            if (_TypeSpecified) {
+                i.Type = Type;
+            }
+            if (_RevisionSpecified) {
+                i.Revision = Revision;
+            }
+            if (_EdgePathSpecified) {
+                i.EdgePath = EdgePath;
+            }
+            if (_IdSpecified) {
+                i.Id = Id;
+            }
+            if (_Ipv6ProfilePathsSpecified) {
+                i.Ipv6ProfilePaths = Ipv6ProfilePaths;
+            }
             // Validation runs on the finished object. A null or empty result means it passed.
             IEnumerable<IValidationResult> results = i.Validate();
             if (results != null && results.Any()) {

@@ -12,25 +12,14 @@ using Microsoft.CSharp.RuntimeBinder;
 
 using Newtonsoft.Json;
 
-using EvteTo.Binding.OpenApi.Binding;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Metadata;
-using EvteTo.Binding.OpenApi.Model.Operation;
-using EvteTo.Binding.OpenApi.Model.Structure;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.RestApi;
-using EvteTo.Binding.OpenApi.Runtime;
-
-using EvteTo.Sdk.OpenApi.Core.Adapters;
-using EvteTo.Sdk.OpenApi.Helper;
-
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>
 /// Namespace for all cmdlets of EvteTo.Sdk.Nsx.Policy PowerShell module.
 /// </summary>
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    using Model = EvteTo.Bindings.Nsx.Policy.Model;
+
     /// <summary>
     /// Cmdlet that builds a Tier0InterfacePimConfig. Only the parameters the caller passed are
     /// copied onto the model.

@@ -13,25 +13,14 @@ using Microsoft.CSharp.RuntimeBinder;
 
 using Newtonsoft.Json;
 
-using EvteTo.Binding.OpenApi.Binding;
-using EvteTo.Binding.OpenApi.Core;
-using EvteTo.Binding.OpenApi.Model.Context;
-using EvteTo.Binding.OpenApi.Model.Metadata;
-using EvteTo.Binding.OpenApi.Model.Operation;
-using EvteTo.Binding.OpenApi.Model.Structure;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.RestApi;
-using EvteTo.Binding.OpenApi.Runtime;
-
-using EvteTo.Sdk.OpenApi.Core.Adapters;
-using EvteTo.Sdk.OpenApi.Helper;
-
-using Model = EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>
 /// Namespace for all cmdlets of EvteTo.Sdk.Nsx.Policy PowerShell module.
 /// </summary>
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
+    using Model = EvteTo.Bindings.Nsx.Policy.Model;
+
     /// <summary>
     /// Cmdlet that builds a Tier0RouteMap model object, validates it and writes it to the pipeline.
     /// </summary>
@@ -172,6 +161,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Tier0RouteMap");
             Model.Tier0RouteMap i = new Model.Tier0RouteMap();
+            if (_DescriptionSpecified) {
+                i.Description = Description;
+            }
+            if (_SelfSpecified) {
+                i.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                i.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                i.Children = Children;
+            }
+            if (_TagsSpecified) {
+                i.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                i.ResourceType = ResourceType;
+            }
+            if (_EntriesSpecified) {
+                i.Entries = Entries;
+            }
+            if (_RevisionSpecified) {
+                i.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                i.Id = Id;
+            }
             // Null or an empty sequence from Validate counts as valid.
             IEnumerable<IValidationResult> results = i.Validate();
             if (results != null && results.Any()) {

@@ -3,32 +3,9 @@ using System.Management.Automation;
 using Newtonsoft.Json;
 using System.Linq;
 using System.Management.Automation.Runspaces;
-using EvteTo.Binding.OpenApi.Model.Complex;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation;
-using EvteTo.VimAutomation.Sdk.Reflection.Resources;
-using EvteTo.VimAutomation.Sdk.Reflection.Contexts;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.Management.Automation.Runspaces;
 using System.Numerics;
-using EvteTo.Binding.OpenApi.Serializers;
-using EvteTo.Binding.OpenApi.Serializers.Complex;
-using EvteTo.Binding.OpenApi.Serializers.Primitives;
-using EvteTo.Binding.OpenApi.Serializers.Exceptions;
-using EvteTo.Binding.OpenApi.Serializers.Validation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Contexts;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation;
-using EvteTo.VimAutomation.Sdk.Reflection.Resources;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -95,6 +72,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_EnableSpecified)
             {
                 ((EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase)ret).Enable = Enable;
+            }
+            if (_FeatureSpecified)
+            {
+                ret.Feature = Feature;
             }
             // Validation is called through the SecurityFeatureBase cast, so the rules applied are
             // the ones that cast resolves to on this object.

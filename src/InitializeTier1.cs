@@ -4,32 +4,9 @@ using System.Management.Automation;
 using Newtonsoft.Json;
 using System.Linq;
 using System.Management.Automation.Runspaces;
-using EvteTo.Binding.OpenApi.Model.Complex;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation;
-using EvteTo.VimAutomation.Sdk.Reflection.Resources;
-using EvteTo.VimAutomation.Sdk.Reflection.Contexts;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.Management.Automation.Runspaces;
 using System.Numerics;
-using EvteTo.Binding.OpenApi.Serializers;
-using EvteTo.Binding.OpenApi.Serializers.Complex;
-using EvteTo.Binding.OpenApi.Serializers.Primitives;
-using EvteTo.Binding.OpenApi.Serializers.Exceptions;
-using EvteTo.Binding.OpenApi.Serializers.Validation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Contexts;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation;
-using EvteTo.VimAutomation.Sdk.Reflection.Resources;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -312,6 +289,106 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Tier1");
             // A new Tier1 object is created each time ProcessRecord runs.
             var ret = new EvteTo.Bindings.Nsx.Policy.Model.Tier1();
+            if (_DescriptionSpecified)
+            {
+                ret.Description = Description;
+            }
+            if (_Tier0PathSpecified)
+            {
+                ret.Tier0Path = Tier0Path;
+            }
+            if (_HaModeSpecified)
+            {
+                ret.HaMode = HaMode;
+            }
+            if (_PoolAllocationSpecified)
+            {
+                ret.PoolAllocation = PoolAllocation;
+            }
+            if (_SelfSpecified)
+            {
+                ret.Self = Self;
+            }
+            if (_ArpLimitSpecified)
+            {
+                ret.ArpLimit = ArpLimit;
+            }
+            if (_ForceWhitelistingSpecified)
+            {
+                ret.ForceWhitelisting = ForceWhitelisting;
+            }
+            if (_RouteAdvertisementTypesSpecified)
+            {
+                ret.RouteAdvertisementTypes = RouteAdvertisementTypes;
+            }
+            if (_DisplayNameSpecified)
+            {
+                ret.DisplayName = DisplayName;
+            }
+            if (_IntersiteConfigSpecified)
+            {
+                ret.IntersiteConfig = IntersiteConfig;
+            }
+            if (_ChildrenSpecified)
+            {
+                ret.Children = Children;
+            }
+            if (_FederationConfigSpecified)
+            {
+                ret.FederationConfig = FederationConfig;
+            }
+            if (_TagsSpecified)
+            {
+                ret.Tags = Tags;
+            }
+            if (_QosProfileSpecified)
+            {
+                ret.QosProfile = QosProfile;
+            }
+            if (_DhcpConfigPathsSpecified)
+            {
+                ret.DhcpConfigPaths = DhcpConfigPaths;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                ret.ResourceType = ResourceType;
+            }
+            if (_FailoverModeSpecified)
+            {
+                ret.FailoverMode = FailoverMode;
+            }
+            if (_DisableFirewallSpecified)
+            {
+                ret.DisableFirewall = DisableFirewall;
+            }
+            if (_RouteAdvertisementRulesSpecified)
+            {
+                ret.RouteAdvertisementRules = RouteAdvertisementRules;
+            }
+            if (_TypeSpecified)
+            {
+                ret.Type = Type;
+            }
+            if (_DefaultRuleLoggingSpecified)
+            {
+                ret.DefaultRuleLogging = DefaultRuleLogging;
+            }
+            if (_RevisionSpecified)
+            {
+                ret.Revision = Revision;
+            }
+            if (_EnableStandbyRelocationSpecified)
+            {
+                ret.EnableStandbyRelocation = EnableStandbyRelocation;
+            }
+            if (_IdSpecified)
+            {
+                ret.Id = Id;
+            }
+            if (_Ipv6ProfilePathsSpecified)
+            {
+                ret.Ipv6ProfilePaths = Ipv6ProfilePaths;
+            }
             // Validation runs through the Resource cast, so the rules applied are the ones that
             // type exposes on this object.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ret).Validate();

@@ -4,32 +4,9 @@ using System.Management.Automation;
 using Newtonsoft.Json;
 using System.Linq;
 using System.Management.Automation.Runspaces;
-using EvteTo.Binding.OpenApi.Model.Complex;
 using EvteTo.Binding.OpenApi.Model.Validation;
-using EvteTo.Binding.OpenApi.Util;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation;
-using EvteTo.VimAutomation.Sdk.Reflection.Resources;
-using EvteTo.VimAutomation.Sdk.Reflection.Contexts;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using System.Management.Automation.Runspaces;
 using System.Numerics;
-using EvteTo.Binding.OpenApi.Serializers;
-using EvteTo.Binding.OpenApi.Serializers.Complex;
-using EvteTo.Binding.OpenApi.Serializers.Primitives;
-using EvteTo.Binding.OpenApi.Serializers.Exceptions;
-using EvteTo.Binding.OpenApi.Serializers.Validation;
-using EvteTo.VimAutomation.Sdk.Interop.V1;
-using EvteTo.VimAutomation.Sdk.Reflection.Contexts;
-using EvteTo.VimAutomation.Sdk.Reflection.Operation;
-using EvteTo.VimAutomation.Sdk.Reflection.Resources;
-using EvteTo.VimAutomation.Sdk.Types.V1;
-using EvteTo.VimAutomation.Sdk.Types.V1.Binding;
-using EvteTo.VimAutomation.Sdk.Types.V1.Logging;
-using EvteTo.VimAutomation.Sdk.Types.V1.ErrorHandling;
 using EvteTo.Bindings.Nsx.Policy.Model;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -152,6 +129,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Tier1DeploymentMap");
             // A new object is created for each pipeline record.
             var ret = new EvteTo.Bindings.Nsx.Policy.Model.Tier1DeploymentMap();
+            if (_DescriptionSpecified)
+            {
+                ret.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                ret.Self = Self;
+            }
+            if (_EnforcementPointSpecified)
+            {
+                ret.EnforcementPoint = EnforcementPoint;
+            }
+            if (_DisplayNameSpecified)
+            {
+                ret.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                ret.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                ret.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                ret.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                ret.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                ret.Id = Id;
+            }
             // Validation goes through the Resource cast, so the rules applied are the ones that
             // type exposes on this object.
             var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ret).Validate();

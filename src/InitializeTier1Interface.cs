@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cmdlets;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Binding.OpenApi.Authentication;
-using EvteTo.Binding.OpenApi.Exceptions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Serialization;
 using VSAPI = EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -257,6 +251,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug(string.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.Tier1Interface"));
 
             var objToProcess = new EvteTo.Bindings.Nsx.Policy.Model.Tier1Interface();
+            if (_DescriptionSpecified)
+            {
+                objToProcess.Description = Description;
+            }
+            if (_SegmentPathSpecified)
+            {
+                objToProcess.SegmentPath = SegmentPath;
+            }
+            if (_DhcpRelayPathSpecified)
+            {
+                objToProcess.DhcpRelayPath = DhcpRelayPath;
+            }
+            if (_SelfSpecified)
+            {
+                objToProcess.Self = Self;
+            }
+            if (_AdminStateSpecified)
+            {
+                objToProcess.AdminState = AdminState;
+            }
+            if (_MtuSpecified)
+            {
+                objToProcess.Mtu = Mtu;
+            }
+            if (_DisplayNameSpecified)
+            {
+                objToProcess.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                objToProcess.Children = Children;
+            }
+            if (_UrpfModeSpecified)
+            {
+                objToProcess.UrpfMode = UrpfMode;
+            }
+            if (_TagsSpecified)
+            {
+                objToProcess.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                objToProcess.ResourceType = ResourceType;
+            }
+            if (_SubnetsSpecified)
+            {
+                objToProcess.Subnets = Subnets;
+            }
+            if (_RevisionSpecified)
+            {
+                objToProcess.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                objToProcess.Id = Id;
+            }
+            if (_Ipv6ProfilePathsSpecified)
+            {
+                objToProcess.Ipv6ProfilePaths = Ipv6ProfilePaths;
+            }
 
             var output = objToProcess.Validate();
             // A null result from Validate is treated the same as an empty one, meaning the object

@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cmdlets;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Binding.OpenApi.Authentication;
-using EvteTo.Binding.OpenApi.Exceptions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Serialization;
 using VSAPI = EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -167,6 +161,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug(string.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.Tier1InterfaceGroup"));
 
             var objToProcess = new EvteTo.Bindings.Nsx.Policy.Model.Tier1InterfaceGroup();
+            if (_DescriptionSpecified)
+            {
+                objToProcess.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                objToProcess.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                objToProcess.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                objToProcess.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                objToProcess.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                objToProcess.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                objToProcess.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                objToProcess.Id = Id;
+            }
+            if (_MembersSpecified)
+            {
+                objToProcess.Members = Members;
+            }
 
             var output = objToProcess.Validate();
             // Both null and empty Validate results count as success.

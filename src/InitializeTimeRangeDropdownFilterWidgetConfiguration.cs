@@ -3,13 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cmdlets;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Binding.OpenApi.Authentication;
-using EvteTo.Binding.OpenApi.Exceptions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Serialization;
 using VSAPI = EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
@@ -496,6 +490,138 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug(string.Format("Creating Object: {0} => {1}", "EvteTo.Sdk.Nsx.Policy.Initialize", "EvteTo.Bindings.Nsx.Policy.Model.TimeRangeDropdownFilterWidgetConfiguration"));
 
             var objToProcess = new EvteTo.Bindings.Nsx.Policy.Model.TimeRangeDropdownFilterWidgetConfiguration();
+            if (_LegendSpecified)
+            {
+                objToProcess.Legend = Legend;
+            }
+            if (_DescriptionSpecified)
+            {
+                objToProcess.Description = Description;
+            }
+            if (_DrilldownIdSpecified)
+            {
+                objToProcess.DrilldownId = DrilldownId;
+            }
+            if (_IconsSpecified)
+            {
+                objToProcess.Icons = Icons;
+            }
+            if (_DatasourcesSpecified)
+            {
+                objToProcess.Datasources = Datasources;
+            }
+            if (_SelfSpecified)
+            {
+                objToProcess.Self = Self;
+            }
+            if (_SharedSpecified)
+            {
+                objToProcess.Shared = Shared;
+            }
+            if (_SpanSpecified)
+            {
+                objToProcess.Span = Span;
+            }
+            if (_IsDrilldownSpecified)
+            {
+                objToProcess.IsDrilldown = IsDrilldown;
+            }
+            if (_DefaultValueSpecified)
+            {
+                objToProcess.DefaultValue = DefaultValue;
+            }
+            if (_FiltersSpecified)
+            {
+                objToProcess.Filters = Filters;
+            }
+            if (_ShowHeaderSpecified)
+            {
+                objToProcess.ShowHeader = ShowHeader;
+            }
+            if (_DropdownFilterPlotConfigSpecified)
+            {
+                objToProcess.DropdownFilterPlotConfig = DropdownFilterPlotConfig;
+            }
+            if (_StaticFiltersSpecified)
+            {
+                objToProcess.StaticFilters = StaticFilters;
+            }
+            if (_DisplayNameSpecified)
+            {
+                objToProcess.DisplayName = DisplayName;
+            }
+            if (_TimeRangeFilterInfoSpecified)
+            {
+                objToProcess.TimeRangeFilterInfo = TimeRangeFilterInfo;
+            }
+            if (_TagsSpecified)
+            {
+                objToProcess.Tags = Tags;
+            }
+            if (_ConditionSpecified)
+            {
+                objToProcess.Condition = Condition;
+            }
+            if (_PlotConfigsSpecified)
+            {
+                objToProcess.PlotConfigs = PlotConfigs;
+            }
+            if (_StaticFilterConditionSpecified)
+            {
+                objToProcess.StaticFilterCondition = StaticFilterCondition;
+            }
+            if (_PlaceholderMsgSpecified)
+            {
+                objToProcess.PlaceholderMsg = PlaceholderMsg;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                objToProcess.ResourceType = ResourceType;
+            }
+            if (_WeightSpecified)
+            {
+                objToProcess.Weight = Weight;
+            }
+            if (_RowspanSpecified)
+            {
+                objToProcess.Rowspan = Rowspan;
+            }
+            if (_RevisionSpecified)
+            {
+                objToProcess.Revision = Revision;
+            }
+            if (_FilterSpecified)
+            {
+                objToProcess.VarFilter = VarFilter;
+            }
+            if (_FilterValueRequiredSpecified)
+            {
+                objToProcess.FilterValueRequired = FilterValueRequired;
+            }
+            if (_AliasSpecified)
+            {
+                objToProcess.Alias = Alias;
+            }
+            if (_FooterSpecified)
+            {
+                objToProcess.Footer = Footer;
+            }
+            if (_DefaultFilterValueSpecified)
+            {
+                objToProcess.DefaultFilterValue = DefaultFilterValue;
+            }
+            if (_FeatureSetSpecified)
+            {
+                objToProcess.FeatureSet = FeatureSet;
+            }
+            if (_IdSpecified)
+            {
+                objToProcess.Id = Id;
+            }
+            if (_DropdownItemSpecified)
+            {
+                objToProcess.DropdownItem = DropdownItem;
+            }
 
             var output = objToProcess.Validate();
             // Null and empty Validate results both let the object through.

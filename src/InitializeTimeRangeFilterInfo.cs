@@ -2,13 +2,7 @@ using System;
 using System.Linq;
 using System.Management.Automation;
 using EvteTo.Bindings.Nsx.Policy;
-using EvteTo.Bindings.Nsx.Policy.Cmdlets;
-using EvteTo.Bindings.Nsx.Policy.Helpers;
-using EvteTo.Binding.OpenApi.Authentication;
-using EvteTo.Binding.OpenApi.Exceptions;
 using EvteTo.Binding.OpenApi.Model;
-using EvteTo.Binding.OpenApi.Runtime;
-using EvteTo.Binding.OpenApi.Serialization;
 using VSAPI = EvteTo.Sdk.Nsx.Policy;
 
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

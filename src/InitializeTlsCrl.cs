@@ -189,6 +189,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsCrl");
             var obj=new global::EvteTo.Bindings.Nsx.Policy.Model.TlsCrl();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_PemEncodedSpecified)
+            {
+                obj.PemEncoded = PemEncoded;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_DetailsSpecified)
+            {
+                obj.Details = Details;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_CrlTypeSpecified)
+            {
+                obj.CrlType = CrlType;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_OneCrlSpecified)
+            {
+                obj.OneCrl = OneCrl;
+            }
             // Validate is reached through the Resource base type, so the checks applied are
             // whatever that type's Validate provides for this instance.
             IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();

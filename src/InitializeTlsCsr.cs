@@ -203,6 +203,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsCsr");
             var obj=new global::EvteTo.Bindings.Nsx.Policy.Model.TlsCsr();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_ExtensionsSpecified)
+            {
+                obj.Extensions = Extensions;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_IsCaSpecified)
+            {
+                obj.IsCa = IsCa;
+            }
+            if (_AlgorithmSpecified)
+            {
+                obj.Algorithm = Algorithm;
+            }
+            if (_SubjectSpecified)
+            {
+                obj.Subject = Subject;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_KeySizeSpecified)
+            {
+                obj.KeySize = KeySize;
+            }
             // The call goes through the Resource base type. Any rule the object enforces comes
             // from that Validate implementation.
             IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();

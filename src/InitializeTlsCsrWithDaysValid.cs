@@ -216,6 +216,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsCsrWithDaysValid");
             var obj=new global::EvteTo.Bindings.Nsx.Policy.Model.TlsCsrWithDaysValid();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_ExtensionsSpecified)
+            {
+                obj.Extensions = Extensions;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_IsCaSpecified)
+            {
+                obj.IsCa = IsCa;
+            }
+            if (_AlgorithmSpecified)
+            {
+                obj.Algorithm = Algorithm;
+            }
+            if (_SubjectSpecified)
+            {
+                obj.Subject = Subject;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
+            if (_KeySizeSpecified)
+            {
+                obj.KeySize = KeySize;
+            }
+            if (_DaysValidSpecified)
+            {
+                obj.DaysValid = DaysValid;
+            }
             // The object is validated through the Resource base type's Validate.
             IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();
             // A null result set counts as success, the same as an empty one.

@@ -355,6 +355,102 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsInspectionExternalProfile");
             var obj=new global::EvteTo.Bindings.Nsx.Policy.Model.TlsInspectionExternalProfile();
+            if (_CryptoEnforcementSpecified)
+            {
+                obj.CryptoEnforcement = CryptoEnforcement;
+            }
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_ServerMaxTlsVersionSpecified)
+            {
+                obj.ServerMaxTlsVersion = ServerMaxTlsVersion;
+            }
+            if (_IdleConnectionTimeoutSpecified)
+            {
+                obj.IdleConnectionTimeout = IdleConnectionTimeout;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_ProxyTrustedCaCertSpecified)
+            {
+                obj.ProxyTrustedCaCert = ProxyTrustedCaCert;
+            }
+            if (_ClientCipherSuiteSpecified)
+            {
+                obj.ClientCipherSuite = ClientCipherSuite;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_InvalidCertActionSpecified)
+            {
+                obj.InvalidCertAction = InvalidCertAction;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_ClientMinTlsVersionSpecified)
+            {
+                obj.ClientMinTlsVersion = ClientMinTlsVersion;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_DecryptionFailActionSpecified)
+            {
+                obj.DecryptionFailAction = DecryptionFailAction;
+            }
+            if (_OcspMustStapleSpecified)
+            {
+                obj.OcspMustStaple = OcspMustStaple;
+            }
+            if (_ServerCipherSuiteSpecified)
+            {
+                obj.ServerCipherSuite = ServerCipherSuite;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_ProxyUntrustedCaCertSpecified)
+            {
+                obj.ProxyUntrustedCaCert = ProxyUntrustedCaCert;
+            }
+            if (_ClientMaxTlsVersionSpecified)
+            {
+                obj.ClientMaxTlsVersion = ClientMaxTlsVersion;
+            }
+            if (_TrustedCaBundlesSpecified)
+            {
+                obj.TrustedCaBundles = TrustedCaBundles;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_ServerMinTlsVersionSpecified)
+            {
+                obj.ServerMinTlsVersion = ServerMinTlsVersion;
+            }
+            if (_CrlsSpecified)
+            {
+                obj.Crls = Crls;
+            }
+            if (_TlsConfigSettingSpecified)
+            {
+                obj.TlsConfigSetting = TlsConfigSetting;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
             // Validate is called through the Resource base type. The rules checked come from that
             // type's implementation.
             IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();

@@ -409,6 +409,102 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // with -Debug.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsInspectionInternalProfile");
             EvteTo.Bindings.Nsx.Policy.Model.TlsInspectionInternalProfile model = new EvteTo.Bindings.Nsx.Policy.Model.TlsInspectionInternalProfile();
+            if (_CryptoEnforcementSpecified)
+            {
+                model.CryptoEnforcement = CryptoEnforcement;
+            }
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_ServerMaxTlsVersionSpecified)
+            {
+                model.ServerMaxTlsVersion = ServerMaxTlsVersion;
+            }
+            if (_IdleConnectionTimeoutSpecified)
+            {
+                model.IdleConnectionTimeout = IdleConnectionTimeout;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_CertificateValidationSpecified)
+            {
+                model.CertificateValidation = CertificateValidation;
+            }
+            if (_ClientCipherSuiteSpecified)
+            {
+                model.ClientCipherSuite = ClientCipherSuite;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_ClientMinTlsVersionSpecified)
+            {
+                model.ClientMinTlsVersion = ClientMinTlsVersion;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_DecryptionFailActionSpecified)
+            {
+                model.DecryptionFailAction = DecryptionFailAction;
+            }
+            if (_OcspMustStapleSpecified)
+            {
+                model.OcspMustStaple = OcspMustStaple;
+            }
+            if (_ServerCipherSuiteSpecified)
+            {
+                model.ServerCipherSuite = ServerCipherSuite;
+            }
+            if (_DefaultCertKeySpecified)
+            {
+                model.DefaultCertKey = DefaultCertKey;
+            }
+            if (_ServerCertsKeySpecified)
+            {
+                model.ServerCertsKey = ServerCertsKey;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_ClientMaxTlsVersionSpecified)
+            {
+                model.ClientMaxTlsVersion = ClientMaxTlsVersion;
+            }
+            if (_TrustedCaBundlesSpecified)
+            {
+                model.TrustedCaBundles = TrustedCaBundles;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_ServerMinTlsVersionSpecified)
+            {
+                model.ServerMinTlsVersion = ServerMinTlsVersion;
+            }
+            if (_CrlsSpecified)
+            {
+                model.Crls = Crls;
+            }
+            if (_TlsConfigSettingSpecified)
+            {
+                model.TlsConfigSetting = TlsConfigSetting;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
             // The model is validated through its Resource base type, so the rules applied are
             // whatever Validate on Resource enforces for this instance.
             var result = ((Resource)model).Validate();

@@ -299,6 +299,74 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug message appears only when the caller enables debug output.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsPolicy");
             EvteTo.Bindings.Nsx.Policy.Model.TlsPolicy model = new EvteTo.Bindings.Nsx.Policy.Model.TlsPolicy();
+            if (_StatefulSpecified)
+            {
+                model.Stateful = Stateful;
+            }
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_CategorySpecified)
+            {
+                model.Category = Category;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_LockedSpecified)
+            {
+                model.Locked = Locked;
+            }
+            if (_TcpStrictSpecified)
+            {
+                model.TcpStrict = TcpStrict;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                model.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_CommentsSpecified)
+            {
+                model.Comments = Comments;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_RulesSpecified)
+            {
+                model.Rules = Rules;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                model.Scope = Scope;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
+            if (_SchedulerPathSpecified)
+            {
+                model.SchedulerPath = SchedulerPath;
+            }
             // Validation goes through the Resource base type, the same path the other Initialize
             // cmdlets use.
             var result = ((Resource)model).Validate();

@@ -194,6 +194,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug message appears only when the caller enables debug output.
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsProfile");
             EvteTo.Bindings.Nsx.Policy.Model.TlsProfile model = new EvteTo.Bindings.Nsx.Policy.Model.TlsProfile();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_IdleConnectionTimeoutSpecified)
+            {
+                model.IdleConnectionTimeout = IdleConnectionTimeout;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_TrustedCaBundlesSpecified)
+            {
+                model.TrustedCaBundles = TrustedCaBundles;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_CrlsSpecified)
+            {
+                model.Crls = Crls;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
             // The model is validated through its Resource base type before anything reaches the
             // pipeline.
             var result = ((Resource)model).Validate();

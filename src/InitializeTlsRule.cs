@@ -351,9 +351,105 @@ namespace  EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // Write the object represented by the cmdlet
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsRule");
-            // The rule is built with a parameterless constructor; the Validate call below checks
-            // it in the state it holds here.
+            // The rule is built with a parameterless constructor and the bound values; the
+            // Validate call below checks it in the state it holds there.
             var TlsRule = new EvteTo.Bindings.Nsx.Policy.Model.TlsRule();
+            if (_DescriptionSpecified)
+            {
+                TlsRule.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                TlsRule.Self = Self;
+            }
+            if (_DirectionSpecified)
+            {
+                TlsRule.Direction = Direction;
+            }
+            if (_ServiceEntriesSpecified)
+            {
+                TlsRule.ServiceEntries = ServiceEntries;
+            }
+            if (_ProfilesSpecified)
+            {
+                TlsRule.Profiles = Profiles;
+            }
+            if (_DisplayNameSpecified)
+            {
+                TlsRule.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                TlsRule.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                TlsRule.Children = Children;
+            }
+            if (_DisabledSpecified)
+            {
+                TlsRule.Disabled = Disabled;
+            }
+            if (_TagsSpecified)
+            {
+                TlsRule.Tags = Tags;
+            }
+            if (_NotesSpecified)
+            {
+                TlsRule.Notes = Notes;
+            }
+            if (_LoggedSpecified)
+            {
+                TlsRule.Logged = Logged;
+            }
+            if (_DestinationGroupsSpecified)
+            {
+                TlsRule.DestinationGroups = DestinationGroups;
+            }
+            if (_TlsProfileSpecified)
+            {
+                TlsRule.TlsProfile = TlsProfile;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                TlsRule.ResourceType = ResourceType;
+            }
+            if (_SourcesExcludedSpecified)
+            {
+                TlsRule.SourcesExcluded = SourcesExcluded;
+            }
+            if (_DestinationsExcludedSpecified)
+            {
+                TlsRule.DestinationsExcluded = DestinationsExcluded;
+            }
+            if (_ServicesSpecified)
+            {
+                TlsRule.Services = Services;
+            }
+            if (_RevisionSpecified)
+            {
+                TlsRule.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                TlsRule.Scope = Scope;
+            }
+            if (_SourceGroupsSpecified)
+            {
+                TlsRule.SourceGroups = SourceGroups;
+            }
+            if (_IpProtocolSpecified)
+            {
+                TlsRule.IpProtocol = IpProtocol;
+            }
+            if (_IdSpecified)
+            {
+                TlsRule.Id = Id;
+            }
+            if (_TagSpecified)
+            {
+                TlsRule.Tag = Tag;
+            }
             
             // A null result and an empty sequence are both taken to mean the object passed
             // validation.

@@ -203,8 +203,61 @@ namespace  EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // Write the object represented by the cmdlet
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TlsTrustData");
-            // Created with the parameterless constructor and validated in that state.
+            // Created with the parameterless constructor, filled from the bound values and
+            // validated in that state.
             var TlsTrustData = new EvteTo.Bindings.Nsx.Policy.Model.TlsTrustData();
+            if (_DescriptionSpecified)
+            {
+                TlsTrustData.Description = Description;
+            }
+            if (_PrivateKeySpecified)
+            {
+                TlsTrustData.PrivateKey = PrivateKey;
+            }
+            if (_SelfSpecified)
+            {
+                TlsTrustData.Self = Self;
+            }
+            if (_PemEncodedSpecified)
+            {
+                TlsTrustData.PemEncoded = PemEncoded;
+            }
+            if (_DisplayNameSpecified)
+            {
+                TlsTrustData.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                TlsTrustData.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                TlsTrustData.Tags = Tags;
+            }
+            if (_KeyAlgoSpecified)
+            {
+                TlsTrustData.KeyAlgo = KeyAlgo;
+            }
+            if (_PassphraseSpecified)
+            {
+                TlsTrustData.Passphrase = Passphrase;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                TlsTrustData.ResourceType = ResourceType;
+            }
+            if (_PurposeSpecified)
+            {
+                TlsTrustData.Purpose = Purpose;
+            }
+            if (_RevisionSpecified)
+            {
+                TlsTrustData.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                TlsTrustData.Id = Id;
+            }
             
             var validationResults = TlsTrustData.Validate();
             // Null and empty results are both treated as a pass.

@@ -215,8 +215,65 @@ namespace  EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // Write the object represented by the cmdlet
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TraceflowConfig");
-            // Built with the parameterless constructor and validated as it stands.
+            // Built with the parameterless constructor, filled from the bound values and
+            // validated as it stands.
             var TraceflowConfig = new EvteTo.Bindings.Nsx.Policy.Model.TraceflowConfig();
+            if (_DescriptionSpecified)
+            {
+                TraceflowConfig.Description = Description;
+            }
+            if (_IsTransientSpecified)
+            {
+                TraceflowConfig.IsTransient = IsTransient;
+            }
+            if (_SourceIdSpecified)
+            {
+                TraceflowConfig.SourceId = SourceId;
+            }
+            if (_SelfSpecified)
+            {
+                TraceflowConfig.Self = Self;
+            }
+            if (_ConnectedParentPathAsSourceSpecified)
+            {
+                TraceflowConfig.ConnectedParentPathAsSource = ConnectedParentPathAsSource;
+            }
+            if (_DisplayNameSpecified)
+            {
+                TraceflowConfig.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                TraceflowConfig.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                TraceflowConfig.Tags = Tags;
+            }
+            if (_PacketSpecified)
+            {
+                TraceflowConfig.Packet = Packet;
+            }
+            if (_TimeoutSpecified)
+            {
+                TraceflowConfig.Timeout = Timeout;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                TraceflowConfig.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                TraceflowConfig.Revision = Revision;
+            }
+            if (_SegmentPortPathSpecified)
+            {
+                TraceflowConfig.SegmentPortPath = SegmentPortPath;
+            }
+            if (_IdSpecified)
+            {
+                TraceflowConfig.Id = Id;
+            }
             
             var validationResults = TraceflowConfig.Validate();
             // Null and empty results are both treated as a pass.

@@ -77,6 +77,14 @@ namespace  EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 TraceflowObservationDelivered.ResourceType = ResourceType;
             }
+            if (_VlanIdSpecified)
+            {
+                TraceflowObservationDelivered.VlanId = VlanId;
+            }
+            if (_UplinkNameSpecified)
+            {
+                TraceflowObservationDelivered.UplinkName = UplinkName;
+            }
             
             // Validated after the copy, so it checks the resource type as passed.
             var validationResults = TraceflowObservationDelivered.Validate();

@@ -61,6 +61,10 @@ namespace  EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 TraceflowObservationDropped.ResourceType = ResourceType;
             }
+            if (_UplinkNameSpecified)
+            {
+                TraceflowObservationDropped.UplinkName = UplinkName;
+            }
             
             // Validation sees the object after the resource type is copied.
             var validationResults = TraceflowObservationDropped.Validate();

@@ -74,6 +74,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationDroppedLogical");
 
             global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationDroppedLogical _result = new global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservationDroppedLogical();
+            if (_UplinkNameSpecified)
+            {
+                _result.UplinkName = UplinkName;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
 
             // Validation runs through the base observation type, so the checks the base type
             // defines are applied to this subtype.

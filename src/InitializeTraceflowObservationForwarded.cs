@@ -174,6 +174,26 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
             }
+            if (_ContextSpecified)
+            {
+                _result.Context = Context;
+            }
+            if (_RemoteIpAddressSpecified)
+            {
+                _result.RemoteIpAddress = RemoteIpAddress;
+            }
+            if (_LocalIpAddressSpecified)
+            {
+                _result.LocalIpAddress = LocalIpAddress;
+            }
+            if (_VtepLabelSpecified)
+            {
+                _result.VtepLabel = VtepLabel;
+            }
+            if (_UplinkNameSpecified)
+            {
+                _result.UplinkName = UplinkName;
+            }
 
             // The cast makes Validate run the base observation checks, which include the
             // discriminator set just above.

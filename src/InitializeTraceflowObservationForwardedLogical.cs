@@ -104,6 +104,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
             }
+            if (_IpsecVpnSpecified)
+            {
+                _result.IpsecVpn = IpsecVpn;
+            }
+            if (_VlanExtensionResultInfoSpecified)
+            {
+                _result.VlanExtensionResultInfo = VlanExtensionResultInfo;
+            }
 
             // Validation goes through the base observation type, after the discriminator has been
             // assigned.

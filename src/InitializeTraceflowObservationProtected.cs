@@ -77,6 +77,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
             }
+            if (_OriginalTypeSpecified)
+            {
+                _result.OriginalType = OriginalType;
+            }
 
             // The base type's Validate runs after the discriminator has been assigned, so the
             // checks see the bound value.

@@ -149,6 +149,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
             }
+            if (_RemoteIpAddressSpecified)
+            {
+                _result.RemoteIpAddress = RemoteIpAddress;
+            }
+            if (_LocalIpAddressSpecified)
+            {
+                _result.LocalIpAddress = LocalIpAddress;
+            }
+            if (_VtepLabelSpecified)
+            {
+                _result.VtepLabel = VtepLabel;
+            }
+            if (_UplinkNameSpecified)
+            {
+                _result.UplinkName = UplinkName;
+            }
 
             // Runs the base observation checks after the discriminator has been assigned.
             var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();

@@ -101,6 +101,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
             }
+            if (_IpsecVpnSpecified)
+            {
+                _result.IpsecVpn = IpsecVpn;
+            }
+            if (_VlanExtensionBasicInfoSpecified)
+            {
+                _result.VlanExtensionBasicInfo = VlanExtensionBasicInfo;
+            }
 
             // Validation uses the base observation type, after the discriminator has been
             // assigned.

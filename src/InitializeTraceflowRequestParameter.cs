@@ -77,6 +77,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter)_result).ResourceType = ResourceType;
             }
+            if (_EnforcementPointPathSpecified)
+            {
+                _result.EnforcementPointPath = EnforcementPointPath;
+            }
 
             // Validation runs through PolicyRequestParameter, the type the discriminator was
             // assigned on.

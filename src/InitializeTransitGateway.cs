@@ -4,13 +4,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.BackingType;
-    using EvteTo.Binding.OpenApi.Model.Enum;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Runtime;
-    using EvteTo.VimAutomation.Runtime.BackingType;
 
     [System.Management.Automation.CmdletAttribute("Initialize", "TransitGateway", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TransitGateway) })]
@@ -115,6 +110,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransitGateway");
 
             var result = new EvteTo.Bindings.Nsx.Policy.Model.TransitGateway();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_SpanSpecified)
+            {
+                result.Span = Span;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_TransitSubnetsSpecified)
+            {
+                result.TransitSubnets = TransitSubnets;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_ExternalIpSignalingModeSpecified)
+            {
+                result.ExternalIpSignalingMode = ExternalIpSignalingMode;
+            }
 
 
             // The cast picks the Validate defined on Resource, so only the checks reachable from

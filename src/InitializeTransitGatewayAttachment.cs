@@ -4,13 +4,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.BackingType;
-    using EvteTo.Binding.OpenApi.Model.Enum;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Runtime;
-    using EvteTo.VimAutomation.Runtime.BackingType;
 
     [System.Management.Automation.CmdletAttribute("Initialize", "TransitGatewayAttachment", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayAttachment) })]
@@ -119,6 +114,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayAttachment");
 
             var result = new EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayAttachment();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_UrpfModeSpecified)
+            {
+                result.UrpfMode = UrpfMode;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RouteAdvertisementRulesSpecified)
+            {
+                result.RouteAdvertisementRules = RouteAdvertisementRules;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ConnectionPathSpecified)
+            {
+                result.ConnectionPath = ConnectionPath;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
 
 
             // Validation goes through the Resource base type, so any checks defined only on the

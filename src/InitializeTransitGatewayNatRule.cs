@@ -4,13 +4,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Collections.Generic;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.BackingType;
-    using EvteTo.Binding.OpenApi.Model.Enum;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Runtime;
-    using EvteTo.VimAutomation.Runtime.BackingType;
 
     [System.Management.Automation.CmdletAttribute("Initialize", "TransitGatewayNatRule", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayNatRule) })]
@@ -179,6 +174,78 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayNatRule");
 
             var result = new EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayNatRule();
+            if (_ActionSpecified)
+            {
+                result.Action = Action;
+            }
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_ServiceEntrySpecified)
+            {
+                result.ServiceEntry = ServiceEntry;
+            }
+            if (_SourceNetworkSpecified)
+            {
+                result.SourceNetwork = SourceNetwork;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                result.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_LoggingSpecified)
+            {
+                result.Logging = Logging;
+            }
+            if (_EnabledSpecified)
+            {
+                result.Enabled = Enabled;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_DestinationNetworkSpecified)
+            {
+                result.DestinationNetwork = DestinationNetwork;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                result.Scope = Scope;
+            }
+            if (_TranslatedNetworkSpecified)
+            {
+                result.TranslatedNetwork = TranslatedNetwork;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
+            if (_FirewallMatchSpecified)
+            {
+                result.FirewallMatch = FirewallMatch;
+            }
 
 
             // The cast to Resource picks which Validate runs, so only that level's rules apply

@@ -3,13 +3,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System;
     using System.Linq;
     using System.Management.Automation;
-    using EvteTo.Binding.OpenApi.BackingType;
-    using EvteTo.Binding.OpenApi.Model.Enum;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Binding.OpenApi.Util;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Runtime;
-    using EvteTo.VimAutomation.Runtime.BackingType;
 
     [System.Management.Automation.CmdletAttribute("Initialize", "TransitGatewayRouteAdvertisementRule", ConfirmImpact = System.Management.Automation.ConfirmImpact.None)]
     [System.Management.Automation.OutputTypeAttribute(new Type[] { typeof(EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayRouteAdvertisementRule) })]

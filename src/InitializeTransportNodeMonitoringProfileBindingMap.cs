@@ -159,6 +159,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransportNodeMonitoringProfileBindingMap");
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.TransportNodeMonitoringProfileBindingMap();
+            if (_DescriptionSpecified)
+            {
+                obj.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                obj.Self = Self;
+            }
+            if (_FilterEncapsulatedPacketsSpecified)
+            {
+                obj.FilterEncapsulatedPackets = FilterEncapsulatedPackets;
+            }
+            if (_DisplayNameSpecified)
+            {
+                obj.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                obj.Children = Children;
+            }
+            if (_PortMirroringProfilePathSpecified)
+            {
+                obj.PortMirroringProfilePath = PortMirroringProfilePath;
+            }
+            if (_TagsSpecified)
+            {
+                obj.Tags = Tags;
+            }
+            if (_SourcePnicsSpecified)
+            {
+                obj.SourcePnics = SourcePnics;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                obj.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                obj.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                obj.Id = Id;
+            }
             // The result is checked before anything is written, so output only ever holds objects
             // that passed Validate.
             var results = obj.Validate();

@@ -62,6 +62,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.ActionType = ActionType; 
             }
+            if (_AdminStateUpSpecified)
+            {
+                obj.AdminStateUp = AdminStateUp;
+            }
+            if (_DeviceNameSpecified)
+            {
+                obj.DeviceName = DeviceName;
+            }
 
             // Validation runs on the object as assigned above. Errors are written before the
             // throw.

@@ -117,6 +117,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.StatusMessage = StatusMessage; 
             }
+            if (_AdminStateUpSpecified)
+            {
+                obj.AdminStateUp = AdminStateUp;
+            }
+            if (_DeviceNameSpecified)
+            {
+                obj.DeviceName = DeviceName;
+            }
 
             // Validation sees the fields copied above together, so one call reports every problem
             // at once.

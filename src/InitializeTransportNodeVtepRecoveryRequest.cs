@@ -50,6 +50,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.ActionType = ActionType; 
             }
+            if (_DeviceNameSpecified)
+            {
+                obj.DeviceName = DeviceName;
+            }
 
             // Null or empty results mean the object is valid and is written below.
             var results = obj.Validate();

@@ -260,9 +260,64 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UAAgentCommonResource");
-            // The object is validated exactly as constructed here, so the result depends only on
-            // what the model's constructor sets.
+            // The object is validated exactly as built here, from the bound parameters.
             var local = new T();
+            if (_DescriptionSpecified)
+            {
+                local.Description = Description;
+            }
+            if (_AdminActionSpecified)
+            {
+                local.AdminAction = AdminAction;
+            }
+            if (_SelfSpecified)
+            {
+                local.Self = Self;
+            }
+            if (_LogLevelSpecified)
+            {
+                local.LogLevel = LogLevel;
+            }
+            if (_DisplayNameSpecified)
+            {
+                local.DisplayName = DisplayName;
+            }
+            if (_ReceiverEndpointSpecified)
+            {
+                local.ReceiverEndpoint = ReceiverEndpoint;
+            }
+            if (_ChildrenSpecified)
+            {
+                local.Children = Children;
+            }
+            if (_CorrelationIdSpecified)
+            {
+                local.CorrelationId = CorrelationId;
+            }
+            if (_TagsSpecified)
+            {
+                local.Tags = Tags;
+            }
+            if (_InstanceIdSpecified)
+            {
+                local.InstanceId = InstanceId;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                local.ResourceType = ResourceType;
+            }
+            if (_OrgIdSpecified)
+            {
+                local.OrgId = OrgId;
+            }
+            if (_RevisionSpecified)
+            {
+                local.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                local.Id = Id;
+            }
             IEnumerable<IValidationResult> validationResults = local.Validate();
             // A null result counts as success, so the object is written.
             if (validationResults != null && validationResults.Any())

@@ -75,12 +75,20 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UnaryOperationBasedInjectionValue");
             var local = new T();
-            // Of the bound parameters, only ResourceType is copied onto the model here.
+            // Each bound parameter is copied onto the model here.
             if (_ResourceTypeSpecified)
             {
                 local.ResourceType = ResourceType;
             }
-            // Validation sees only what the constructor and the line above set.
+            if (_InitialValueSpecified)
+            {
+                local.InitialValue = InitialValue;
+            }
+            if (_OperationSpecified)
+            {
+                local.Operation = Operation;
+            }
+            // Validation sees only what the constructor and the lines above set.
             IEnumerable<IValidationResult> validationResults = local.Validate();
             if (validationResults != null && validationResults.Any())
             {

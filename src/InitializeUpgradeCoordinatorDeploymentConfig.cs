@@ -243,8 +243,60 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UpgradeCoordinatorDeploymentConfig");
-            // Validates the object exactly as constructed here.
+            // Validates the object exactly as built here.
             var local = new T();
+            if (_DescriptionSpecified)
+            {
+                local.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                local.Self = Self;
+            }
+            if (_DeploymentActionSpecified)
+            {
+                local.DeploymentAction = DeploymentAction;
+            }
+            if (_VersionSpecified)
+            {
+                local.Version = Version;
+            }
+            if (_DisplayNameSpecified)
+            {
+                local.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                local.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                local.Tags = Tags;
+            }
+            if (_ClusterIdSpecified)
+            {
+                local.ClusterId = ClusterId;
+            }
+            if (_StorageClassSpecified)
+            {
+                local.StorageClass = StorageClass;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                local.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                local.Revision = Revision;
+            }
+            if (_KubeconfInfoSpecified)
+            {
+                local.KubeconfInfo = KubeconfInfo;
+            }
+            if (_IdSpecified)
+            {
+                local.Id = Id;
+            }
             IEnumerable<IValidationResult> validationResults = local.Validate();
             // A null result counts as success, and the object is written.
             if (validationResults != null && validationResults.Any())

@@ -7,11 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Net.Http;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Cis.Login;
-    using EvteTo.Nsx.Policy.Cmdlets.Extensions;
-    using EvteTo.Sso;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Channel;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Security.Authentication;
 
     /// <summary>
     /// Cmdlet that builds an UploadBundleRemoteServer model object, checks it against the model's
@@ -210,6 +205,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UploadBundleRemoteServer");
             UploadBundleRemoteServer result = new UploadBundleRemoteServer();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_ServerSpecified) {
+                result.Server = Server;
+            }
+            if (_PortSpecified) {
+                result.Port = Port;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_UriSpecified) {
+                result.Uri = Uri;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_ProtocolSpecified) {
+                result.Protocol = Protocol;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
 
             // Validate bindings constraints
             IEnumerable<IValidationResult> results = result.Validate();

@@ -7,11 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Net.Http;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Cis.Login;
-    using EvteTo.Nsx.Policy.Cmdlets.Extensions;
-    using EvteTo.Sso;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Channel;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Security.Authentication;
 
     /// <summary>
     /// Cmdlet that builds a UrlAlias from the bound parameters, validates it and emits it.

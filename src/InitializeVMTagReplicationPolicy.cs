@@ -230,6 +230,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VMTagReplicationPolicy");
             EvteTo.Bindings.Nsx.Policy.Model.VMTagReplicationPolicy response = new EvteTo.Bindings.Nsx.Policy.Model.VMTagReplicationPolicy();
+            if (_DescriptionSpecified)
+            {
+                response.Description = Description;
+            }
+            if (_ReplicationTypeSpecified)
+            {
+                response.ReplicationType = ReplicationType;
+            }
+            if (_TagDelayDeleteTimeSpecified)
+            {
+                response.TagDelayDeleteTime = TagDelayDeleteTime;
+            }
+            if (_SelfSpecified)
+            {
+                response.Self = Self;
+            }
+            if (_VmMatchCriteriaSpecified)
+            {
+                response.VmMatchCriteria = VmMatchCriteria;
+            }
+            if (_ProtectedSiteSpecified)
+            {
+                response.ProtectedSite = ProtectedSite;
+            }
+            if (_GroupsSpecified)
+            {
+                response.Groups = Groups;
+            }
+            if (_DisplayNameSpecified)
+            {
+                response.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                response.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                response.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                response.ResourceType = ResourceType;
+            }
+            if (_RecoverySitesSpecified)
+            {
+                response.RecoverySites = RecoverySites;
+            }
+            if (_RevisionSpecified)
+            {
+                response.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                response.Id = Id;
+            }
             // Validation is called through the Resource type, so the rules applied are whatever
             // Resource.Validate declares. A null result and an empty result both count as success.
             var valResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)response).Validate();

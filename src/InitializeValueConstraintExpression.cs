@@ -7,11 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Net.Http;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Cis.Login;
-    using EvteTo.Nsx.Policy.Cmdlets.Extensions;
-    using EvteTo.Sso;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Channel;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Security.Authentication;
 
     /// <summary>
     /// Cmdlet that builds a ValueConstraintExpression, validates it and emits it.
@@ -165,12 +160,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _TagsSpecified;
         
         /// <summary>
-        /// Validation sees the object as constructed here. Any failure it reports stops the cmdlet
+        /// Validation sees the object as built here. Any failure it reports stops the cmdlet
         /// before output.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ValueConstraintExpression");
             ValueConstraintExpression result = new ValueConstraintExpression();
+            if (_OperatorSpecified) {
+                result.Operator = Operator;
+            }
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_ValuesSpecified) {
+                result.Values = Values;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_ValuesWithTypeSpecified) {
+                result.ValuesWithType = ValuesWithType;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
 
             // Validate bindings constraints
             IEnumerable<IValidationResult> results = result.Validate();

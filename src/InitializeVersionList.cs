@@ -7,11 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Net.Http;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Cis.Login;
-    using EvteTo.Nsx.Policy.Cmdlets.Extensions;
-    using EvteTo.Sso;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Channel;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Security.Authentication;
 
     /// <summary>
     /// Cmdlet that builds a VersionList model object, validates it and emits it.
@@ -138,12 +133,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _TagsSpecified;
         
         /// <summary>
-        /// Validation runs against the object as constructed here. Its result alone decides whether
+        /// Validation runs against the object as built here. Its result alone decides whether
         /// anything is written.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VersionList");
             VersionList result = new VersionList();
+            if (_AcceptableVersionsSpecified) {
+                result.AcceptableVersions = AcceptableVersions;
+            }
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
 
             // Validate bindings constraints
             IEnumerable<IValidationResult> results = result.Validate();

@@ -7,11 +7,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using System.Net.Http;
     using EvteTo.Binding.OpenApi.Model.Validation;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.Cis.Login;
-    using EvteTo.Nsx.Policy.Cmdlets.Extensions;
-    using EvteTo.Sso;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Binding.Channel;
-    using EvteTo.VimAutomation.Sdk.Interop.V1.Security.Authentication;
 
     /// <summary>
     /// Cmdlet that builds a View model object, validates it and emits it.
@@ -195,12 +190,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _TagsSpecified;
         
         /// <summary>
-        /// Runs per input record. Validation sees the object as constructed here, and any failure
+        /// Runs per input record. Validation sees the object as built here, and any failure
         /// blocks output.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.View");
             View result = new View();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_ExcludeRolesSpecified) {
+                result.ExcludeRoles = ExcludeRoles;
+            }
+            if (_IncludeRolesSpecified) {
+                result.IncludeRoles = IncludeRoles;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_SharedSpecified) {
+                result.Shared = Shared;
+            }
+            if (_WeightSpecified) {
+                result.Weight = Weight;
+            }
+            if (_WidgetsSpecified) {
+                result.Widgets = Widgets;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
 
             // Validate bindings constraints
             IEnumerable<IValidationResult> results = result.Validate();

@@ -136,6 +136,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VirtualEndpoint");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.VirtualEndpoint();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_TargetIpsSpecified)
+            {
+                result.TargetIps = TargetIps;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_ServiceNamesSpecified)
+            {
+                result.ServiceNames = ServiceNames;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // Validate may return null or an empty sequence. Both are treated as success.
             var results = result.Validate();
             if (results != null && results.Any())

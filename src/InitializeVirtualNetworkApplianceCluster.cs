@@ -159,6 +159,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VirtualNetworkApplianceCluster");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.VirtualNetworkApplianceCluster();
+            if (_DescriptionSpecified)
+            {
+                result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                result.Self = Self;
+            }
+            if (_ServiceTypeSpecified)
+            {
+                result.ServiceType = ServiceType;
+            }
+            if (_DisplayNameSpecified)
+            {
+                result.DisplayName = DisplayName;
+            }
+            if (_ApplianceFormFactorSpecified)
+            {
+                result.ApplianceFormFactor = ApplianceFormFactor;
+            }
+            if (_ChildrenSpecified)
+            {
+                result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                result.Tags = Tags;
+            }
+            if (_AdvancedConfigurationSpecified)
+            {
+                result.AdvancedConfiguration = AdvancedConfiguration;
+            }
+            if (_PasswordManagedByVcfSpecified)
+            {
+                result.PasswordManagedByVcf = PasswordManagedByVcf;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                result.Id = Id;
+            }
             // A null or empty result from Validate counts as valid.
             var results = result.Validate();
             if (results != null && results.Any())

@@ -173,6 +173,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VniPoolConfig");
             EvteTo.Bindings.Nsx.Policy.Model.VniPoolConfig response = new EvteTo.Bindings.Nsx.Policy.Model.VniPoolConfig();
+            if (_DescriptionSpecified)
+            {
+                response.Description = Description;
+            }
+            if (_StartSpecified)
+            {
+                response.Start = Start;
+            }
+            if (_SelfSpecified)
+            {
+                response.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                response.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                response.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                response.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                response.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                response.Revision = Revision;
+            }
+            if (_EndSpecified)
+            {
+                response.VarEnd = VarEnd;
+            }
+            if (_IdSpecified)
+            {
+                response.Id = Id;
+            }
             // Validation goes through the Resource type's Validate. A null or empty result means
             // the object is written out.
             var valResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)response).Validate();

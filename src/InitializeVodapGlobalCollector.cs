@@ -175,6 +175,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
               response.CollectorIp = CollectorIp;
             }
+            if (_VidbCertificateSpecified)
+            {
+              response.VidbCertificate = VidbCertificate;
+            }
+            if (_ClientSecretSpecified)
+            {
+              response.ClientSecret = ClientSecret;
+            }
+            if (_TenantNameSpecified)
+            {
+              response.TenantName = TenantName;
+            }
+            if (_VidbFqdnSpecified)
+            {
+              response.VidbFqdn = VidbFqdn;
+            }
+            if (_ClientIdSpecified)
+            {
+              response.ClientId = ClientId;
+            }
+            if (_RootCertificateSpecified)
+            {
+              response.RootCertificate = RootCertificate;
+            }
             // Validation runs through GlobalCollectorConfig, after the copies above. Those
             // assigned values are what get checked; moving the copies after this line would
             // validate an unset object.

@@ -339,6 +339,98 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Vpc");
             EvteTo.Bindings.Nsx.Policy.Model.Vpc response = new EvteTo.Bindings.Nsx.Policy.Model.Vpc();
+            if (_DescriptionSpecified)
+            {
+                response.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                response.Self = Self;
+            }
+            if (_ServiceGatewaySpecified)
+            {
+                response.ServiceGateway = ServiceGateway;
+            }
+            if (_VpcServiceProfileSpecified)
+            {
+                response.VpcServiceProfile = VpcServiceProfile;
+            }
+            if (_LimitsSpecified)
+            {
+                response.Limits = Limits;
+            }
+            if (_PrivateIpv4BlocksSpecified)
+            {
+                response.PrivateIpv4Blocks = PrivateIpv4Blocks;
+            }
+            if (_DisplayNameSpecified)
+            {
+                response.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                response.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                response.Tags = Tags;
+            }
+            if (_IpAddressTypeSpecified)
+            {
+                response.IpAddressType = IpAddressType;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                response.ResourceType = ResourceType;
+            }
+            if (_ActivateDefaultDfwRulesSpecified)
+            {
+                response.ActivateDefaultDfwRules = ActivateDefaultDfwRules;
+            }
+            if (_SubnetProfilesSpecified)
+            {
+                response.SubnetProfiles = SubnetProfiles;
+            }
+            if (_LoadBalancerVpcEndpointSpecified)
+            {
+                response.LoadBalancerVpcEndpoint = LoadBalancerVpcEndpoint;
+            }
+            if (_SiteInfosSpecified)
+            {
+                response.SiteInfos = SiteInfos;
+            }
+            if (_DhcpConfigSpecified)
+            {
+                response.DhcpConfig = DhcpConfig;
+            }
+            if (_RevisionSpecified)
+            {
+                response.Revision = Revision;
+            }
+            if (_PrivateIpsSpecified)
+            {
+                response.PrivateIps = PrivateIps;
+            }
+            if (_DefaultGatewayPathSpecified)
+            {
+                response.DefaultGatewayPath = DefaultGatewayPath;
+            }
+            if (_ShortIdSpecified)
+            {
+                response.ShortId = ShortId;
+            }
+            if (_IdSpecified)
+            {
+                response.Id = Id;
+            }
+            if (_ExternalIpv4BlocksSpecified)
+            {
+                response.ExternalIpv4Blocks = ExternalIpv4Blocks;
+            }
+            if (_Ipv6ProfilePathsSpecified)
+            {
+                response.Ipv6ProfilePaths = Ipv6ProfilePaths;
+            }
             // Validation goes through the Resource type's Validate. A null result and an empty
             // result are both treated as success.
             var valResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)response).Validate();

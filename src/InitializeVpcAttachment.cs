@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
 #pragma warning disable 1591
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
+    using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Cmdlet that builds a VpcAttachment object, validates it and writes it to the pipeline; it
@@ -197,6 +197,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcAttachment");
 
             var _result = new Types.VpcAttachment();
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_PreferredDefaultSnatIpSpecified)
+            {
+                _result.PreferredDefaultSnatIp = PreferredDefaultSnatIp;
+            }
+            if (_ChildrenSpecified)
+            {
+                _result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_VpcConnectivityProfileSpecified)
+            {
+                _result.VpcConnectivityProfile = VpcConnectivityProfile;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
 
             // The cast makes the call go through the Resource type.
             var validationResult = ((Types.Resource)_result).Validate();

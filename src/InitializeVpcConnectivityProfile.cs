@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
 #pragma warning disable 1591
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
+    using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Cmdlet that builds a VpcConnectivityProfile object, validates it and writes it to the
@@ -228,6 +228,54 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcConnectivityProfile");
 
             var _result = new Types.VpcConnectivityProfile();
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_ServiceGatewaySpecified)
+            {
+                _result.ServiceGateway = ServiceGateway;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _result.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_PrivateTgwIpBlocksSpecified)
+            {
+                _result.PrivateTgwIpBlocks = PrivateTgwIpBlocks;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_TransitGatewayPathSpecified)
+            {
+                _result.TransitGatewayPath = TransitGatewayPath;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
+            if (_ExternalIpBlocksSpecified)
+            {
+                _result.ExternalIpBlocks = ExternalIpBlocks;
+            }
 
             // The cast makes the call go through the Resource type.
             var validationResult = ((Types.Resource)_result).Validate();

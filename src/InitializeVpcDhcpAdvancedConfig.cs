@@ -1,11 +1,11 @@
 using System.Linq;
 using System.Management.Automation;
 
-using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
 #pragma warning disable 1591
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
+    using Types = EvteTo.Bindings.Nsx.Policy.Model;
     /// <summary>
     /// Cmdlet that builds a VpcDhcpAdvancedConfig object, validates it and writes it out.
     /// </summary>

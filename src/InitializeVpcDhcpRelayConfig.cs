@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
 #pragma warning disable 1591
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
+    using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Cmdlet that builds a VpcDhcpRelayConfig object from server addresses, validates it and

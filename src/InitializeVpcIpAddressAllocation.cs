@@ -2,11 +2,11 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Management.Automation;
 
-using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
 #pragma warning disable 1591
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
+    using Types = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
     /// Cmdlet that builds a VpcIpAddressAllocation object, validates it and writes it to the
@@ -257,6 +257,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcIpAddressAllocation");
 
             var _result = new Types.VpcIpAddressAllocation();
+            if (_DescriptionSpecified)
+            {
+                _result.Description = Description;
+            }
+            if (_IpAddressBlockVisibilitySpecified)
+            {
+                _result.IpAddressBlockVisibility = IpAddressBlockVisibility;
+            }
+            if (_SelfSpecified)
+            {
+                _result.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                _result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                _result.Children = Children;
+            }
+            if (_IpBlockSpecified)
+            {
+                _result.IpBlock = IpBlock;
+            }
+            if (_TagsSpecified)
+            {
+                _result.Tags = Tags;
+            }
+            if (_IpAddressTypeSpecified)
+            {
+                _result.IpAddressType = IpAddressType;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                _result.ResourceType = ResourceType;
+            }
+            if (_AllocationIpsSpecified)
+            {
+                _result.AllocationIps = AllocationIps;
+            }
+            if (_RevisionSpecified)
+            {
+                _result.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                _result.Id = Id;
+            }
+            if (_AllocationIpSpecified)
+            {
+                _result.AllocationIp = AllocationIp;
+            }
+            if (_AllocationSizeSpecified)
+            {
+                _result.AllocationSize = AllocationSize;
+            }
 
             // The cast makes the call go through the Resource type.
             var validationResult = ((Types.Resource)_result).Validate();

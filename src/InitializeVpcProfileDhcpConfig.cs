@@ -4,18 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using System.Security;
-    using Evteto.Binding.Aop.Proxy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Binders;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Utilities;
 
     /// <summary>
     /// Each pipeline input object triggers ProcessRecord once, so one VpcProfileDhcpConfig is
     /// written per input record.
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Util10Ps.ApprovedVerbs.Initialize, "VpcProfileDhcpConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcProfileDhcpConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VpcProfileDhcpConfig))]
     public class InitializeVpcProfileDhcpConfig : PSCmdlet
     {

@@ -4,18 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using System.Security;
-    using Evteto.Binding.Aop.Proxy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Binders;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Utilities;
 
     /// <summary>
     /// ConfirmImpact.None means this command never prompts for confirmation, since it only builds
     /// an object in memory.
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Util10Ps.ApprovedVerbs.Initialize, "VpcSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcSecurityProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VpcSecurityProfile))]
     public class InitializeVpcSecurityProfile : PSCmdlet
     {
@@ -172,6 +167,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcSecurityProfile");
             var createdObject = new VpcSecurityProfile();
+            if (this._DescriptionSpecified)
+            {
+                createdObject.Description = this.Description;
+            }
+            if (this._NorthSouthFirewallSpecified)
+            {
+                createdObject.NorthSouthFirewall = this.NorthSouthFirewall;
+            }
+            if (this._SelfSpecified)
+            {
+                createdObject.Self = this.Self;
+            }
+            if (this._EastWestFirewallSpecified)
+            {
+                createdObject.EastWestFirewall = this.EastWestFirewall;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                createdObject.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                createdObject.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                createdObject.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                createdObject.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                createdObject.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                createdObject.Id = this.Id;
+            }
             // Validate is called through the Resource type, so the validation defined on Resource
             // is the one used here.
             var validations = ((Resource)createdObject).Validate();

@@ -4,18 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using System.Security;
-    using Evteto.Binding.Aop.Proxy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Binders;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Utilities;
 
     /// <summary>
     /// Emits one VpcServiceGatewayConfig per ProcessRecord call, which means one per piped
     /// NatConfig.
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Util10Ps.ApprovedVerbs.Initialize, "VpcServiceGatewayConfig", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcServiceGatewayConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VpcServiceGatewayConfig))]
     public class InitializeVpcServiceGatewayConfig : PSCmdlet
     {

@@ -4,18 +4,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using System.Security;
-    using Evteto.Binding.Aop.Proxy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Binders;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Utilities;
 
     /// <summary>
     /// Builds a VpcServiceProfile for later management calls; ConfirmImpact.None means it never
     /// prompts.
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Util10Ps.ApprovedVerbs.Initialize, "VpcServiceProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcServiceProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VpcServiceProfile))]
     public class InitializeVpcServiceProfile : PSCmdlet
     {
@@ -237,6 +232,66 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcServiceProfile");
             var createdObject = new VpcServiceProfile();
+            if (this._DescriptionSpecified)
+            {
+                createdObject.Description = this.Description;
+            }
+            if (this._SecurityProfileSpecified)
+            {
+                createdObject.SecurityProfile = this.SecurityProfile;
+            }
+            if (this._SelfSpecified)
+            {
+                createdObject.Self = this.Self;
+            }
+            if (this._IpDiscoveryProfileSpecified)
+            {
+                createdObject.IpDiscoveryProfile = this.IpDiscoveryProfile;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                createdObject.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                createdObject.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                createdObject.Tags = this.Tags;
+            }
+            if (this._QosProfileSpecified)
+            {
+                createdObject.QosProfile = this.QosProfile;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                createdObject.ResourceType = this.ResourceType;
+            }
+            if (this._DhcpConfigSpecified)
+            {
+                createdObject.DhcpConfig = this.DhcpConfig;
+            }
+            if (this._MacDiscoveryProfileSpecified)
+            {
+                createdObject.MacDiscoveryProfile = this.MacDiscoveryProfile;
+            }
+            if (this._RevisionSpecified)
+            {
+                createdObject.Revision = this.Revision;
+            }
+            if (this._SpoofGuardProfileSpecified)
+            {
+                createdObject.SpoofGuardProfile = this.SpoofGuardProfile;
+            }
+            if (this._ServiceSubnetCidrsSpecified)
+            {
+                createdObject.ServiceSubnetCidrs = this.ServiceSubnetCidrs;
+            }
+            if (this._IdSpecified)
+            {
+                createdObject.Id = this.Id;
+            }
             // The cast selects the Validate defined on Resource.
             var validations = ((Resource)createdObject).Validate();
             // A null result and an empty result are both treated as valid.

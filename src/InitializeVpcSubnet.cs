@@ -4,17 +4,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using System.Security;
-    using Evteto.Binding.Aop.Proxy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Binders;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Utilities;
 
     /// <summary>
     /// Builds a VpcSubnet; ConfirmImpact.None means the command never asks for confirmation.
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Util10Ps.ApprovedVerbs.Initialize, "VpcSubnet", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcSubnet", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VpcSubnet))]
     public class InitializeVpcSubnet : PSCmdlet
     {
@@ -253,6 +248,70 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcSubnet");
             var createdObject = new VpcSubnet();
+            if (this._DescriptionSpecified)
+            {
+                createdObject.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                createdObject.Self = this.Self;
+            }
+            if (this._SubnetDhcpConfigSpecified)
+            {
+                createdObject.SubnetDhcpConfig = this.SubnetDhcpConfig;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                createdObject.DisplayName = this.DisplayName;
+            }
+            if (this._IpBlocksSpecified)
+            {
+                createdObject.IpBlocks = this.IpBlocks;
+            }
+            if (this._ChildrenSpecified)
+            {
+                createdObject.Children = this.Children;
+            }
+            if (this._AdvancedConfigSpecified)
+            {
+                createdObject.AdvancedConfig = this.AdvancedConfig;
+            }
+            if (this._TagsSpecified)
+            {
+                createdObject.Tags = this.Tags;
+            }
+            if (this._Ipv4SubnetSizeSpecified)
+            {
+                createdObject.Ipv4SubnetSize = this.Ipv4SubnetSize;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                createdObject.ResourceType = this.ResourceType;
+            }
+            if (this._IpAddressesSpecified)
+            {
+                createdObject.IpAddresses = this.IpAddresses;
+            }
+            if (this._VlanConnectionSpecified)
+            {
+                createdObject.VlanConnection = this.VlanConnection;
+            }
+            if (this._DhcpConfigSpecified)
+            {
+                createdObject.DhcpConfig = this.DhcpConfig;
+            }
+            if (this._RevisionSpecified)
+            {
+                createdObject.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                createdObject.Id = this.Id;
+            }
+            if (this._AccessModeSpecified)
+            {
+                createdObject.AccessMode = this.AccessMode;
+            }
             // Validation is reached through the Resource cast.
             var validations = ((Resource)createdObject).Validate();
             // A null result and an empty result are both treated as valid.

@@ -4,17 +4,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using System.Security;
-    using Evteto.Binding.Aop.Proxy;
     using EvteTo.Bindings.Nsx.Policy.Model;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Attributes;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Binders;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Commands;
-    using EvteTo.VimAutomation.Sdk.Util10Ps.Utilities;
 
     /// <summary>
     /// Builds a VpcSubnetBridgeProfile; ConfirmImpact.None means it never prompts.
     /// </summary>
-    [Cmdlet(EvteTo.VimAutomation.Sdk.Util10Ps.ApprovedVerbs.Initialize, "VpcSubnetBridgeProfile", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "VpcSubnetBridgeProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(VpcSubnetBridgeProfile))]
     public class InitializeVpcSubnetBridgeProfile : PSCmdlet
     {
@@ -151,6 +146,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcSubnetBridgeProfile");
             var createdObject = new VpcSubnetBridgeProfile();
+            if (this._DescriptionSpecified)
+            {
+                createdObject.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                createdObject.Self = this.Self;
+            }
+            if (this._BridgeProfilesSpecified)
+            {
+                createdObject.BridgeProfiles = this.BridgeProfiles;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                createdObject.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                createdObject.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                createdObject.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                createdObject.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                createdObject.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                createdObject.Id = this.Id;
+            }
             // The cast selects the Validate defined on Resource.
             var validations = ((Resource)createdObject).Validate();
             // A null result and an empty result are both treated as valid.

@@ -1,5 +1,3 @@
-using CmdletHelper = EvteTo.Sdk.PowerCLI.OpenAPI.Cmdlet;
-
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     using System;
@@ -7,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.PowerCLI.OpenAPI.Support;
     using Model = EvteTo.Bindings.Nsx.Policy.Model.VpcSubnetPort;
 
     /// <summary>
@@ -25,9 +22,72 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcSubnetPort");
-            // The model is validated as constructed. None of the bound parameters below are copied
-            // onto it here.
+            // The bound parameters below are copied onto the model before it is validated.
             var model = new Model();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_ExternalAddressBindingSpecified)
+            {
+                model.ExternalAddressBinding = ExternalAddressBinding;
+            }
+            if (_AttachmentSpecified)
+            {
+                model.Attachment = Attachment;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_AdminStateSpecified)
+            {
+                model.AdminState = AdminState;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_IgnoredAddressBindingsSpecified)
+            {
+                model.IgnoredAddressBindings = IgnoredAddressBindings;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_InitStateSpecified)
+            {
+                model.InitState = InitState;
+            }
+            if (_TofuVersionSpecified)
+            {
+                model.TofuVersion = TofuVersion;
+            }
+            if (_ExtraConfigsSpecified)
+            {
+                model.ExtraConfigs = ExtraConfigs;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
+            if (_AddressBindingsSpecified)
+            {
+                model.AddressBindings = AddressBindings;
+            }
 
             // A null or empty result list counts as valid.
             var results = model.Validate();

@@ -1,5 +1,3 @@
-using CmdletHelper = EvteTo.Sdk.PowerCLI.OpenAPI.Cmdlet;
-
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     using System;
@@ -7,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.PowerCLI.OpenAPI.Support;
     using Model = EvteTo.Bindings.Nsx.Policy.Model.VpcSubnetPortProfileBindingMap;
 
     /// <summary>
@@ -25,9 +22,61 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VpcSubnetPortProfileBindingMap");
-            // Validation runs on the model as constructed. The profile path parameters are not
-            // copied onto it in this method.
+            // The bound parameters, the profile paths included, are copied onto the model before
+            // validation runs on it.
             var model = new Model();
+            if (_DescriptionSpecified)
+            {
+                model.Description = Description;
+            }
+            if (_SecurityProfilePathSpecified)
+            {
+                model.SecurityProfilePath = SecurityProfilePath;
+            }
+            if (_SelfSpecified)
+            {
+                model.Self = Self;
+            }
+            if (_IpDiscoveryProfilePathSpecified)
+            {
+                model.IpDiscoveryProfilePath = IpDiscoveryProfilePath;
+            }
+            if (_DisplayNameSpecified)
+            {
+                model.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                model.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                model.Tags = Tags;
+            }
+            if (_SpoofGuardProfilePathSpecified)
+            {
+                model.SpoofGuardProfilePath = SpoofGuardProfilePath;
+            }
+            if (_MacDiscoveryProfilePathSpecified)
+            {
+                model.MacDiscoveryProfilePath = MacDiscoveryProfilePath;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                model.ResourceType = ResourceType;
+            }
+            if (_QosProfilePathSpecified)
+            {
+                model.QosProfilePath = QosProfilePath;
+            }
+            if (_RevisionSpecified)
+            {
+                model.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                model.Id = Id;
+            }
 
             var results = model.Validate();
             // A null or empty result list is treated as success.

@@ -1,5 +1,3 @@
-using CmdletHelper = EvteTo.Sdk.PowerCLI.OpenAPI.Cmdlet;
-
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     using System;
@@ -7,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Management.Automation;
 
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using EvteTo.Sdk.PowerCLI.OpenAPI.Support;
     using Model = EvteTo.Bindings.Nsx.Policy.Model.VrfRouteTargets;
 
     /// <summary>

@@ -114,13 +114,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // An empty object initializer, so every property starts at the model's default until
             // assigned below.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.VrniStreamingGlobalCollector{};
-            // Only these four inputs are assigned to the result, each guarded by its Specified
+            // Each input is assigned to the result, guarded by its Specified
             // flag. A null Fqdn passed explicitly is still assigned, because the flag tracks
             // binding, not content.
             if(_CollectorFqdnSpecified){ result.CollectorFqdn = this.CollectorFqdn; }
             if(_CollectorTypeSpecified){ result.CollectorType = this.CollectorType; }
             if(_CollectorPortSpecified){ result.CollectorPort = this.CollectorPort; }
             if(_CollectorIpSpecified){ result.CollectorIp = this.CollectorIp; }
+            if(_UsernameSpecified){ result.Username = this.Username; }
+            if(_PasswordSpecified){ result.Password = this.Password; }
+            if(_RootCertificateSpecified){ result.RootCertificate = this.RootCertificate; }
             // Validate may return null or an empty sequence. Both count as success.
             IEnumerable<IValidationResult> results = result.Validate();
             // Any() is evaluated before the loop, so a lazily produced sequence is enumerated more

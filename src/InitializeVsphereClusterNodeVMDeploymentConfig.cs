@@ -237,14 +237,31 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _DefaultGatewayAddressesSpecified = false;
 
         /// <summary>
-        /// Creates one result per call. Only PlacementType is assigned from the inputs. All other
+        /// Creates one result per call. Each bound input is assigned to it. All other
         /// properties keep the model's defaults when Validate runs.
         /// </summary>
         protected override void ProcessRecord() { 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.VsphereClusterNodeVMDeploymentConfig");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.VsphereClusterNodeVMDeploymentConfig{};
-            // The only input copied to the result, guarded by its Specified flag.
+            // Each input is copied to the result, guarded by its Specified flag.
             if(_PlacementTypeSpecified){ result.PlacementType = this.PlacementType; }
+            if(_VcIdSpecified){ result.VcId = this.VcId; }
+            if(_ManagementPortIpv6SubnetsSpecified){ result.ManagementPortIpv6Subnets = this.ManagementPortIpv6Subnets; }
+            if(_NtpServersSpecified){ result.NtpServers = this.NtpServers; }
+            if(_ManagementNetworkIdSpecified){ result.ManagementNetworkId = this.ManagementNetworkId; }
+            if(_AllowSshRootLoginSpecified){ result.AllowSshRootLogin = this.AllowSshRootLogin; }
+            if(_HostnameSpecified){ result.Hostname = this.Hostname; }
+            if(_ComputeIdSpecified){ result.ComputeId = this.ComputeId; }
+            if(_DnsServersSpecified){ result.DnsServers = this.DnsServers; }
+            if(_FolderIdSpecified){ result.FolderId = this.FolderId; }
+            if(_HostIdSpecified){ result.HostId = this.HostId; }
+            if(_StorageIdSpecified){ result.StorageId = this.StorageId; }
+            if(_EnableSshSpecified){ result.EnableSsh = this.EnableSsh; }
+            if(_DiskProvisioningSpecified){ result.DiskProvisioning = this.DiskProvisioning; }
+            if(_DefaultIpv6GatewayAddressesSpecified){ result.DefaultIpv6GatewayAddresses = this.DefaultIpv6GatewayAddresses; }
+            if(_ManagementPortSubnetsSpecified){ result.ManagementPortSubnets = this.ManagementPortSubnets; }
+            if(_SearchDomainsSpecified){ result.SearchDomains = this.SearchDomains; }
+            if(_DefaultGatewayAddressesSpecified){ result.DefaultGatewayAddresses = this.DefaultGatewayAddresses; }
             // A null or empty result from Validate is treated as valid.
             IEnumerable<IValidationResult> results = result.Validate();
             if (results != null && results.Any())

@@ -83,11 +83,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() { 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.WaveFrontGlobalCollector");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.WaveFrontGlobalCollector{};
-            // These four inputs are the ones assigned to the result, each guarded by its flag.
+            // These inputs are the ones assigned to the result, each guarded by its flag.
             if(_CollectorFqdnSpecified){ result.CollectorFqdn = this.CollectorFqdn; }
             if(_CollectorTypeSpecified){ result.CollectorType = this.CollectorType; }
             if(_CollectorPortSpecified){ result.CollectorPort = this.CollectorPort; }
             if(_CollectorIpSpecified){ result.CollectorIp = this.CollectorIp; }
+            if(_TracingPortSpecified){ result.TracingPort = this.TracingPort; }
             // A null or empty result from Validate is treated as valid.
             IEnumerable<IValidationResult> results = result.Validate();
             if (results != null && results.Any())

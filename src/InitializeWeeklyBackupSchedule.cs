@@ -61,13 +61,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _MinuteOfDaySpecified = false;
 
         /// <summary>
-        /// Only ResourceType is assigned to the result. The model's Validate decides whether the
-        /// remaining defaults pass.
+        /// Each bound input is assigned to the result. The model's Validate decides whether the
+        /// result passes.
         /// </summary>
         protected override void ProcessRecord() { 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.WeeklyBackupSchedule");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.WeeklyBackupSchedule{};
             if(_ResourceTypeSpecified){ result.ResourceType = this.ResourceType; }
+            if(_DaysOfWeekSpecified){ result.DaysOfWeek = this.DaysOfWeek; }
+            if(_HourOfDaySpecified){ result.HourOfDay = this.HourOfDay; }
+            if(_MinuteOfDaySpecified){ result.MinuteOfDay = this.MinuteOfDay; }
             // A null or empty result from Validate is treated as valid.
             IEnumerable<IValidationResult> results = result.Validate();
             if (results != null && results.Any())

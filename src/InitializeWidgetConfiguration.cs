@@ -323,13 +323,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _IdSpecified = false;
 
         /// <summary>
-        /// Runs once per pipeline record. No input is assigned to the result, so every call
-        /// validates and emits a model with default values.
+        /// Runs once per pipeline record. Each bound input is assigned to the result, and every
+        /// other property keeps the model's default.
         /// </summary>
         protected override void ProcessRecord() { 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration");
-            // Every property keeps the model's own default.
+            // Every property keeps the model's own default until assigned below.
             var result = new EvteTo.Bindings.Nsx.Policy.Model.WidgetConfiguration{};
+            if(_LegendSpecified){ result.Legend = this.Legend; }
+            if(_DescriptionSpecified){ result.Description = this.Description; }
+            if(_DrilldownIdSpecified){ result.DrilldownId = this.DrilldownId; }
+            if(_IconsSpecified){ result.Icons = this.Icons; }
+            if(_DatasourcesSpecified){ result.Datasources = this.Datasources; }
+            if(_SelfSpecified){ result.Self = this.Self; }
+            if(_SharedSpecified){ result.Shared = this.Shared; }
+            if(_SpanSpecified){ result.Span = this.Span; }
+            if(_IsDrilldownSpecified){ result.IsDrilldown = this.IsDrilldown; }
+            if(_FiltersSpecified){ result.Filters = this.Filters; }
+            if(_ShowHeaderSpecified){ result.ShowHeader = this.ShowHeader; }
+            if(_DisplayNameSpecified){ result.DisplayName = this.DisplayName; }
+            if(_TagsSpecified){ result.Tags = this.Tags; }
+            if(_ConditionSpecified){ result.Condition = this.Condition; }
+            if(_PlotConfigsSpecified){ result.PlotConfigs = this.PlotConfigs; }
+            if(_ResourceTypeSpecified){ result.ResourceType = this.ResourceType; }
+            if(_WeightSpecified){ result.Weight = this.Weight; }
+            if(_RowspanSpecified){ result.Rowspan = this.Rowspan; }
+            if(_RevisionSpecified){ result.Revision = this.Revision; }
+            if(_FilterSpecified){ result.VarFilter = this.VarFilter; }
+            if(_FilterValueRequiredSpecified){ result.FilterValueRequired = this.FilterValueRequired; }
+            if(_FooterSpecified){ result.Footer = this.Footer; }
+            if(_DefaultFilterValueSpecified){ result.DefaultFilterValue = this.DefaultFilterValue; }
+            if(_FeatureSetSpecified){ result.FeatureSet = this.FeatureSet; }
+            if(_IdSpecified){ result.Id = this.Id; }
             // A null or empty result from Validate is treated as valid.
             IEnumerable<IValidationResult> results = result.Validate();
             // Any() is checked before the loop, so a lazily produced sequence is enumerated more

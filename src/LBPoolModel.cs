@@ -325,6 +325,57 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             	"=> EvteTo.Bindings.Nsx.Policy.Model.LBPool");
 
             EvteTo.Bindings.Nsx.Policy.Model.LBPool instance = new EvteTo.Bindings.Nsx.Policy.Model.LBPool();
+            if (this._DescriptionSpecified) {
+                instance.Description = this.Description;
+            }
+            if (this._ActiveMonitorPathsSpecified) {
+                instance.ActiveMonitorPaths = this.ActiveMonitorPaths;
+            }
+            if (this._SelfSpecified) {
+                instance.Self = this.Self;
+            }
+            if (this._PassiveMonitorPathSpecified) {
+                instance.PassiveMonitorPath = this.PassiveMonitorPath;
+            }
+            if (this._DisplayNameSpecified) {
+                instance.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified) {
+                instance.Children = this.Children;
+            }
+            if (this._TagsSpecified) {
+                instance.Tags = this.Tags;
+            }
+            if (this._TcpMultiplexingNumberSpecified) {
+                instance.TcpMultiplexingNumber = this.TcpMultiplexingNumber;
+            }
+            if (this._TcpMultiplexingEnabledSpecified) {
+                instance.TcpMultiplexingEnabled = this.TcpMultiplexingEnabled;
+            }
+            if (this._ResourceTypeSpecified) {
+                instance.ResourceType = this.ResourceType;
+            }
+            if (this._SnatTranslationSpecified) {
+                instance.SnatTranslation = this.SnatTranslation;
+            }
+            if (this._AlgorithmSpecified) {
+                instance.Algorithm = this.Algorithm;
+            }
+            if (this._MinActiveMembersSpecified) {
+                instance.MinActiveMembers = this.MinActiveMembers;
+            }
+            if (this._MemberGroupSpecified) {
+                instance.MemberGroup = this.MemberGroup;
+            }
+            if (this._RevisionSpecified) {
+                instance.Revision = this.Revision;
+            }
+            if (this._IdSpecified) {
+                instance.Id = this.Id;
+            }
+            if (this._MembersSpecified) {
+                instance.Members = this.Members;
+            }
 
             // The cast makes this call go through the Resource type's Validate rather than any
             // member that LBPool itself declares.
@@ -897,6 +948,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             	"=> EvteTo.Bindings.Nsx.Policy.Model.LBPoolStatistics");
 
             EvteTo.Bindings.Nsx.Policy.Model.LBPoolStatistics instance = new EvteTo.Bindings.Nsx.Policy.Model.LBPoolStatistics();
+            if (this._AlarmSpecified) {
+                instance.Alarm = this.Alarm;
+            }
+            if (this._ResourceTypeSpecified) {
+                instance.ResourceType = this.ResourceType;
+            }
+            if (this._StatisticsSpecified) {
+                instance.Statistics = this.Statistics;
+            }
 
             // Validation goes through the PolicyRuntimeInfoPerEP view of the object, as in
             // LBPoolStatus.
@@ -972,6 +1032,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             	"=> EvteTo.Bindings.Nsx.Policy.Model.LBPoolStatus");
 
             EvteTo.Bindings.Nsx.Policy.Model.LBPoolStatus instance = new EvteTo.Bindings.Nsx.Policy.Model.LBPoolStatus();
+            if (this._AlarmSpecified) {
+                instance.Alarm = this.Alarm;
+            }
+            if (this._ResourceTypeSpecified) {
+                instance.ResourceType = this.ResourceType;
+            }
 
             // Validation goes through the PolicyRuntimeInfoPerEP view of the object, as in
             // LBPoolStatistics.

@@ -537,6 +537,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // A fresh model is built on every ProcessRecord call, so objects emitted for
             // successive pipeline items never share state.
             EvteTo.Bindings.Nsx.Policy.Model.ContainerConfiguration ContainerConfiguration = new EvteTo.Bindings.Nsx.Policy.Model.ContainerConfiguration();
+            if (this._LegendSpecified) { ContainerConfiguration.Legend = this.Legend; }
+            if (this._DescriptionSpecified) { ContainerConfiguration.Description = this.Description; }
+            if (this._DrilldownIdSpecified) { ContainerConfiguration.DrilldownId = this.DrilldownId; }
+            if (this._IconsSpecified) { ContainerConfiguration.Icons = this.Icons; }
+            if (this._DatasourcesSpecified) { ContainerConfiguration.Datasources = this.Datasources; }
+            if (this._SelfSpecified) { ContainerConfiguration.Self = this.Self; }
+            if (this._SharedSpecified) { ContainerConfiguration.Shared = this.Shared; }
+            if (this._SpanSpecified) { ContainerConfiguration.Span = this.Span; }
+            if (this._IsDrilldownSpecified) { ContainerConfiguration.IsDrilldown = this.IsDrilldown; }
+            if (this._FiltersSpecified) { ContainerConfiguration.Filters = this.Filters; }
+            if (this._WidgetsSpecified) { ContainerConfiguration.Widgets = this.Widgets; }
+            if (this._ShowHeaderSpecified) { ContainerConfiguration.ShowHeader = this.ShowHeader; }
+            if (this._DisplayNameSpecified) { ContainerConfiguration.DisplayName = this.DisplayName; }
+            if (this._TagsSpecified) { ContainerConfiguration.Tags = this.Tags; }
+            if (this._ConditionSpecified) { ContainerConfiguration.Condition = this.Condition; }
+            if (this._PlotConfigsSpecified) { ContainerConfiguration.PlotConfigs = this.PlotConfigs; }
+            if (this._NavigationSpecified) { ContainerConfiguration.Navigation = this.Navigation; }
+            if (this._ResourceTypeSpecified) { ContainerConfiguration.ResourceType = this.ResourceType; }
+            if (this._LabelsSpecified) { ContainerConfiguration.Labels = this.Labels; }
+            if (this._WeightSpecified) { ContainerConfiguration.Weight = this.Weight; }
+            if (this._RowspanSpecified) { ContainerConfiguration.Rowspan = this.Rowspan; }
+            if (this._RevisionSpecified) { ContainerConfiguration.Revision = this.Revision; }
+            if (this._HeaderSpecified) { ContainerConfiguration.Header = this.Header; }
+            if (this._FilterSpecified) { ContainerConfiguration.VarFilter = this.VarFilter; }
+            if (this._LayoutSpecified) { ContainerConfiguration.Layout = this.Layout; }
+            if (this._FilterValueRequiredSpecified) { ContainerConfiguration.FilterValueRequired = this.FilterValueRequired; }
+            if (this._FooterSpecified) { ContainerConfiguration.Footer = this.Footer; }
+            if (this._DefaultFilterValueSpecified) { ContainerConfiguration.DefaultFilterValue = this.DefaultFilterValue; }
+            if (this._FeatureSetSpecified) { ContainerConfiguration.FeatureSet = this.FeatureSet; }
+            if (this._IdSpecified) { ContainerConfiguration.Id = this.Id; }
 
             IEnumerable<IValidationResult> issues = ContainerConfiguration.Validate();
             if (issues != null && issues.Any())

@@ -5,7 +5,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using Newtonsoft.Json.Linq;
     using System.Collections.Generic;
     using EvteTo.Binding.OpenApi;
-    using Any = EvteTo.Binding.OpenApi.Any;
     using System.Management.Automation;
     using EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -181,9 +180,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsProfileSeverity");
-            // The object is created with its own defaults. Only what the model's constructor sets
-            // is present when validation runs.
+            // The object is created with its own defaults.
             EvteTo.Bindings.Nsx.Policy.Model.IdsProfileSeverity output = new EvteTo.Bindings.Nsx.Policy.Model.IdsProfileSeverity();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_IgnoreSignaturesSpecified)
+            {
+                output.IgnoreSignatures = IgnoreSignatures;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_SeveritySpecified)
+            {
+                output.Severity = Severity;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
             // The cast to Resource makes the call bind to the Validate that Resource exposes. If a
             // derived model declares its own Validate with the same signature (hiding, not
             // overriding), that one is not used here.
@@ -377,9 +415,47 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsRawSignatures");
-            // Created fresh, independent of the bound parameters, so validation sees the model's
-            // own defaults.
             EvteTo.Bindings.Nsx.Policy.Model.IdsRawSignatures output = new EvteTo.Bindings.Nsx.Policy.Model.IdsRawSignatures();
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_VersionNameSpecified)
+            {
+                output.VersionName = VersionName;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_SignaturesSpecified)
+            {
+                output.Signatures = Signatures;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
             if (validationResults != null && validationResults.Any())
             {
@@ -806,9 +882,112 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsRule");
-            // A new model instance per record. The many rule parameters below are bound onto this
-            // cmdlet, not onto this instance.
+            // A new model instance per record.
             EvteTo.Bindings.Nsx.Policy.Model.IdsRule output = new EvteTo.Bindings.Nsx.Policy.Model.IdsRule();
+            if (_ActionSpecified)
+            {
+                output.Action = Action;
+            }
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_OversubscriptionSpecified)
+            {
+                output.Oversubscription = Oversubscription;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_DirectionSpecified)
+            {
+                output.Direction = Direction;
+            }
+            if (_ServiceEntriesSpecified)
+            {
+                output.ServiceEntries = ServiceEntries;
+            }
+            if (_ProfilesSpecified)
+            {
+                output.Profiles = Profiles;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                output.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_DisabledSpecified)
+            {
+                output.Disabled = Disabled;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_NotesSpecified)
+            {
+                output.Notes = Notes;
+            }
+            if (_LoggedSpecified)
+            {
+                output.Logged = Logged;
+            }
+            if (_IdsProfilesSpecified)
+            {
+                output.IdsProfiles = IdsProfiles;
+            }
+            if (_DestinationGroupsSpecified)
+            {
+                output.DestinationGroups = DestinationGroups;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_SourcesExcludedSpecified)
+            {
+                output.SourcesExcluded = SourcesExcluded;
+            }
+            if (_DestinationsExcludedSpecified)
+            {
+                output.DestinationsExcluded = DestinationsExcluded;
+            }
+            if (_ServicesSpecified)
+            {
+                output.Services = Services;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                output.Scope = Scope;
+            }
+            if (_SourceGroupsSpecified)
+            {
+                output.SourceGroups = SourceGroups;
+            }
+            if (_IpProtocolSpecified)
+            {
+                output.IpProtocol = IpProtocol;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
+            if (_TagSpecified)
+            {
+                output.Tag = Tag;
+            }
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
             if (validationResults != null && validationResults.Any())
             {
@@ -1099,9 +1278,76 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy");
-            // A new policy instance per record. Any bound parameter values live only in this
-            // cmdlet's fields.
+            // A new policy instance per record.
             EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy output = new EvteTo.Bindings.Nsx.Policy.Model.IdsSecurityPolicy();
+            if (_StatefulSpecified)
+            {
+                output.Stateful = Stateful;
+            }
+            if (_DescriptionSpecified)
+            {
+                output.Description = Description;
+            }
+            if (_CategorySpecified)
+            {
+                output.Category = Category;
+            }
+            if (_SelfSpecified)
+            {
+                output.Self = Self;
+            }
+            if (_LockedSpecified)
+            {
+                output.Locked = Locked;
+            }
+            if (_TcpStrictSpecified)
+            {
+                output.TcpStrict = TcpStrict;
+            }
+            if (_DisplayNameSpecified)
+            {
+                output.DisplayName = DisplayName;
+            }
+            if (_SequenceNumberSpecified)
+            {
+                output.SequenceNumber = SequenceNumber;
+            }
+            if (_ChildrenSpecified)
+            {
+                output.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                output.Tags = Tags;
+            }
+            if (_CommentsSpecified)
+            {
+                output.Comments = Comments;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                output.ResourceType = ResourceType;
+            }
+            if (_RulesSpecified)
+            {
+                output.Rules = Rules;
+            }
+            if (_RevisionSpecified)
+            {
+                output.Revision = Revision;
+            }
+            if (_ScopeSpecified)
+            {
+                output.Scope = Scope;
+            }
+            if (_IdSpecified)
+            {
+                output.Id = Id;
+            }
+            if (_SchedulerPathSpecified)
+            {
+                output.SchedulerPath = SchedulerPath;
+            }
             var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
             if (validationResults != null && validationResults.Any())
             {

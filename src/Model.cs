@@ -4,8 +4,6 @@ using System.Linq;
 using System.Net.Http;
 using System.Net.Http.Headers;
 using System.Management.Automation;
-using EvteTo.Sdk.Nsx.Policy.Types.Request;
-using EvteTo.Sdk.Nsx.Policy.Types.Response;
 using EvteTo.Bindings.Nsx.Policy.Model;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
@@ -226,6 +224,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // new object. None is shared between records.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CentralizedConfig");
             EvteTo.Bindings.Nsx.Policy.Model.CentralizedConfig _centralizedConfig = new EvteTo.Bindings.Nsx.Policy.Model.CentralizedConfig();
+            if(_DescriptionSpecified)
+            {
+                _centralizedConfig.Description = this.Description;
+            }
+            if(_HaModeSpecified)
+            {
+                _centralizedConfig.HaMode = this.HaMode;
+            }
+            if(_SelfSpecified)
+            {
+                _centralizedConfig.Self = this.Self;
+            }
+            if(_DisplayNameSpecified)
+            {
+                _centralizedConfig.DisplayName = this.DisplayName;
+            }
+            if(_ChildrenSpecified)
+            {
+                _centralizedConfig.Children = this.Children;
+            }
+            if(_TagsSpecified)
+            {
+                _centralizedConfig.Tags = this.Tags;
+            }
+            if(_EdgeClusterPathsSpecified)
+            {
+                _centralizedConfig.EdgeClusterPaths = this.EdgeClusterPaths;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                _centralizedConfig.ResourceType = this.ResourceType;
+            }
+            if(_RevisionSpecified)
+            {
+                _centralizedConfig.Revision = this.Revision;
+            }
+            if(_IdSpecified)
+            {
+                _centralizedConfig.Id = this.Id;
+            }
             // Validate is treated as returning either null or a sequence of failures. Null and an
             // empty sequence both count as valid, and the object is emitted.
             var result = _centralizedConfig.Validate();
@@ -540,6 +578,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildAntreaTraceflowConfig");
             EvteTo.Bindings.Nsx.Policy.Model.ChildAntreaTraceflowConfig _childAntreaTraceflowConfig = new EvteTo.Bindings.Nsx.Policy.Model.ChildAntreaTraceflowConfig();
+            if(_DescriptionSpecified)
+            {
+                _childAntreaTraceflowConfig.Description = this.Description;
+            }
+            if(_MarkForOverrideSpecified)
+            {
+                _childAntreaTraceflowConfig.MarkForOverride = this.MarkForOverride;
+            }
+            if(_RequestParameterSpecified)
+            {
+                _childAntreaTraceflowConfig.RequestParameter = this.RequestParameter;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                _childAntreaTraceflowConfig.ResourceType = this.ResourceType;
+            }
+            if(_SelfSpecified)
+            {
+                _childAntreaTraceflowConfig.Self = this.Self;
+            }
+            if(_RevisionSpecified)
+            {
+                _childAntreaTraceflowConfig.Revision = this.Revision;
+            }
+            if(_TraceflowConfigSpecified)
+            {
+                _childAntreaTraceflowConfig.TraceflowConfig = this.TraceflowConfig;
+            }
+            if(_DisplayNameSpecified)
+            {
+                _childAntreaTraceflowConfig.DisplayName = this.DisplayName;
+            }
+            if(_IdSpecified)
+            {
+                _childAntreaTraceflowConfig.Id = this.Id;
+            }
+            if(_TagsSpecified)
+            {
+                _childAntreaTraceflowConfig.Tags = this.Tags;
+            }
+            if(_MarkedForDeleteSpecified)
+            {
+                _childAntreaTraceflowConfig.MarkedForDelete = this.MarkedForDelete;
+            }
             var result = _childAntreaTraceflowConfig.Validate();
             if(result != null && result.Any())
             {
@@ -773,6 +855,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildBaseNetworkAppliance");
             EvteTo.Bindings.Nsx.Policy.Model.ChildBaseNetworkAppliance _childBaseNetworkAppliance = new EvteTo.Bindings.Nsx.Policy.Model.ChildBaseNetworkAppliance();
+            if(_DescriptionSpecified)
+            {
+                _childBaseNetworkAppliance.Description = this.Description;
+            }
+            if(_MarkForOverrideSpecified)
+            {
+                _childBaseNetworkAppliance.MarkForOverride = this.MarkForOverride;
+            }
+            if(_RequestParameterSpecified)
+            {
+                _childBaseNetworkAppliance.RequestParameter = this.RequestParameter;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                _childBaseNetworkAppliance.ResourceType = this.ResourceType;
+            }
+            if(_SelfSpecified)
+            {
+                _childBaseNetworkAppliance.Self = this.Self;
+            }
+            if(_RevisionSpecified)
+            {
+                _childBaseNetworkAppliance.Revision = this.Revision;
+            }
+            if(_DisplayNameSpecified)
+            {
+                _childBaseNetworkAppliance.DisplayName = this.DisplayName;
+            }
+            if(_IdSpecified)
+            {
+                _childBaseNetworkAppliance.Id = this.Id;
+            }
+            if(_TagsSpecified)
+            {
+                _childBaseNetworkAppliance.Tags = this.Tags;
+            }
+            if(_MarkedForDeleteSpecified)
+            {
+                _childBaseNetworkAppliance.MarkedForDelete = this.MarkedForDelete;
+            }
+            if(_BaseNetworkApplianceSpecified)
+            {
+                _childBaseNetworkAppliance.BaseNetworkAppliance = this.BaseNetworkAppliance;
+            }
             var result = _childBaseNetworkAppliance.Validate();
             if(result != null && result.Any())
             {
@@ -1006,6 +1132,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildBfdProfile");
             EvteTo.Bindings.Nsx.Policy.Model.ChildBfdProfile _childBfdProfile = new EvteTo.Bindings.Nsx.Policy.Model.ChildBfdProfile();
+            if(_DescriptionSpecified)
+            {
+                _childBfdProfile.Description = this.Description;
+            }
+            if(_MarkForOverrideSpecified)
+            {
+                _childBfdProfile.MarkForOverride = this.MarkForOverride;
+            }
+            if(_RequestParameterSpecified)
+            {
+                _childBfdProfile.RequestParameter = this.RequestParameter;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                _childBfdProfile.ResourceType = this.ResourceType;
+            }
+            if(_SelfSpecified)
+            {
+                _childBfdProfile.Self = this.Self;
+            }
+            if(_RevisionSpecified)
+            {
+                _childBfdProfile.Revision = this.Revision;
+            }
+            if(_DisplayNameSpecified)
+            {
+                _childBfdProfile.DisplayName = this.DisplayName;
+            }
+            if(_BfdProfileSpecified)
+            {
+                _childBfdProfile.BfdProfile = this.BfdProfile;
+            }
+            if(_IdSpecified)
+            {
+                _childBfdProfile.Id = this.Id;
+            }
+            if(_TagsSpecified)
+            {
+                _childBfdProfile.Tags = this.Tags;
+            }
+            if(_MarkedForDeleteSpecified)
+            {
+                _childBfdProfile.MarkedForDelete = this.MarkedForDelete;
+            }
             var result = _childBfdProfile.Validate();
             if(result != null && result.Any())
             {
@@ -1239,6 +1409,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildBgpNeighborConfig");
             EvteTo.Bindings.Nsx.Policy.Model.ChildBgpNeighborConfig _childBgpNeighborConfig = new EvteTo.Bindings.Nsx.Policy.Model.ChildBgpNeighborConfig();
+            if(_DescriptionSpecified)
+            {
+                _childBgpNeighborConfig.Description = this.Description;
+            }
+            if(_MarkForOverrideSpecified)
+            {
+                _childBgpNeighborConfig.MarkForOverride = this.MarkForOverride;
+            }
+            if(_RequestParameterSpecified)
+            {
+                _childBgpNeighborConfig.RequestParameter = this.RequestParameter;
+            }
+            if(_ResourceTypeSpecified)
+            {
+                _childBgpNeighborConfig.ResourceType = this.ResourceType;
+            }
+            if(_BgpNeighborConfigSpecified)
+            {
+                _childBgpNeighborConfig.BgpNeighborConfig = this.BgpNeighborConfig;
+            }
+            if(_SelfSpecified)
+            {
+                _childBgpNeighborConfig.Self = this.Self;
+            }
+            if(_RevisionSpecified)
+            {
+                _childBgpNeighborConfig.Revision = this.Revision;
+            }
+            if(_DisplayNameSpecified)
+            {
+                _childBgpNeighborConfig.DisplayName = this.DisplayName;
+            }
+            if(_IdSpecified)
+            {
+                _childBgpNeighborConfig.Id = this.Id;
+            }
+            if(_TagsSpecified)
+            {
+                _childBgpNeighborConfig.Tags = this.Tags;
+            }
+            if(_MarkedForDeleteSpecified)
+            {
+                _childBgpNeighborConfig.MarkedForDelete = this.MarkedForDelete;
+            }
             var result = _childBgpNeighborConfig.Validate();
             if(result != null && result.Any())
             {

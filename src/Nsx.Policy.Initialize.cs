@@ -393,6 +393,58 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentConfig)result).PlacementType = this.PlacementType;
             }
+            if (this._VcIdSpecified)
+            {
+                result.VcId = this.VcId;
+            }
+            if (this._ManagementNetworkIdSpecified)
+            {
+                result.ManagementNetworkId = this.ManagementNetworkId;
+            }
+            if (this._NtpServersSpecified)
+            {
+                result.NtpServers = this.NtpServers;
+            }
+            if (this._HostnameSpecified)
+            {
+                result.Hostname = this.Hostname;
+            }
+            if (this._ComputeIdSpecified)
+            {
+                result.ComputeId = this.ComputeId;
+            }
+            if (this._DnsServersSpecified)
+            {
+                result.DnsServers = this.DnsServers;
+            }
+            if (this._HostIdSpecified)
+            {
+                result.HostId = this.HostId;
+            }
+            if (this._StorageIdSpecified)
+            {
+                result.StorageId = this.StorageId;
+            }
+            if (this._DiskProvisioningSpecified)
+            {
+                result.DiskProvisioning = this.DiskProvisioning;
+            }
+            if (this._ManagementPortSubnetsSpecified)
+            {
+                result.ManagementPortSubnets = this.ManagementPortSubnets;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._DefaultGatewayAddressesSpecified)
+            {
+                result.DefaultGatewayAddresses = this.DefaultGatewayAddresses;
+            }
+            if (this._StoragePolicyIdSpecified)
+            {
+                result.StoragePolicyId = this.StoragePolicyId;
+            }
 
             // Validate is called through ALBControllerNodeVMDeploymentConfig, so the Validate
             // reachable from that type is the one that runs.
@@ -605,6 +657,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ALGTypeServiceEntry");
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.ALGTypeServiceEntry();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._DestinationPortsSpecified)
+            {
+                result.DestinationPorts = this.DestinationPorts;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._SourcePortsSpecified)
+            {
+                result.SourcePorts = this.SourcePorts;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
+            if (this._AlgSpecified)
+            {
+                result.Alg = this.Alg;
+            }
 
             // Validate is called through the Resource type, so the Validate reachable from
             // Resource is the one that runs on the new entry.
@@ -678,6 +774,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._ActionTypeSpecified)
             {
                 ((global::EvteTo.Bindings.Nsx.Policy.Model.AllocationRuleAction)result).ActionType = this.ActionType;
+            }
+            if (this._EnabledSpecified)
+            {
+                result.Enabled = this.Enabled;
             }
 
             // Validation runs through the AllocationRuleAction type, so the Validate reachable
@@ -1041,6 +1141,42 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfig");
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.AntreaHeartbeatConfig();
+            if (this._DescriptionSpecified)
+            {
+                result.Description = this.Description;
+            }
+            if (this._SelfSpecified)
+            {
+                result.Self = this.Self;
+            }
+            if (this._ReportIntervalSpecified)
+            {
+                result.ReportInterval = this.ReportInterval;
+            }
+            if (this._DisplayNameSpecified)
+            {
+                result.DisplayName = this.DisplayName;
+            }
+            if (this._ChildrenSpecified)
+            {
+                result.Children = this.Children;
+            }
+            if (this._TagsSpecified)
+            {
+                result.Tags = this.Tags;
+            }
+            if (this._ResourceTypeSpecified)
+            {
+                result.ResourceType = this.ResourceType;
+            }
+            if (this._RevisionSpecified)
+            {
+                result.Revision = this.Revision;
+            }
+            if (this._IdSpecified)
+            {
+                result.Id = this.Id;
+            }
 
             // Validation goes through the Resource type, so the Validate reachable from Resource
             // is the one that runs on the new config.

@@ -784,6 +784,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AlbControllerInfo");
             var instance = new AlbControllerInfo();
+            if (_DescriptionSpecified) instance.Description = Description;
+            if (_ControllerIdSpecified) instance.ControllerId = ControllerId;
+            if (_ResourceTypeSpecified) instance.ResourceType = ResourceType;
+            if (_SelfSpecified) instance.Self = Self;
+            if (_NodeIpSpecified) instance.NodeIp = NodeIp;
+            if (_PortalCaCertsSpecified) instance.PortalCaCerts = PortalCaCerts;
+            if (_RevisionSpecified) instance.Revision = Revision;
+            if (_UsernameSpecified) instance.Username = Username;
+            if (_DisplayNameSpecified) instance.DisplayName = DisplayName;
+            if (_IdSpecified) instance.Id = Id;
+            if (_TagsSpecified) instance.Tags = Tags;
+            if (_PasswordSpecified) instance.Password = Password;
 
             // Validation is called through the Resource base type, so it runs the checks reachable
             // from that type's Validate.

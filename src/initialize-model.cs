@@ -10,7 +10,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// optional setter also sets a matching Specified flag, so an explicit false, 0 or null can be
     /// told apart from an option the caller never gave.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "ChildEvpnTunnelEndpointConfig")]
+    [Cmdlet(VerbsData.Initialize, "ChildEvpnTunnelEndpointConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildEvpnTunnelEndpointConfig))]
     public class InitializeChildEvpnTunnelEndpointConfig : PSCmdlet {
 
@@ -183,6 +183,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildEvpnTunnelEndpointConfig");
             var initializeOutput = new EvteTo.Bindings.Nsx.Policy.Model.ChildEvpnTunnelEndpointConfig() ;
+            if (_EvpnTunnelEndpointConfigSpecified) {
+                initializeOutput.EvpnTunnelEndpointConfig = this.EvpnTunnelEndpointConfig;
+            }
+            if (_DescriptionSpecified) {
+                initializeOutput.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                initializeOutput.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                initializeOutput.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                initializeOutput.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                initializeOutput.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                initializeOutput.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                initializeOutput.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                initializeOutput.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                initializeOutput.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                initializeOutput.MarkedForDelete = this.MarkedForDelete;
+            }
             var validationResult = initializeOutput.Validate();
             // A null result from Validate is treated the same as an empty one, meaning no problems
             // and the object is output.
@@ -212,7 +245,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// a ChildFloodProtectionProfile. Unlike that command, this one takes nothing from the
     /// pipeline.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "ChildFloodProtectionProfile")]
+    [Cmdlet(VerbsData.Initialize, "ChildFloodProtectionProfile")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildFloodProtectionProfile))]
     public class InitializeChildFloodProtectionProfile : PSCmdlet {
 
@@ -374,6 +407,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildFloodProtectionProfile");
             var initializeOutput = new EvteTo.Bindings.Nsx.Policy.Model.ChildFloodProtectionProfile() ;
+            if (_DescriptionSpecified) {
+                initializeOutput.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                initializeOutput.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                initializeOutput.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                initializeOutput.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                initializeOutput.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                initializeOutput.Revision = this.Revision;
+            }
+            if (_FloodProtectionProfileSpecified) {
+                initializeOutput.FloodProtectionProfile = this.FloodProtectionProfile;
+            }
+            if (_DisplayNameSpecified) {
+                initializeOutput.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                initializeOutput.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                initializeOutput.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                initializeOutput.MarkedForDelete = this.MarkedForDelete;
+            }
             var validationResult = initializeOutput.Validate();
             // A null result from Validate counts as no problems.
             if (validationResult != null && validationResult.Any()) {
@@ -397,7 +463,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Builds and validates a ChildFloodProtectionProfileBindingMap. It runs once for each binding
     /// map piped in.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "ChildFloodProtectionProfileBindingMap")]
+    [Cmdlet(VerbsData.Initialize, "ChildFloodProtectionProfileBindingMap")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildFloodProtectionProfileBindingMap))]
     public class InitializeChildFloodProtectionProfileBindingMap : PSCmdlet {
 
@@ -560,6 +626,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildFloodProtectionProfileBindingMap");
             var initializeOutput = new EvteTo.Bindings.Nsx.Policy.Model.ChildFloodProtectionProfileBindingMap() ;
+            if (_FloodProtectionProfileBindingMapSpecified) {
+                initializeOutput.FloodProtectionProfileBindingMap = this.FloodProtectionProfileBindingMap;
+            }
+            if (_DescriptionSpecified) {
+                initializeOutput.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                initializeOutput.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                initializeOutput.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                initializeOutput.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                initializeOutput.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                initializeOutput.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                initializeOutput.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                initializeOutput.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                initializeOutput.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                initializeOutput.MarkedForDelete = this.MarkedForDelete;
+            }
             var validationResult = initializeOutput.Validate();
             // A null result is accepted as valid, the same as an empty sequence.
             if (validationResult != null && validationResult.Any()) {
@@ -582,7 +681,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Builds and validates a ChildFqdnAnalysisConfig and writes it out. This command has no
     /// pipeline-bound option.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "ChildFqdnAnalysisConfig")]
+    [Cmdlet(VerbsData.Initialize, "ChildFqdnAnalysisConfig")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildFqdnAnalysisConfig))]
     public class InitializeChildFqdnAnalysisConfig : PSCmdlet {
 
@@ -744,6 +843,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildFqdnAnalysisConfig");
             var initializeOutput = new EvteTo.Bindings.Nsx.Policy.Model.ChildFqdnAnalysisConfig() ;
+            if (_DescriptionSpecified) {
+                initializeOutput.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                initializeOutput.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                initializeOutput.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                initializeOutput.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                initializeOutput.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                initializeOutput.Revision = this.Revision;
+            }
+            if (_DisplayNameSpecified) {
+                initializeOutput.DisplayName = this.DisplayName;
+            }
+            if (_FqdnAnalysisConfigSpecified) {
+                initializeOutput.FqdnAnalysisConfig = this.FqdnAnalysisConfig;
+            }
+            if (_IdSpecified) {
+                initializeOutput.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                initializeOutput.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                initializeOutput.MarkedForDelete = this.MarkedForDelete;
+            }
             var validationResult = initializeOutput.Validate();
             // A null result from Validate means no problems.
             if (validationResult != null && validationResult.Any()) {
@@ -766,7 +898,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     /// Builds and validates a ChildGatewayConnection and writes it out. Options are bound by name
     /// or position only, not from the pipeline.
     /// </summary>
-    [Cmdlet(VerbsLifecycle.Initialize, "ChildGatewayConnection")]
+    [Cmdlet(VerbsData.Initialize, "ChildGatewayConnection")]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildGatewayConnection))]
     public class InitializeChildGatewayConnection : PSCmdlet {
 
@@ -932,6 +1064,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug(@"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildGatewayConnection");
             var initializeOutput = new EvteTo.Bindings.Nsx.Policy.Model.ChildGatewayConnection() ;
+            if (_DescriptionSpecified) {
+                initializeOutput.Description = this.Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                initializeOutput.MarkForOverride = this.MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                initializeOutput.RequestParameter = this.RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                initializeOutput.ResourceType = this.ResourceType;
+            }
+            if (_SelfSpecified) {
+                initializeOutput.Self = this.Self;
+            }
+            if (_RevisionSpecified) {
+                initializeOutput.Revision = this.Revision;
+            }
+            if (_GatewayConnectionSpecified) {
+                initializeOutput.GatewayConnection = this.GatewayConnection;
+            }
+            if (_DisplayNameSpecified) {
+                initializeOutput.DisplayName = this.DisplayName;
+            }
+            if (_IdSpecified) {
+                initializeOutput.Id = this.Id;
+            }
+            if (_TagsSpecified) {
+                initializeOutput.Tags = this.Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                initializeOutput.MarkedForDelete = this.MarkedForDelete;
+            }
             var validationResult = initializeOutput.Validate();
             // A null result from Validate is treated as success.
             if (validationResult != null && validationResult.Any()) {

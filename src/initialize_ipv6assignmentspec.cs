@@ -5,8 +5,6 @@ using System.Collections.Generic;
 using System.Collections;
 
 using VL = EvteTo.Binding.OpenApi.Model.Validation;
-using VSM = EvteTo.Sdk.OpenApi.Model;
-using VSC = EvteTo.Sdk.OpenApi.Core;
 
 using BNP = EvteTo.Bindings.Nsx.Policy;
 
@@ -421,6 +419,50 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Ipv6DadProfile");
             BNP.Model.Ipv6DadProfile instance = new BNP.Model.Ipv6DadProfile();
+            if (_DescriptionSpecified)
+            {
+                instance.Description = Description;
+            }
+            if (_SelfSpecified)
+            {
+                instance.Self = Self;
+            }
+            if (_NsRetriesSpecified)
+            {
+                instance.NsRetries = NsRetries;
+            }
+            if (_DisplayNameSpecified)
+            {
+                instance.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                instance.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                instance.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified)
+            {
+                instance.Revision = Revision;
+            }
+            if (_DadModeSpecified)
+            {
+                instance.DadMode = DadMode;
+            }
+            if (_IdSpecified)
+            {
+                instance.Id = Id;
+            }
+            if (_WaitTimeSpecified)
+            {
+                instance.WaitTime = WaitTime;
+            }
             {
                 // A null validation result counts as no errors.
                 IEnumerable<VL.IValidationResult> errors = instance.Validate();
@@ -1239,6 +1281,62 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Ipv6NdraProfile");
             BNP.Model.Ipv6NdraProfile instance = new BNP.Model.Ipv6NdraProfile();
+            if (_DescriptionSpecified)
+            {
+                instance.Description = Description;
+            }
+            if (_NdraAdvertisedRouteSpecified)
+            {
+                instance.NdraAdvertisedRoute = NdraAdvertisedRoute;
+            }
+            if (_SelfSpecified)
+            {
+                instance.Self = Self;
+            }
+            if (_DnsConfigSpecified)
+            {
+                instance.DnsConfig = DnsConfig;
+            }
+            if (_DisplayNameSpecified)
+            {
+                instance.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified)
+            {
+                instance.Children = Children;
+            }
+            if (_TagsSpecified)
+            {
+                instance.Tags = Tags;
+            }
+            if (_RetransmitIntervalSpecified)
+            {
+                instance.RetransmitInterval = RetransmitInterval;
+            }
+            if (_ReachableTimerSpecified)
+            {
+                instance.ReachableTimer = ReachableTimer;
+            }
+            if (_ResourceTypeSpecified)
+            {
+                instance.ResourceType = ResourceType;
+            }
+            if (_RaConfigSpecified)
+            {
+                instance.RaConfig = RaConfig;
+            }
+            if (_RevisionSpecified)
+            {
+                instance.Revision = Revision;
+            }
+            if (_RaModeSpecified)
+            {
+                instance.RaMode = RaMode;
+            }
+            if (_IdSpecified)
+            {
+                instance.Id = Id;
+            }
             {
                 IEnumerable<VL.IValidationResult> errors = instance.Validate();
                 if (errors != null && errors.Any())

@@ -4,7 +4,6 @@ using System.Management.Automation;
 using System.Collections.Generic;
 
 using Newtonsoft.Json;
-using EvteTo.VimAutomation.Common.Util10;
 
 using EvteTo.Binding.OpenApi.Model.Validation;
 
@@ -202,6 +201,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentPort");
 
             ChildSegmentPort output = new ChildSegmentPort();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                output.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                output.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_SegmentPortSpecified) {
+                output.SegmentPort = SegmentPort;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                output.MarkedForDelete = MarkedForDelete;
+            }
 
             // The cast to Resource lets the same Validate call serve every model type. A model
             // that did not derive from Resource would throw InvalidCastException here.
@@ -401,6 +433,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentQoSProfileBindingMap");
 
             ChildSegmentQoSProfileBindingMap output = new ChildSegmentQoSProfileBindingMap();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                output.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                output.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_SegmentQoSProfileBindingMapSpecified) {
+                output.SegmentQoSProfileBindingMap = SegmentQoSProfileBindingMap;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                output.MarkedForDelete = MarkedForDelete;
+            }
 
             // The Resource cast routes validation through the shared base type. A null result is
             // treated as valid.
@@ -596,6 +661,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentRealTimeEthProfileBindingMap");
 
             ChildSegmentRealTimeEthProfileBindingMap output = new ChildSegmentRealTimeEthProfileBindingMap();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                output.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                output.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_SegmentRealTimeEthProfileBindingMapSpecified) {
+                output.SegmentRealTimeEthProfileBindingMap = SegmentRealTimeEthProfileBindingMap;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                output.MarkedForDelete = MarkedForDelete;
+            }
 
             IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();
             // Both null and empty results let the object through to WriteObject.
@@ -788,6 +886,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityFeatures");
 
             ChildSegmentSecurityFeatures output = new ChildSegmentSecurityFeatures();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                output.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                output.RequestParameter = RequestParameter;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_SegmentSecurityFeaturesSpecified) {
+                output.SegmentSecurityFeatures = SegmentSecurityFeatures;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                output.MarkedForDelete = MarkedForDelete;
+            }
 
             // Validation goes through the Resource base type. A null result means no problems.
             IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();
@@ -980,6 +1111,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             base.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentSecurityProfile");
 
             ChildSegmentSecurityProfile output = new ChildSegmentSecurityProfile();
+            if (_DescriptionSpecified) {
+                output.Description = Description;
+            }
+            if (_MarkForOverrideSpecified) {
+                output.MarkForOverride = MarkForOverride;
+            }
+            if (_RequestParameterSpecified) {
+                output.RequestParameter = RequestParameter;
+            }
+            if (_SegmentSecurityProfileSpecified) {
+                output.SegmentSecurityProfile = SegmentSecurityProfile;
+            }
+            if (_ResourceTypeSpecified) {
+                output.ResourceType = ResourceType;
+            }
+            if (_SelfSpecified) {
+                output.Self = Self;
+            }
+            if (_RevisionSpecified) {
+                output.Revision = Revision;
+            }
+            if (_DisplayNameSpecified) {
+                output.DisplayName = DisplayName;
+            }
+            if (_IdSpecified) {
+                output.Id = Id;
+            }
+            if (_TagsSpecified) {
+                output.Tags = Tags;
+            }
+            if (_MarkedForDeleteSpecified) {
+                output.MarkedForDelete = MarkedForDelete;
+            }
 
             // Shared validation entry point on Resource. Null and empty results both pass.
             IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();

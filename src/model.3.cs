@@ -174,6 +174,36 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ComputeClusterIdfwConfiguration");
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.ComputeClusterIdfwConfiguration();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_ClusterIdfwEnabledSpecified) {
+                result.ClusterIdfwEnabled = ClusterIdfwEnabled;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_MemberSpecified) {
+                result.Member = Member;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             // Same validate, report-all, then-throw sequence as the other cmdlets in this file;
             // output happens only when nothing is reported.
             var validationResult = result.Validate();
@@ -314,6 +344,48 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Condition");
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.Condition();
+            if (_OperatorSpecified) {
+                result.Operator = Operator;
+            }
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_ExcludeSpecified) {
+                result.Exclude = Exclude;
+            }
+            if (_ScopeOperatorSpecified) {
+                result.ScopeOperator = ScopeOperator;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_MemberTypeSpecified) {
+                result.MemberType = MemberType;
+            }
+            if (_ValueSpecified) {
+                result.Value = Value;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
+            if (_KeySpecified) {
+                result.Key = Key;
+            }
             // Any rule violation is written as a separate InvalidArgument error before the
             // terminating throw below.
             var validationResult = result.Validate();
@@ -552,6 +624,33 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ConjunctionOperator");
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.ConjunctionOperator();
+            if (_DescriptionSpecified) {
+                result.Description = Description;
+            }
+            if (_SelfSpecified) {
+                result.Self = Self;
+            }
+            if (_DisplayNameSpecified) {
+                result.DisplayName = DisplayName;
+            }
+            if (_ChildrenSpecified) {
+                result.Children = Children;
+            }
+            if (_TagsSpecified) {
+                result.Tags = Tags;
+            }
+            if (_ResourceTypeSpecified) {
+                result.ResourceType = ResourceType;
+            }
+            if (_RevisionSpecified) {
+                result.Revision = Revision;
+            }
+            if (_ConjunctionOperatorSpecified) {
+                result._ConjunctionOperator = ConjunctionOperator;
+            }
+            if (_IdSpecified) {
+                result.Id = Id;
+            }
             // Errors are reported one per validation entry, then the record is stopped with a
             // terminating exception.
             var validationResult = result.Validate();

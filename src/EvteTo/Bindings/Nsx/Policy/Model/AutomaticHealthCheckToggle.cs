@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>AutomaticHealthCheckToggle, as Initialize-AutomaticHealthCheckToggle builds it.</summary>
+    public class AutomaticHealthCheckToggle
+    {
+        public string Description { get; set; }
+
+        public bool? Enabled { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public string Id { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (Enabled == null)
+            {
+                results.Add(new ValidationResult("Property 'Enabled' is required for AutomaticHealthCheckToggle."));
+            }
+            return results;
+        }
+    }
+}

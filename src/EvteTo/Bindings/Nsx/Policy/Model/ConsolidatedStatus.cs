@@ -1,0 +1,14 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>ConsolidatedStatus, named by the Initialize cmdlets.</summary>
+    public class ConsolidatedStatus
+    {
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

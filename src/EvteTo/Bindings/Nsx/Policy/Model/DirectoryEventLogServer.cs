@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>DirectoryEventLogServer, as Initialize-DirectoryEventLogServer builds it.</summary>
+    public class DirectoryEventLogServer : Resource
+    {
+        public DirectoryEventLogServerStatus Status { get; set; }
+
+        public string Description { get; set; }
+
+        public string DomainName { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public string VarHost { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Username { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public string Id { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string Password { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (VarHost == null)
+            {
+                results.Add(new ValidationResult("Property 'VarHost' is required for DirectoryEventLogServer."));
+            }
+            return results;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>FirewallConfiguration, as Initialize-FirewallConfiguration builds it.</summary>
+    public class FirewallConfiguration
+    {
+        public bool? DisableAutoDrafts { get; set; }
+
+        public string Description { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public bool? GlobalAddrsetModeEnabled { get; set; }
+
+        public bool? GlobalMacsetOptimizationModeEnabled { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public bool? EnableFirewall { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

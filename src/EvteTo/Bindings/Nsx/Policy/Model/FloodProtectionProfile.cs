@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>FloodProtectionProfile, as Initialize-FloodProtectionProfile builds it.</summary>
+    public class FloodProtectionProfile
+    {
+        public string Description { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public long? IcmpActiveFlowLimit { get; set; }
+
+        public long? UdpActiveFlowLimit { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public long? TcpHalfOpenConnLimit { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public long? OtherActiveConnLimit { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

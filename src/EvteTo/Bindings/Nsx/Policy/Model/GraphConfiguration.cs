@@ -1,0 +1,97 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>GraphConfiguration, as Initialize-GraphConfiguration builds it.</summary>
+    public class GraphConfiguration : Resource
+    {
+        public enum SubTypeEnum
+        {
+        }
+
+        public enum XValueTypeEnum
+        {
+        }
+
+        public enum YValueTypeEnum
+        {
+        }
+
+        public Legend Legend { get; set; }
+
+        public FeatureSet FeatureSet { get; set; }
+
+        public List<DefaultFilterValue> DefaultFilterValue { get; set; }
+
+        public Footer Footer { get; set; }
+
+        public bool? FilterValueRequired { get; set; }
+
+        public string VarFilter { get; set; }
+
+        public int? Revision { get; set; }
+
+        public int? Rowspan { get; set; }
+
+        public int? Weight { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public GraphConfiguration.YValueTypeEnum? YValueType { get; set; }
+
+        public string Navigation { get; set; }
+
+        public GraphConfiguration.SubTypeEnum? SubType { get; set; }
+
+        public List<LineChartPlotConfiguration> LineChartPlotConfigs { get; set; }
+
+        public List<WidgetPlotConfiguration> PlotConfigs { get; set; }
+
+        public string Id { get; set; }
+
+        public string Condition { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public Axes Axes { get; set; }
+
+        public List<GraphDefinition> Graphs { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public bool? ShowHeader { get; set; }
+
+        public List<string> Filters { get; set; }
+
+        public bool? IsDrilldown { get; set; }
+
+        public int? Span { get; set; }
+
+        public bool? Shared { get; set; }
+
+        public List<Datasource> Datasources { get; set; }
+
+        public List<Icon> Icons { get; set; }
+
+        public string DrilldownId { get; set; }
+
+        public bool? DisplayXValue { get; set; }
+
+        public string Description { get; set; }
+
+        public GraphConfiguration.XValueTypeEnum? XValueType { get; set; }
+
+        public List<string> GraphsColors { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (Graphs == null)
+            {
+                results.Add(new ValidationResult("Property 'Graphs' is required for GraphConfiguration."));
+            }
+            return results;
+        }
+    }
+}

@@ -1,0 +1,38 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>Group, as Initialize-Group builds it.</summary>
+    public class Group : Resource
+    {
+        public enum GroupTypeEnum
+        {
+        }
+
+        public List<Expression> ExtendedExpression { get; set; }
+
+        public string Description { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public List<Group.GroupTypeEnum> GroupType { get; set; }
+
+        public List<Expression> Expression { get; set; }
+
+        public string Id { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

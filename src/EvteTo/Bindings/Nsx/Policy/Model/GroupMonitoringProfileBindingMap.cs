@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>GroupMonitoringProfileBindingMap, as Initialize-GroupMonitoringProfileBindingMap builds it.</summary>
+    public class GroupMonitoringProfileBindingMap : Resource
+    {
+        public string Description { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public string PortMirroringProfilePath { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public string IpfixL2ProfilePath { get; set; }
+
+        public string IpfixDfwProfilePath { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

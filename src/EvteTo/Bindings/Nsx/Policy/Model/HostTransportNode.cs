@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>HostTransportNode, as Initialize-HostTransportNode builds it.</summary>
+    public class HostTransportNode : Resource
+    {
+        public FabricHostNode NodeDeploymentInfo { get; set; }
+
+        public string Description { get; set; }
+
+        public HostSwitchSpec HostSwitchSpec { get; set; }
+
+        public string DiscoveredNodeIdForCreate { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

@@ -1,0 +1,18 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>IPInfo, as Initialize-IPInfo builds it.</summary>
+    public class IPInfo
+    {
+        public string DstIp { get; set; }
+
+        public string SrcIp { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>IdsGlobalEventConfig, as Initialize-IdsGlobalEventConfig builds it.</summary>
+    public class IdsGlobalEventConfig
+    {
+        public string Description { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public bool? PublishIdsEvents { get; set; }
+
+        public string IdsDataTopicName { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public bool? EnableTestSignatures { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>LBFastUdpProfile, as Initialize-LBFastUdpProfile builds it.</summary>
+    public class LBFastUdpProfile
+    {
+        public string Description { get; set; }
+
+        public long? IdleTimeout { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public bool? FlowMirroringEnabled { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

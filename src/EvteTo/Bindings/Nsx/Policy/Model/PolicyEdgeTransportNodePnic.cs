@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>PolicyEdgeTransportNodePnic, as Initialize-PolicyEdgeTransportNodePnic builds it.</summary>
+    public class PolicyEdgeTransportNodePnic
+    {
+        public string DatapathNetworkId { get; set; }
+
+        public string UplinkName { get; set; }
+
+        public string DeviceName { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (UplinkName == null)
+            {
+                results.Add(new ValidationResult("Property 'UplinkName' is required for PolicyEdgeTransportNodePnic."));
+            }
+            if (DeviceName == null)
+            {
+                results.Add(new ValidationResult("Property 'DeviceName' is required for PolicyEdgeTransportNodePnic."));
+            }
+            return results;
+        }
+    }
+}

@@ -1,0 +1,45 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>PolicyFirewallCPUMemThresholdsProfileBindingMap, as Initialize-PolicyFirewallCPUMemThresholdsProfileBindingMap builds it.</summary>
+    public class PolicyFirewallCPUMemThresholdsProfileBindingMap : Resource
+    {
+        public string Description { get; set; }
+
+        public List<PolicyResourceReference> TransportNodes { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public ulong? SequenceNumber { get; set; }
+
+        public List<string> AppliedTo { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public string ProfilePath { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (SequenceNumber == null)
+            {
+                results.Add(new ValidationResult("Property 'SequenceNumber' is required for PolicyFirewallCPUMemThresholdsProfileBindingMap."));
+            }
+            if (ProfilePath == null)
+            {
+                results.Add(new ValidationResult("Property 'ProfilePath' is required for PolicyFirewallCPUMemThresholdsProfileBindingMap."));
+            }
+            return results;
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>PolicySIStatusConfiguration, as Initialize-PolicySIStatusConfiguration builds it.</summary>
+    public class PolicySIStatusConfiguration : Resource
+    {
+        public string Description { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public bool? EastWestEnabled { get; set; }
+
+        public bool? NorthSouthEnabled { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

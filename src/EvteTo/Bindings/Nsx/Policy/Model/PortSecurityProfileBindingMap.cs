@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>PortSecurityProfileBindingMap, as Initialize-PortSecurityProfileBindingMap builds it.</summary>
+    public class PortSecurityProfileBindingMap
+    {
+        public string SpoofguardProfilePath { get; set; }
+
+        public string Description { get; set; }
+
+        public string SegmentSecurityProfilePath { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>PrefixList, as Initialize-PrefixList builds it.</summary>
+    public class PrefixList
+    {
+        public string Description { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public List<PrefixEntry> Prefixes { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (Prefixes == null)
+            {
+                results.Add(new ValidationResult("Property 'Prefixes' is required for PrefixList."));
+            }
+            return results;
+        }
+    }
+}

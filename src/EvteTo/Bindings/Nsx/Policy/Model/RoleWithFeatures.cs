@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>RoleWithFeatures, as Initialize-RoleWithFeatures builds it.</summary>
+    public class RoleWithFeatures
+    {
+        public string Description { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<FeaturePermission> Features { get; set; }
+
+        public string Id { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (Features == null)
+            {
+                results.Add(new ValidationResult("Property 'Features' is required for RoleWithFeatures."));
+            }
+            return results;
+        }
+    }
+}

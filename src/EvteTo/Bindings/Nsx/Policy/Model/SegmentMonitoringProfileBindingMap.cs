@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>SegmentMonitoringProfileBindingMap, as Initialize-SegmentMonitoringProfileBindingMap builds it.</summary>
+    public class SegmentMonitoringProfileBindingMap
+    {
+        public string Description { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public string PortMirroringProfilePath { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public string IpfixL2ProfilePath { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            return new List<IValidationResult>();
+        }
+    }
+}

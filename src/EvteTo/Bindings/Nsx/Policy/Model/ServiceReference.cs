@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>ServiceReference, as Initialize-ServiceReference builds it.</summary>
+    public class ServiceReference : Resource
+    {
+        public string Description { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public bool? Enabled { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public string PartnerServiceName { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (PartnerServiceName == null)
+            {
+                results.Add(new ValidationResult("Property 'PartnerServiceName' is required for ServiceReference."));
+            }
+            return results;
+        }
+    }
+}

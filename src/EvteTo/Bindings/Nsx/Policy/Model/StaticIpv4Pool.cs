@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>StaticIpv4Pool, as Initialize-StaticIpv4Pool builds it.</summary>
+    public class StaticIpv4Pool : PolicyIpAssignmentSpec
+    {
+        public string IpPool { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (IpPool == null)
+            {
+                results.Add(new ValidationResult("Property 'IpPool' is required for StaticIpv4Pool."));
+            }
+            if (IpAssignmentType == null)
+            {
+                results.Add(new ValidationResult("Property 'IpAssignmentType' is required for StaticIpv4Pool."));
+            }
+            return results;
+        }
+    }
+}

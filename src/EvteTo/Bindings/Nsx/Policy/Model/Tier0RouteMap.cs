@@ -1,0 +1,37 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>Tier0RouteMap, as Initialize-Tier0RouteMap builds it.</summary>
+    public class Tier0RouteMap
+    {
+        public string Description { get; set; }
+
+        public SelfResourceLink Self { get; set; }
+
+        public string DisplayName { get; set; }
+
+        public List<ChildPolicyConfigResource> Children { get; set; }
+
+        public List<Tag> Tags { get; set; }
+
+        public string ResourceType { get; set; }
+
+        public List<RouteMapEntry> Entries { get; set; }
+
+        public int? Revision { get; set; }
+
+        public string Id { get; set; }
+
+        public virtual IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (Entries == null)
+            {
+                results.Add(new ValidationResult("Property 'Entries' is required for Tier0RouteMap."));
+            }
+            return results;
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Collections.Generic;
+using EvteTo.Binding.OpenApi.Model.Validation;
+
+namespace EvteTo.Bindings.Nsx.Policy.Model
+{
+    /// <summary>TransportNodeVtepRecoveryStatus, as Initialize-TransportNodeVtepRecoveryStatus builds it.</summary>
+    public class TransportNodeVtepRecoveryStatus : TransportNodeVtepActionStatus
+    {
+        public TransportNodeVtepActionStatus.StatusEnum? Status { get; set; }
+
+        public string StatusType { get; set; }
+
+        public string Id { get; set; }
+
+        public string StatusMessage { get; set; }
+
+        public string DeviceName { get; set; }
+
+        public override IEnumerable<IValidationResult> Validate()
+        {
+            List<IValidationResult> results = new List<IValidationResult>();
+            if (Status == null)
+            {
+                results.Add(new ValidationResult("Property 'Status' is required for TransportNodeVtepRecoveryStatus."));
+            }
+            if (StatusType == null)
+            {
+                results.Add(new ValidationResult("Property 'StatusType' is required for TransportNodeVtepRecoveryStatus."));
+            }
+            if (Id == null)
+            {
+                results.Add(new ValidationResult("Property 'Id' is required for TransportNodeVtepRecoveryStatus."));
+            }
+            if (DeviceName == null)
+            {
+                results.Add(new ValidationResult("Property 'DeviceName' is required for TransportNodeVtepRecoveryStatus."));
+            }
+            return results;
+        }
+    }
+}
