@@ -34,14 +34,6 @@ namespace EvteTo.ServerStandIn
 
             var app = builder.Build();
             var state = new StandInState(options);
-            if (options.Log)
-            {
-                app.Use(async (context, next) =>
-                {
-                    await next(context);
-                    Console.Error.WriteLine($"{context.Request.Method} {context.Request.Path}{context.Request.QueryString} -> {context.Response.StatusCode}");
-                });
-            }
             ManagerEndpoints.Map(app, state);
             SignInEndpoints.Map(app, state);
             CloudEndpoints.Map(app, state);

@@ -23,7 +23,7 @@ namespace EvteTo.ServerStandIn
         public const string Usage =
             "usage: EvteTo.ServerStandIn [--port N] [--user NAME:PASSWORD]... [--api-token TOKEN]...\n" +
             "       [--access-token TOKEN]... [--api-key KEY]... [--sddc ORG,SDDC,NAME[,URL]]...\n" +
-            "       [--node-version V] [--product-version V] [--token-lifetime SECONDS] [--log]\n" +
+            "       [--node-version V] [--product-version V] [--token-lifetime SECONDS]\n" +
             "  URL may contain {self}, replaced by http://127.0.0.1:PORT of this server.";
 
         private static readonly HashSet<string> ValueOptions = new HashSet<string>(StringComparer.Ordinal)
@@ -41,7 +41,6 @@ namespace EvteTo.ServerStandIn
         public string NodeVersion { get; private set; } = "9.0.0.0";
         public string ProductVersion { get; private set; } = "9.0.0.0.0";
         public int TokenLifetimeSeconds { get; private set; } = 3600;
-        public bool Log { get; private set; }
 
         public static StandInOptions Parse(string[] args)
         {
@@ -49,11 +48,6 @@ namespace EvteTo.ServerStandIn
             for (int i = 0; i < args.Length; i++)
             {
                 string name = args[i];
-                if (name == "--log")
-                {
-                    options.Log = true;
-                    continue;
-                }
                 if (!ValueOptions.Contains(name))
                 {
                     throw new ArgumentException($"unknown option {name}");
