@@ -39,6 +39,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Tests
         }
 
         [Fact]
+        public void AConjunctionOperatorJoinsTwoExpressionsOfAGroup()
+        {
+            var values = Values(
+                "$a = Initialize-IPAddressExpression -IpAddresses 10.0.0.1; $b = Initialize-IPAddressExpression -IpAddresses 10.0.0.2; " +
+                "$g = Initialize-Group -DisplayName g -Expression $a, (Initialize-ConjunctionOperator -ConjunctionOperator AND), $b; " +
+                "$g.Expression.Count; $g.Expression[1]._ConjunctionOperator.ToString(); $g.Expression[2] -eq $b");
+            Assert.Equal(new object[] { 3, "AND", true }, values);
+        }
+
+        [Fact]
         public void AFileThatCopiedSomeValuesNowCopiesAll()
         {
             var values = Values("$c = Initialize-LBSessionCookieTime -Type LBSessionCookieTime -CookieMaxIdle 30 -CookieMaxLife 60; $c.CookieMaxIdle; $c.CookieMaxLife");

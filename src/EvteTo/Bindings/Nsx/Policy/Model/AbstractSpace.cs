@@ -8,6 +8,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ConnectivityStrategyEnum
         {
+            NONE,
+            WHITELIST,
+            WAN_FULL_MESH,
+            WAN_HUB_AND_SPOKE,
+            LAN_FULL_MESH,
+            LAN_HUB_AND_SPOKE
         }
 
         public string Description { get; set; }

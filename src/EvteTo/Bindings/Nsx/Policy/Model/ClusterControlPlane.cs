@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum NodeTypeEnum
         {
+            manager,
+            controller
         }
 
         public string Description { get; set; }

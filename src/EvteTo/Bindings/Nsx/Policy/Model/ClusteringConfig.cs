@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ClusteringTypeEnum
         {
+            Join,
+            Leave
         }
 
         public ClusteringConfig.ClusteringTypeEnum? ClusteringType { get; set; }

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum OperationEnum
         {
+            insert_before,
+            insert_after
         }
 
         public string AnchorPath { get; set; }

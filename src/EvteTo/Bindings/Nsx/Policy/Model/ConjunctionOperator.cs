@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ConjunctionOperatorEnum
         {
+            AND,
+            OR
         }
 
         public ConjunctionOperator.ConjunctionOperatorEnum? _ConjunctionOperator { get; set; }

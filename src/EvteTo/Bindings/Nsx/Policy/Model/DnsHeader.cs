@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum AddressTypeEnum
         {
+            ADDR_TYPE_HOSTNAME
         }
 
         public enum MessageTypeEnum

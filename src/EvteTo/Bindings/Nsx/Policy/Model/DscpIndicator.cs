@@ -9,7 +9,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public enum IndicatorTypeEnum
         {
             DscpBit,
-            DscpValue
+            DscpValue,
+            Inner,
+            Outer,
+            Trusted
         }
 
         public DscpIndicator.IndicatorTypeEnum? IndicatorType { get; set; }

@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum OsTypeEnum
         {
+            WINDOWS
         }
 
         public List<string> IpAddresses { get; set; }

@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum OperatorEnum
         {
+            LIST
         }
 
         public FieldSanityConstraintExpression.OperatorEnum? Operator { get; set; }

@@ -12,6 +12,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum L3ForwardingModeEnum
         {
+            Centralized,
+            Decentralized
         }
 
         public int? RemoteTunnelPhysicalMtu { get; set; }

@@ -10,7 +10,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             AdvancedConfig,
             DriverConfig,
-            MiscConfig
+            MiscConfig,
+            NSXLane,
+            HighPerformanceConfig,
+            OptimizationLevel,
+            DriverConfiguration,
+            CustomConfiguraion
         }
 
         public List<string> Version { get; set; }

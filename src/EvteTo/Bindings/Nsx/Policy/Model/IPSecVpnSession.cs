@@ -8,14 +8,21 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum AuthenticationModeEnum
         {
+            PSK,
+            Certificate
         }
 
         public enum ComplianceSuiteEnum
         {
+            CNSA,
+            DEFAULT
         }
 
         public enum ConnectionInitiationModeEnum
         {
+            INITIATOR,
+            RESPOND_ONLY,
+            ON_DEMAND
         }
 
         public string Description { get; set; }

@@ -12,6 +12,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum SizeUnitEnum
         {
+            pixels,
+            percentage
         }
 
         public string Type { get; set; }

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ProfileSeverityEnum
         {
+            Anomaly,
+            Vulnerability
         }
 
         public string Description { get; set; }

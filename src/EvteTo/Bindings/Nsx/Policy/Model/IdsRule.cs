@@ -12,6 +12,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum OversubscriptionEnum
         {
+            DROPPED
         }
 
         public IdsRule.ActionEnum? Action { get; set; }

@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum L4ProtocolEnum
         {
+            TCP
         }
 
         public List<string> DestinationPorts { get; set; }

@@ -9,7 +9,10 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         public enum TypeEnum
         {
             LBPersistenceCookieTime,
-            LBSessionCookieTime
+            LBSessionCookieTime,
+            LBIndependentCookieTime,
+            LBLearnCookieTime,
+            LBPrefixCookieTime
         }
 
         public LBCookieTime.TypeEnum? Type { get; set; }

@@ -8,7 +8,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum MatchTypeEnum
         {
-            LBHttpResponseHeaderCondition
+            LBHttpResponseHeaderCondition,
+            starts_with,
+            contains,
+            ends_with,
+            regex
         }
 
         public string HeaderValue { get; set; }

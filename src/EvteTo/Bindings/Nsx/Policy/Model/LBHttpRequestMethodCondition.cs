@@ -8,6 +8,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum MethodEnum
         {
+            DELETE,
+            GET,
+            HEAD,
+            OPTIONS,
+            POST,
+            PUT
         }
 
         public LBHttpRequestMethodCondition.MethodEnum? Method { get; set; }

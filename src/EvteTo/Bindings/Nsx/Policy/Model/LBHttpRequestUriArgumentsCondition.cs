@@ -8,6 +8,11 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum MatchTypeEnum
         {
+            starts_with,
+            ends_with,
+            contains,
+            equals_ignore_case,
+            regex
         }
 
         public LBHttpRequestUriArgumentsCondition.MatchTypeEnum? MatchType { get; set; }

@@ -8,6 +8,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum MatchTypeEnum
         {
+            starts_with,
+            ends_with,
+            contains,
+            equals_ignore_case,
+            equals,
+            regex
         }
 
         public LBHttpRequestUriCondition.MatchTypeEnum? MatchType { get; set; }

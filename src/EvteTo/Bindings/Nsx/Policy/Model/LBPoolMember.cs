@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum AdminStateEnum
         {
+            DISABLED,
+            enabled
         }
 
         public string Port { get; set; }

@@ -10,7 +10,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
         {
             LBSnatAutoMap,
             LBSnatDisabled,
-            LBSnatIpPool
+            LBSnatIpPool,
+            LBSnatTranslation
         }
 
         public LBSnatTranslation.TypeEnum? Type { get; set; }

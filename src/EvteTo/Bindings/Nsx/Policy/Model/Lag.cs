@@ -16,6 +16,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum TimeoutTypeEnum
         {
+            slow,
+            fast
         }
 
         public Lag.TimeoutTypeEnum? TimeoutType { get; set; }

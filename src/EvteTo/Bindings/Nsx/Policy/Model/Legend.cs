@@ -8,10 +8,14 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum AlignmentEnum
         {
+            left,
+            right,
+            center
         }
 
         public enum DisplayModeEnum
         {
+            SHOW_MINIMUM_LEGENDS
         }
 
         public enum PositionEnum
@@ -20,6 +24,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum TypeEnum
         {
+            LEGEND,
+            GROUPEDLEGEND
         }
 
         public Legend.DisplayModeEnum? DisplayMode { get; set; }

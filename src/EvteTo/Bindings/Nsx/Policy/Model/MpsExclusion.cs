@@ -8,6 +8,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ExclusionTypeEnum
         {
+            PATH,
+            PROCESS,
+            EXTENSION
         }
 
         public enum OsTypeEnum

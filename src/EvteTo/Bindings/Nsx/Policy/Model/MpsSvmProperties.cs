@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum IpAllocationTypeEnum
         {
+            DHCP,
+            STATICPOOL
         }
 
         public MpsSvmProperties.IpAllocationTypeEnum? IpAllocationType { get; set; }

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum OperationEnum
         {
+            allow,
+            deny
         }
 
         public string Description { get; set; }

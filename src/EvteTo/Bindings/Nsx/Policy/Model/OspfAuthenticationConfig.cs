@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ModeEnum
         {
+            MD5,
+            SHA
         }
 
         public string SecretKey { get; set; }

@@ -20,7 +20,9 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             IPV6,
             ARP,
             BinaryPacketData,
-            FieldsPacketData
+            FieldsPacketData,
+            TCP,
+            UDP
         }
 
         public long? FrameSize { get; set; }

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ActionEnum
         {
+            SNAT,
+            REFLEXIVE
         }
 
         public enum FirewallMatchEnum

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ActionEnum
         {
+            PERMIT,
+            DENY
         }
 
         public PrefixEntry.ActionEnum? Action { get; set; }

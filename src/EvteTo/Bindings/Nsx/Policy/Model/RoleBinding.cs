@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum IdentitySourceTypeEnum
         {
+            automatic
         }
 
         public string Description { get; set; }

@@ -12,10 +12,15 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum PrefixOperatorEnum
         {
+            GE,
+            EQ
         }
 
         public enum RouteAdvertisementTypesEnum
         {
+            STATIC_ROUTES,
+            IPSEC_LOCAL_IP,
+            TIER1_CONNECTED
         }
 
         public List<string> Subnets { get; set; }

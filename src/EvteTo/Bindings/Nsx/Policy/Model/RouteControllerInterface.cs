@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum UrpfModeEnum
         {
+            NONE,
+            STRICT
         }
 
         public string Description { get; set; }

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ActionEnum
         {
+            permit,
+            deny
         }
 
         public List<CommunityMatchCriteria> CommunityListMatches { get; set; }

@@ -8,10 +8,12 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum AdminStateEnum
         {
+            UP
         }
 
         public enum InitStateEnum
         {
+            UNBLOCKED
         }
 
         public string Description { get; set; }

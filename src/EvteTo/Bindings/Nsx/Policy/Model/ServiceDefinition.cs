@@ -24,6 +24,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum TransportsEnum
         {
+            NSH
         }
 
         public string Description { get; set; }

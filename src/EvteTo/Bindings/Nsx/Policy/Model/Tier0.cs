@@ -12,6 +12,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum HaModeEnum
         {
+            ACTIVE_STANDBY,
+            ACTIVE_ACTIVE
         }
 
         public string Description { get; set; }

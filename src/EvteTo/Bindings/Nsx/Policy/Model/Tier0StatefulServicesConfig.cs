@@ -8,7 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum RedirectionPolicyEnum
         {
-            SNAT
+            SNAT,
+            GATEWAY
         }
 
         public Tier0StatefulServicesConfig.RedirectionPolicyEnum? RedirectionPolicy { get; set; }

@@ -25,7 +25,13 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
 
         public enum RouteAdvertisementTypesEnum
         {
-            TIER1_STATIC_ROUTES
+            TIER1_STATIC_ROUTES,
+            TIER1_CONNECTED,
+            TIER1_NAT,
+            TIER1_LB_VIP,
+            TIER1_LB_SNAT,
+            TIER1_DNS_FORWARDER_IP,
+            TIER1_IPSEC_LOCAL_IP
         }
 
         public enum TypeEnum

@@ -8,6 +8,7 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum ResourceTypeEnum
         {
+            EXTRA_CONFIG_TRANSPORT_ZONE_PROFILE
         }
 
         public string ProfileId { get; set; }

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum RequestMethodEnum
         {
+            GET,
+            POST
         }
 
         public KeyStoreInfo KeystoreInfo { get; set; }

@@ -8,6 +8,8 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
     {
         public enum OperatorEnum
         {
+            EQUALS,
+            NotEquals
         }
 
         public ValueConstraintExpression.OperatorEnum? Operator { get; set; }
