@@ -27,6 +27,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Tests
         public void ConnectsByAccessToken()
         {
             AssertConnectedToTheSddcManager($"$s = Connect-NsxQualaliaServer -Server $base -AccessToken '{ServerStandIn.AccessToken}' -OrgId org1 -SddcId sddc1; ");
+            Assert.Equal("token-user", _host.Run("$s.User").Single().BaseObject);
         }
 
         [Fact]

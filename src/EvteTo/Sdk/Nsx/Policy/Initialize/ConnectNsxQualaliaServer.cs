@@ -144,8 +144,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
 
       private VIConnection CreateConnection(QualaliaClientBuilder builder, Uri serverUri)
       {
-         // The plain access token is passed as the connection username.
-         return new NsxServerImpl(serverUri, EvteTo.VimAutomation.Sdk.Util10.CommonUtil.ConvertSecureStringToString((builder.GetAccessToken())));
+         // The fixed username is passed as the connection username.
+         return new NsxServerImpl(serverUri, UsernameInternal);
       }
 
       private VIClient CreateClient(QualaliaClientBuilder builder, IServerCertificateValidationHandler certificateValidator)
