@@ -42,6 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
         private int _keepAlivePeriodInMinutes = 3;
         private SecureString _password;
         private bool _remoteAuth;
+        private bool _ownBasePath;
 
         private VcfOAuthSecurityContext _vcfOAuthSecurityContext;
 
@@ -107,6 +108,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
                 InternalConnection.Configuration.DefaultHeaders["Authorization"] = "Remote " + System.Convert.ToBase64String(encodedBytes);
             }
 
+            // The appliance type is probed again once signed in, since the unauthenticated probe
+            // cannot tell the appliance types apart.
+            Type = GetSignedInServerType();
+            if (_ownBasePath)
+            {
+                UriBuilder basePathBuilder = new UriBuilder(ServiceUri);
+                basePathBuilder.Path = Type == NsxApplianceType.PolicyManager ? $"/policy/api/v1" : $"/global-manager/api/v1";
+                InternalConnection.Configuration.BasePath = basePathBuilder.Uri.ToString();
+            }
+
             this.InternalConnection.SetIsConnected(true);
             // Runs after the auth header or session is set, because the version request sends the
             // default headers.
@@ -164,6 +175,28 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
                 }, _keepAlivePeriodInMinutes * 60 * 1000);
             }
             _sessionKeepAliveManager.Start();
+        }
+
+        private NsxApplianceType GetSignedInServerType()
+        {
+            UriBuilder uriBuilder = new UriBuilder(ServiceUri);
+            uriBuilder.Path = $"/global-manager/api/v1/global-infra/";
+
+            using (var request = new HttpRequestMessage(HttpMethod.Get, uriBuilder.ToString()))
+            {
+                if (InternalConnection?.Configuration?.DefaultHeaders != null)
+                {
+                    foreach (var header in InternalConnection.Configuration.DefaultHeaders)
+                    {
+                        request.Headers.Add(header.Key, header.Value);
+                    }
+                }
+
+                using (var response = InternalConnection.HttpMessageInvoker.SendAsync(request, CancellationToken.None).Result)
+                {
+                    return response.IsSuccessStatusCode ? NsxApplianceType.GlobalManager : NsxApplianceType.PolicyManager;
+                }
+            }
         }
 
         private void StopKeepAlive()
@@ -242,6 +275,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
 
             // A caller-given configuration keeps its own base path and skips the path picked from
             // the appliance type.
+            _ownBasePath = configuration == null;
             configuration = configuration ?? new Configuration(){ BasePath = uriBuilder.Uri.ToString() };
             _internalConnection = new OpenApiConnectionInternal(httpMessageInvoker, server, username, configuration, exceptionFactory ?? EvteTo.Binding.OpenApi.Client.Configuration.DefaultExceptionFactory, "EvteTo.Sdk.Nsx.Policy", "NsxServer");
         }
