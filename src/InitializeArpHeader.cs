@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// Destination L3 address for ARP packet is required for ARP Response packet (OpCode=2), or should be empty for ARP request OpCode=1
         /// </summary>
         [Parameter(
-            Mandatory = true
+            Mandatory = false
         )]
         public string DstIp
         {

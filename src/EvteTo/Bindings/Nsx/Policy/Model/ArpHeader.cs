@@ -23,10 +23,6 @@ namespace EvteTo.Bindings.Nsx.Policy.Model
             {
                 results.Add(new ValidationResult("Property 'OpCode' is required for ArpHeader."));
             }
-            if (DstIp == null)
-            {
-                results.Add(new ValidationResult("Property 'DstIp' is required for ArpHeader."));
-            }
             return results;
         }
     }
