@@ -218,7 +218,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private System.Boolean _MarkedForDelete;
         private System.Boolean _MarkedForDeleteSpecified;
 
-        // Runs once per pipeline input. Each run builds and validates a new default object.
+        // Runs once per pipeline input. Each run builds and validates a new object from the
+        // supplied parameters.
         protected override void ProcessRecord()
         {
             // Shown only when debug output is enabled, for example with -Debug.
