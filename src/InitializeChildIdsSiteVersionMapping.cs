@@ -7,8 +7,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using EvteTo.Bindings.Nsx.Policy.Model;
 
 /// <summary>
-/// Returns a default object of <see cref="EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSiteVersionMapping" /> with
-/// all the required parameters populated with null values.<para />
+/// Returns an object of <see cref="EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSiteVersionMapping" /> with
+/// the given parameters populated.<para />
 /// Such an object could for example be modified and passed as an input into the <see cref="PatchChildIdsSiteVersionMapping" />.
 /// Info: IDS Signature Version mapping by Site.
 /// </summary>
