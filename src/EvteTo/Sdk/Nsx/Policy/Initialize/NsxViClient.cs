@@ -110,7 +110,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
 
             // The appliance type is probed again once signed in, since the unauthenticated probe
             // cannot tell the appliance types apart.
-            Type = GetSignedInServerType();
+            Type = GetServerType(InternalConnection.HttpMessageInvoker, ServiceUri, InternalConnection.Configuration.DefaultHeaders);
             if (_ownBasePath)
             {
                 UriBuilder basePathBuilder = new UriBuilder(ServiceUri);
@@ -175,28 +175,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
                 }, _keepAlivePeriodInMinutes * 60 * 1000);
             }
             _sessionKeepAliveManager.Start();
-        }
-
-        private NsxApplianceType GetSignedInServerType()
-        {
-            UriBuilder uriBuilder = new UriBuilder(ServiceUri);
-            uriBuilder.Path = $"/global-manager/api/v1/global-infra/";
-
-            using (var request = new HttpRequestMessage(HttpMethod.Get, uriBuilder.ToString()))
-            {
-                if (InternalConnection?.Configuration?.DefaultHeaders != null)
-                {
-                    foreach (var header in InternalConnection.Configuration.DefaultHeaders)
-                    {
-                        request.Headers.Add(header.Key, header.Value);
-                    }
-                }
-
-                using (var response = InternalConnection.HttpMessageInvoker.SendAsync(request, CancellationToken.None).Result)
-                {
-                    return response.IsSuccessStatusCode ? NsxApplianceType.GlobalManager : NsxApplianceType.PolicyManager;
-                }
-            }
         }
 
         private void StopKeepAlive()
@@ -284,14 +262,20 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize
         /// Any success from the global-infra path means a global manager; any other status means a
         /// policy manager, and network errors are thrown.
         /// </summary>
-        private static NsxApplianceType GetServerType(HttpMessageInvoker httpMessageInvoker, Uri server)
+        private static NsxApplianceType GetServerType(HttpMessageInvoker httpMessageInvoker, Uri server, IDictionary<string, string> headers = null)
         {
             try
             {
                 UriBuilder uriBuilder = new UriBuilder(server);
                 uriBuilder.Path = $"/global-manager/api/v1/global-infra/";
 
-                using (var response = httpMessageInvoker.SendAsync(new HttpRequestMessage(HttpMethod.Get, uriBuilder.ToString()), CancellationToken.None).Result)
+                var request = new HttpRequestMessage(HttpMethod.Get, uriBuilder.ToString());
+                foreach (var header in headers ?? new Dictionary<string, string>())
+                {
+                    request.Headers.Add(header.Key, header.Value);
+                }
+
+                using (var response = httpMessageInvoker.SendAsync(request, CancellationToken.None).Result)
                 {
                     if (response.IsSuccessStatusCode)
                     {
