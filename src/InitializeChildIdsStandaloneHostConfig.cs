@@ -135,7 +135,7 @@ ProcessRecord() {
     // The debug message names the model type, so a trace shows which object was created.
     WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsStandaloneHostConfig");
 
-    // The default constructor leaves the required members of the new object unset.
+    // The default constructor leaves the members unset; each bound parameter is copied onto it.
     var ChildIdsStandaloneHostConfig = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsStandaloneHostConfig();
     if (_DescriptionSpecified)
     {
