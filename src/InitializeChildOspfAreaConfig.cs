@@ -326,7 +326,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
             if (this._MarkedForDeleteSpecified) {
                 requestObject.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation checks the newly created instance, not the bound parameters.
+            // Validation checks the newly created instance, after the bound parameters are copied.
             var validationResult = requestObject.Validate();
             // Null and empty both mean valid. Output is blocked only by at least one result.
             if (validationResult != null && validationResult.Any()) {
