@@ -177,7 +177,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         #endregion
 
         /// <summary>
-        /// Runs once per pipeline input record. Every run builds a fresh, empty child object, so no
+        /// Runs once per pipeline input record. Every run builds a fresh child object, so no
         /// state carries over between records.
         /// </summary>
         protected override void ProcessRecord() {
