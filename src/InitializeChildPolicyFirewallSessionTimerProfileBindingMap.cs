@@ -180,8 +180,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         #endregion
 
         /// <summary>
-        /// This is called once for each pipeline record. It creates a new empty binding map object
-        /// every time.
+        /// This is called once for each pipeline record. It creates a new binding map object every
+        /// time and copies the supplied parameters onto it.
         /// </summary>
         protected override void ProcessRecord() {
 
