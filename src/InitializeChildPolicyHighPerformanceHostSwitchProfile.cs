@@ -180,7 +180,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         #endregion
 
         /// <summary>
-        /// Runs per pipeline record and builds a new, empty host switch profile child on every run.
+        /// Runs per pipeline record and builds a new host switch profile child from the bound values on every run.
         /// </summary>
         protected override void ProcessRecord() {
 
