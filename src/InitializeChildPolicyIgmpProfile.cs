@@ -179,7 +179,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         #endregion
 
         /// <summary>
-        /// Runs once per pipeline record and builds a fresh empty IGMP profile child each time.
+        /// Runs once per pipeline record and builds a fresh IGMP profile child from the bound parameters each time.
         /// </summary>
         protected override void ProcessRecord() {
 
