@@ -9,8 +9,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Builds a ChildPolicyTier1MulticastConfig, validates it and writes it out; no input value is
-    /// copied into the object.
+    /// Builds a ChildPolicyTier1MulticastConfig, validates it and writes it out; each specified input
+    /// value is copied into the object.
     /// </summary>
     [Cmdlet("Initialize", "ChildPolicyTier1MulticastConfig", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTier1MulticastConfig))]
