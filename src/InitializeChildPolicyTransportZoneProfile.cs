@@ -9,8 +9,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Builds a ChildPolicyTransportZoneProfile, validates it and writes it out; none of the
-    /// parameter values end up in the object.
+    /// Builds a ChildPolicyTransportZoneProfile, validates it and writes it out; the specified
+    /// parameter values are copied into the object.
     /// </summary>
     [Cmdlet("Initialize", "ChildPolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyTransportZoneProfile))]
@@ -69,8 +69,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink Self { get { return _Self; } set { _Self = value; _SelfSpecified = true; } }
 
         /// <summary>
-        /// Required by PowerShell before the command runs, though the object built below does not
-        /// read it.
+        /// Required by PowerShell before the command runs, and copied into the object built
+        /// below.
         /// </summary>
         [Parameter(Mandatory = true)]
         public EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZoneProfile PolicyTransportZoneProfile { get { return _PolicyTransportZoneProfile; } set { _PolicyTransportZoneProfile = value; _PolicyTransportZoneProfileSpecified = true; } }
