@@ -125,8 +125,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Runs once per input record. It builds a new default-constructed
-        /// ChildSiteToElsServerMapping, validates it and writes it to the pipeline only if
+        /// Runs once per input record. It builds a new ChildSiteToElsServerMapping from the bound
+        /// parameters, validates it and writes it to the pipeline only if
         /// validation reports no problems.
         /// </summary>
         protected override void ProcessRecord()
