@@ -123,7 +123,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Builds a new, default-constructed ChildSpoofGuardProfile for each record. It validates
+        /// Builds a new ChildSpoofGuardProfile from the bound parameters for each record. It validates
         /// the object, then either reports every problem and stops, or writes the object out.
         /// </summary>
         protected override void ProcessRecord()
