@@ -194,8 +194,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Per-record step. The model comes from its default constructor and must pass validation
-        /// to be written.
+        /// Per-record step. The model comes from its default constructor, takes every bound
+        /// parameter, and must pass validation to be written.
         /// </summary>
         protected override void ProcessRecord()
         {
