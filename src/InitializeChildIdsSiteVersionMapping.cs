@@ -135,7 +135,7 @@ ProcessRecord() {
     // The debug text names the model type, so traces can be matched to this command.
     WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSiteVersionMapping");
 
-    // The default constructor leaves the required members of the new object unset.
+    // The default constructor leaves the members unset; each bound parameter is copied onto it.
     var ChildIdsSiteVersionMapping = new EvteTo.Bindings.Nsx.Policy.Model.ChildIdsSiteVersionMapping();
     if (_DescriptionSpecified)
     {

@@ -178,7 +178,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         #endregion
 
         /// <summary>
-        /// Called for each input record, with a new empty child object built each time, so separate
+        /// Called for each input record, with a new child object built each time, so separate
         /// records never share an object.
         /// </summary>
         protected override void ProcessRecord() {
