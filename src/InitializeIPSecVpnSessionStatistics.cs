@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
 
     /// <summary>
-    /// Cmdlet that builds IPSecVpnSessionStatistics and copies only ResourceType onto it before
+    /// Cmdlet that builds IPSecVpnSessionStatistics and copies the bound parameters onto it before
     /// validating.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "IPSecVpnSessionStatistics", ConfirmImpact = ConfirmImpact.None)]
