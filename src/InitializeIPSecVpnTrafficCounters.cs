@@ -11,7 +11,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Takes no parameters. It emits a fresh IPSecVpnTrafficCounters with model defaults, or stops
     /// if validation fails.
     /// </summary>
-    [Cmdlet(VerbsData.Initialize, "IPSecVpnTrafficCounters2", ConfirmImpact = ConfirmImpact.None)]
+    [Cmdlet(VerbsData.Initialize, "IPSecVpnTrafficCounters", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTrafficCounters))]
     public class InitializeIPSecVpnTrafficCounters : PSCmdlet
     {

@@ -21,6 +21,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Tests
                     .Select(o => o.ToString()).ToHashSet();
                 Assert.All(names, n => Assert.Contains(n, found));
                 Assert.Equal(names.Count, found.Count);
+                Assert.Contains("Initialize-IPSecVpnTrafficCounters", found);
             }
         }
     }

@@ -3,7 +3,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 
 namespace EvteTo.Bindings.Nsx.Policy.Model
 {
-    /// <summary>IPSecVpnTrafficCounters, as Initialize-IPSecVpnTrafficCounters2 builds it.</summary>
+    /// <summary>IPSecVpnTrafficCounters, as Initialize-IPSecVpnTrafficCounters builds it.</summary>
     public class IPSecVpnTrafficCounters
     {
         public virtual IEnumerable<IValidationResult> Validate()
