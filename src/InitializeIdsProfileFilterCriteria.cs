@@ -44,7 +44,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _FilterValueSpecified;
 
         /// <summary>
-        /// Builds a filter criteria object, copies in the resource type, and validates it before
+        /// Builds a filter criteria object, copies in the bound parameters, and validates it before
         /// writing it.
         /// </summary>
         protected override void ProcessRecord() {
