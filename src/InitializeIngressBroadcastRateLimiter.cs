@@ -7,7 +7,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds an IngressBroadcastRateLimiter from Enabled and ResourceType, validates
+    /// Cmdlet that builds an IngressBroadcastRateLimiter from its bound parameters, validates
     /// it and outputs it.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "IngressBroadcastRateLimiter", ConfirmImpact = ConfirmImpact.None)]
