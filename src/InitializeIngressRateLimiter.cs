@@ -7,7 +7,7 @@ using EvteTo.Binding.OpenApi.Model.Validation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds an IngressRateLimiter from Enabled and ResourceType, validates it and
+    /// Cmdlet that builds an IngressRateLimiter from its bound parameters, validates it and
     /// outputs it.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "IngressRateLimiter", ConfirmImpact = ConfirmImpact.None)]
