@@ -100,7 +100,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private System.Int32 _ReportInterval;
 
         /// <summary>
-        /// ReportInterval is mandatory and is bound, but ProcessRecord does not copy it onto the
+        /// ReportInterval is mandatory and is bound, and ProcessRecord copies it onto the
         /// model.
         /// </summary>
         [Parameter(Mandatory = true)]
