@@ -939,8 +939,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Alarm, ResourceType and Statistics are bound into fields, but only the instance built
-        /// here is validated and written.
+        /// Alarm, ResourceType and Statistics are copied onto the instance built here, which is
+        /// then validated and written.
         /// </summary>
         protected override void ProcessRecord()
         {
