@@ -92,9 +92,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 createdObject.Statistics = Statistics;
             }
 
-            // Validation goes through the PolicyRuntimeInfoPerEP base type, so the rules applied
-            // are those defined on that base.
-            IEnumerable<IValidationResult> validationResult = ((Model.PolicyRuntimeInfoPerEP)createdObject).Validate();
+            IEnumerable<IValidationResult> validationResult = createdObject.Validate();
             // A null result counts as valid, the same as an empty one.
             if (validationResult != null && validationResult.Any())
             {

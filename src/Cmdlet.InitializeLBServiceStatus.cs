@@ -91,8 +91,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 createdObject.Alarm = Alarm;
             }
 
-            // Validates against the PolicyRuntimeInfoPerEP base type's rules.
-            IEnumerable<IValidationResult> validationResult = ((Model.PolicyRuntimeInfoPerEP)createdObject).Validate();
+            IEnumerable<IValidationResult> validationResult = createdObject.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var result in validationResult)

@@ -80,10 +80,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBSessionCookieTime");
             var createdObject = new Model.LBSessionCookieTime();
-            // Type is declared on the LBCookieTime base, so it is assigned through a cast to that
-            // type.
+            // Type is declared on the LBCookieTime base.
             if (_TypeSpecified) {
-                ((Model.LBCookieTime)createdObject).Type = this.Type;
+                createdObject.Type = this.Type;
             }
             if (_CookieMaxLifeSpecified) {
                 createdObject.CookieMaxLife = this.CookieMaxLife;
@@ -92,9 +91,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 createdObject.CookieMaxIdle = this.CookieMaxIdle;
             }
 
-            // Validation uses the LBCookieTime base rules, so Type is checked after it has been
-            // assigned.
-            IEnumerable<IValidationResult> validationResult = ((Model.LBCookieTime)createdObject).Validate();
+            // Validation checks Type after it has been assigned.
+            IEnumerable<IValidationResult> validationResult = createdObject.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var result in validationResult)

@@ -45,13 +45,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBSnatAutoMap");
             var createdObject = new Model.LBSnatAutoMap();
-            // Type lives on the LBSnatTranslation base, so it is set through a cast.
+            // Type lives on the LBSnatTranslation base.
             if (_TypeSpecified) {
-                ((Model.LBSnatTranslation)createdObject).Type = this.Type;
+                createdObject.Type = this.Type;
             }
 
-            // Validates using the base LBSnatTranslation rules after Type is set.
-            IEnumerable<IValidationResult> validationResult = ((Model.LBSnatTranslation)createdObject).Validate();
+            // Validates after Type is set.
+            IEnumerable<IValidationResult> validationResult = createdObject.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var result in validationResult)

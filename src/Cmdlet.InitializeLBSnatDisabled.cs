@@ -44,13 +44,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBSnatDisabled");
             var createdObject = new Model.LBSnatDisabled();
-            // Type is assigned via the LBSnatTranslation base cast because it is declared there.
+            // Type is declared on the LBSnatTranslation base.
             if (_TypeSpecified) {
-                ((Model.LBSnatTranslation)createdObject).Type = this.Type;
+                createdObject.Type = this.Type;
             }
 
-            // Base-type validation, run after Type is set.
-            IEnumerable<IValidationResult> validationResult = ((Model.LBSnatTranslation)createdObject).Validate();
+            // Validation runs after Type is set.
+            IEnumerable<IValidationResult> validationResult = createdObject.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var result in validationResult)

@@ -61,16 +61,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBSnatIpPool");
             var createdObject = new Model.LBSnatIpPool();
-            // Type is declared on the LBSnatTranslation base, so it is assigned through a cast.
+            // Type is declared on the LBSnatTranslation base.
             if (_TypeSpecified) {
-                ((Model.LBSnatTranslation)createdObject).Type = this.Type;
+                createdObject.Type = this.Type;
             }
             if (_IpAddressesSpecified) {
                 createdObject.IpAddresses = this.IpAddresses;
             }
 
-            // Validation uses the LBSnatTranslation base rules.
-            IEnumerable<IValidationResult> validationResult = ((Model.LBSnatTranslation)createdObject).Validate();
+            IEnumerable<IValidationResult> validationResult = createdObject.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var result in validationResult)

@@ -284,9 +284,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 createdObject.PersistenceShared = PersistenceShared;
             }
 
-            // Validation goes through the Resource base type, so the rules applied are those
-            // declared on Resource.
-            IEnumerable<IValidationResult> validationResult = ((Model.Resource)createdObject).Validate();
+            IEnumerable<IValidationResult> validationResult = createdObject.Validate();
             // A null result is treated as no errors.
             if (validationResult != null && validationResult.Any())
             {

@@ -246,9 +246,7 @@ public class InitializeMalwarePreventionProfile : PSCmdlet
         if (_FileSizeSpecified) {
             result.FileSize = FileSize;
         }
-        // Validate is called through the Resource type, so this overload decides which rules are
-        // checked.
-        var __result = ((Resource)result).Validate();
+        var __result = result.Validate();
         // A null or empty validation result counts as success, and the object is written to the
         // pipeline.
         if (__result != null && __result.Any()) {
@@ -453,9 +451,7 @@ public class InitializeManagedResource : PSCmdlet
         if (_TagsSpecified) {
             result.Tags = Tags;
         }
-        // Validate is called through the Resource type, so this overload decides which rules are
-        // checked.
-        var __result = ((Resource)result).Validate();
+        var __result = result.Validate();
         // A null or empty validation result counts as success.
         if (__result != null && __result.Any()) {
             foreach (var validationResult in __result) {
@@ -535,9 +531,7 @@ public class InitializeManagementConfig : PSCmdlet
         if (_PublishFqdnsSpecified) {
             result.PublishFqdns = PublishFqdns;
         }
-        // Validate is called through the Resource type, so this overload decides which rules are
-        // checked.
-        var __result = ((Resource)result).Validate();
+        var __result = result.Validate();
         if (__result != null && __result.Any()) {
             foreach (var validationResult in __result) {
                 WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
@@ -812,9 +806,7 @@ public class InitializeMetadataProxyConfig : PSCmdlet
         if (_IdSpecified) {
             result.Id = Id;
         }
-        // Validate is called through the Resource type, so this overload decides which rules are
-        // checked.
-        var __result = ((Resource)result).Validate();
+        var __result = result.Validate();
         if (__result != null && __result.Any()) {
             foreach (var validationResult in __result) {
                 WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
@@ -1088,9 +1080,7 @@ public class InitializeMetricsAgent : PSCmdlet
         if (_IdSpecified) {
             result.Id = Id;
         }
-        // Validate is called through the Resource type, so this overload decides which rules are
-        // checked.
-        var __result = ((Resource)result).Validate();
+        var __result = result.Validate();
         // A null or empty validation result counts as success.
         if (__result != null && __result.Any()) {
             foreach (var validationResult in __result) {

@@ -148,8 +148,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
             #endregion
 
-            // The cast makes this call the Validate declared on Resource.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
+            var validationResult = resultBindingType.Validate();
             // A null result is treated like an empty one: no errors, and the object is written.
             if (validationResult != null && validationResult.Any())
             {
@@ -317,7 +316,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
             #endregion
 
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
+            var validationResult = resultBindingType.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (IValidationResult r in validationResult)
@@ -455,7 +454,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
             #endregion
 
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
+            var validationResult = resultBindingType.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (IValidationResult r in validationResult)
@@ -734,7 +733,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
             #endregion
 
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
+            var validationResult = resultBindingType.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (IValidationResult r in validationResult)
@@ -896,7 +895,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
             #endregion
 
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultBindingType).Validate();
+            var validationResult = resultBindingType.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (IValidationResult r in validationResult)

@@ -513,9 +513,8 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
             {
                 result.PrimaryInterfaceNetwork = PrimaryInterfaceNetwork;
             }
-            // Validation is called through the Resource type; whatever it returns is checked for
-            // null and emptiness below.
-            var validationResult = ((Types.Resource)result).Validate();
+            // Whatever Validate returns is checked for null and emptiness below.
+            var validationResult = result.Validate();
             // A null result and an empty result both count as valid.
             if (validationResult != null && validationResult.Any())
             {
@@ -768,7 +767,7 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
             {
                 result.Id = Id;
             }
-            var validationResult = ((Types.Resource)result).Validate();
+            var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var item in validationResult)
@@ -967,7 +966,7 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
             {
                 result.Members = Members;
             }
-            var validationResult = ((Types.Resource)result).Validate();
+            var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var item in validationResult)
@@ -1185,7 +1184,7 @@ using Types = EvteTo.Bindings.Nsx.Policy.Model;
             {
                 result.NorthSouthEnabled = NorthSouthEnabled;
             }
-            var validationResult = ((Types.Resource)result).Validate();
+            var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var item in validationResult)

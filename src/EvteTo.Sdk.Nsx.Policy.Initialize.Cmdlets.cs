@@ -260,9 +260,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 requestBody.MarkedForDelete = this.MarkedForDelete;
             }
-            // The cast makes the call go through the Validate method on Resource. A null result
-            // and an empty result both mean the object passed.
-            var validationResultsrequestBody = ((Resource)requestBody).Validate();
+            // A null result and an empty result both mean the object passed.
+            var validationResultsrequestBody = requestBody.Validate();
             // The null check comes first because Any() on a null sequence would throw.
             if ((validationResultsrequestBody != null) && (validationResultsrequestBody.Any())) {
                 // Every result is written as its own non-terminating error before anything is
@@ -523,9 +522,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 requestBody.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation goes through the Resource cast. A null result and an empty result both
-            // count as passing.
-            var validationResultsrequestBody = ((Resource)requestBody).Validate();
+            // A null result and an empty result both count as passing.
+            var validationResultsrequestBody = requestBody.Validate();
             // The null check comes first because Any() on a null sequence would throw.
             if ((validationResultsrequestBody != null) && (validationResultsrequestBody.Any())) {
                 foreach (var validationResult in validationResultsrequestBody) {
@@ -782,9 +780,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 requestBody.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation goes through the Resource cast. A null result and an empty result both
-            // count as passing.
-            var validationResultsrequestBody = ((Resource)requestBody).Validate();
+            // A null result and an empty result both count as passing.
+            var validationResultsrequestBody = requestBody.Validate();
             // The null check comes first because Any() on a null sequence would throw.
             if ((validationResultsrequestBody != null) && (validationResultsrequestBody.Any())) {
                 foreach (var validationResult in validationResultsrequestBody) {
@@ -1040,9 +1037,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 requestBody.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation goes through the Resource cast. A null result and an empty result both
-            // count as passing.
-            var validationResultsrequestBody = ((Resource)requestBody).Validate();
+            // A null result and an empty result both count as passing.
+            var validationResultsrequestBody = requestBody.Validate();
             // The null check comes first because Any() on a null sequence would throw.
             if ((validationResultsrequestBody != null) && (validationResultsrequestBody.Any())) {
                 foreach (var validationResult in validationResultsrequestBody) {
@@ -1300,9 +1296,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 requestBody.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation goes through the Resource cast. A null result and an empty result both
-            // count as passing.
-            var validationResultsrequestBody = ((Resource)requestBody).Validate();
+            // A null result and an empty result both count as passing.
+            var validationResultsrequestBody = requestBody.Validate();
             // The null check comes first because Any() on a null sequence would throw.
             if ((validationResultsrequestBody != null) && (validationResultsrequestBody.Any())) {
                 foreach (var validationResult in validationResultsrequestBody) {

@@ -261,7 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Model structure
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 // All validation messages are written before failing, so the caller sees every

@@ -40,11 +40,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeature();
 
-            // Enable is assigned through the SecurityFeatureBase cast because that is the type the
-            // member is reached through here.
             if (_EnableSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase)result).Enable = Enable;
+                result.Enable = Enable;
             }
             if (_FeatureSpecified)
             {
@@ -52,7 +50,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Model structure
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

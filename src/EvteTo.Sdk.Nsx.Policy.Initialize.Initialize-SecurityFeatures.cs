@@ -116,7 +116,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Model structure
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

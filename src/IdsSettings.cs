@@ -209,8 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if(_IdSpecified){
                 _result.Id = Id;
             }
-            // The cast to Resource picks that type's Validate overload for the new object.
-            IEnumerable<IValidationResult> _validationResults = ((Resource)_result).Validate();
+            IEnumerable<IValidationResult> _validationResults = _result.Validate();
             if (_validationResults != null && _validationResults.Any())
             {
                 foreach (IValidationResult validationResult in _validationResults)
@@ -580,7 +579,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if(_IdSpecified){
                 _result.Id = Id;
             }
-            IEnumerable<IValidationResult> _validationResults = ((Resource)_result).Validate();
+            IEnumerable<IValidationResult> _validationResults = _result.Validate();
             if (_validationResults != null && _validationResults.Any())
             {
                 foreach (IValidationResult validationResult in _validationResults)
@@ -872,7 +871,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             // The validation and output steps mirror the other commands, and a failure here also
             // throws after writing every error.
-            IEnumerable<IValidationResult> _validationResults = ((Resource)_result).Validate();
+            IEnumerable<IValidationResult> _validationResults = _result.Validate();
             if (_validationResults != null && _validationResults.Any())
             {
                 foreach (IValidationResult validationResult in _validationResults)

@@ -46,13 +46,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTransportStatus");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTransportStatus();
-            // The copy goes through the L2VPNSessionTransportTunnelStatus view of the result,
-            // since ResourceType is typed by that class's enum.
-            if (this._ResourceTypeSpecified) { ((L2VPNSessionTransportTunnelStatus)result).ResourceType = this.ResourceType; }
+            // ResourceType is typed by the L2VPNSessionTransportTunnelStatus class's enum.
+            if (this._ResourceTypeSpecified) { result.ResourceType = this.ResourceType; }
             if (this._SessionStatusSpecified) { result.SessionStatus = this.SessionStatus; }
             // Validation runs after the copies so that it sees the caller's values and not the
             // constructor defaults.
-            var results = ((L2VPNSessionTransportTunnelStatus)result).Validate();
+            var results = result.Validate();
             // A null result and an empty result both count as valid.
             if(results != null && results.Any())
             {
@@ -145,8 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         }
 
         /// <summary>
-        /// Same build, validate and emit sequence as the other commands. Validate is called through
-        /// the Resource view of the result.
+        /// Same build, validate and emit sequence as the other commands.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTunnelInterface");
@@ -160,7 +158,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._ResourceTypeSpecified) { result.ResourceType = this.ResourceType; }
             if (this._RevisionSpecified) { result.Revision = this.Revision; }
             if (this._IdSpecified) { result.Id = this.Id; }
-            var results = ((Resource)result).Validate();
+            var results = result.Validate();
             if(results != null && results.Any())
             {
                 foreach (var v in results)
@@ -284,8 +282,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         }
 
         /// <summary>
-        /// Same build, validate and emit sequence as the other commands. Validate is called through
-        /// the Resource view of the result.
+        /// Same build, validate and emit sequence as the other commands.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.IPSecVpnTunnelProfile");
@@ -304,7 +301,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._DigestAlgorithmsSpecified) { result.DigestAlgorithms = this.DigestAlgorithms; }
             if (this._IdSpecified) { result.Id = this.Id; }
             if (this._SaLifeTimeSpecified) { result.SaLifeTime = this.SaLifeTime; }
-            var results = ((Resource)result).Validate();
+            var results = result.Validate();
             if(results != null && results.Any())
             {
                 foreach (var v in results)

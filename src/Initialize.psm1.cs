@@ -80,9 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
-            // Validate is called through the Resource type, so the checks that run are the ones
-            // reached from that type.
-            IEnumerable<EvtetoErrors> validationErrors = ((EvtetoPolicyModel.Resource)_initializedObject).Validate();
+            IEnumerable<EvtetoErrors> validationErrors = _initializedObject.Validate();
             #pragma warning restore CS0618 // Type or member is obsolete
             // A null result counts as no errors, the same as an empty sequence.
             if ((validationErrors != null) && (validationErrors.Any())) {
@@ -412,8 +410,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
-            // Validation goes through the Resource type, as in the other resource-based commands.
-            IEnumerable<EvtetoErrors> validationErrors = ((EvtetoPolicyModel.Resource)_initializedObject).Validate();
+            IEnumerable<EvtetoErrors> validationErrors = _initializedObject.Validate();
             #pragma warning restore CS0618 // Type or member is obsolete
             if ((validationErrors != null) && (validationErrors.Any())) {
                 foreach(EvtetoErrors validationError in validationErrors) {
@@ -623,8 +620,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
-            // Validated through the Resource type, like the other resource-based commands here.
-            IEnumerable<EvtetoErrors> validationErrors = ((EvtetoPolicyModel.Resource)_initializedObject).Validate();
+            IEnumerable<EvtetoErrors> validationErrors = _initializedObject.Validate();
             #pragma warning restore CS0618 // Type or member is obsolete
             if ((validationErrors != null) && (validationErrors.Any())) {
                 foreach(EvtetoErrors validationError in validationErrors) {
@@ -1216,8 +1212,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         #endregion
     	#region Methods
         /// <summary>
-        /// Builds the policy, validates it through Resource and emits it only when no errors come
-        /// back.
+        /// Builds the policy, validates it and emits it only when no errors come back.
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Policy");            
@@ -1273,8 +1268,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
             #pragma warning restore CS0618 // Type or member is obsolete
             #pragma warning disable CS0618 // Type or member is obsolete
-            // Called through the Resource type, like the other resource-based commands.
-            IEnumerable<EvtetoErrors> validationErrors = ((EvtetoPolicyModel.Resource)_initializedObject).Validate();
+            IEnumerable<EvtetoErrors> validationErrors = _initializedObject.Validate();
             #pragma warning restore CS0618 // Type or member is obsolete
             if ((validationErrors != null) && (validationErrors.Any())) {
                 foreach(EvtetoErrors validationError in validationErrors) {

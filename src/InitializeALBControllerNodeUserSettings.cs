@@ -60,10 +60,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Unbound parameters are skipped, so the output object keeps its own defaults instead
             // of getting null from this cmdlet.
             if (_AdminSshKeySpecified) {
-                outObj.AdminSshKey = (System.String)AdminSshKey;
+                outObj.AdminSshKey = AdminSshKey;
             }
             if (_AdminPasswordSpecified) {
-                outObj.AdminPassword = (System.String)AdminPassword;
+                outObj.AdminPassword = AdminPassword;
             }
             var validationResults = outObj.Validate();
             // A null result and an empty result both count as valid.

@@ -150,31 +150,31 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // The validation result reflects only the state of this newly created object.
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMClusterConfig();
             if (_DescriptionSpecified) {
-                outObj.Description = (System.String)Description;
+                outObj.Description = Description;
             }
             if (_ResourceTypeSpecified) {
-                outObj.ResourceType = (System.String)ResourceType;
+                outObj.ResourceType = ResourceType;
             }
             if (_SelfSpecified) {
-                outObj.Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
+                outObj.Self = Self;
             }
             if (_ClusterIpSpecified) {
-                outObj.ClusterIp = (System.String)ClusterIp;
+                outObj.ClusterIp = ClusterIp;
             }
             if (_RevisionSpecified) {
-                outObj.Revision = (System.Nullable<System.Int32>)(new System.Nullable<System.Int32>(Revision));
+                outObj.Revision = new System.Nullable<System.Int32>(Revision);
             }
             if (_DisplayNameSpecified) {
-                outObj.DisplayName = (System.String)DisplayName;
+                outObj.DisplayName = DisplayName;
             }
             if (_ClusterNameSpecified) {
-                outObj.ClusterName = (System.String)ClusterName;
+                outObj.ClusterName = ClusterName;
             }
             if (_IdSpecified) {
-                outObj.Id = (System.String)Id;
+                outObj.Id = Id;
             }
             if (_TagsSpecified) {
-                outObj.Tags = (System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+                outObj.Tags = Tags;
             }
 
             var validationResults = outObj.Validate();

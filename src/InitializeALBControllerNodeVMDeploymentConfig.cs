@@ -47,7 +47,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Copied only when bound. Because the parameter is mandatory, binding normally
             // guarantees this.
             if (_PlacementTypeSpecified) {
-                outObj.PlacementType = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentConfig.PlacementTypeEnum)PlacementType;
+                outObj.PlacementType = PlacementType;
             }
             var validationResults = outObj.Validate();
             // Null and empty validation results both pass.

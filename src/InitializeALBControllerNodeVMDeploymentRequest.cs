@@ -177,37 +177,37 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Validation below runs against the state of this newly created object.
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest();
             if (_DescriptionSpecified) {
-                outObj.Description = (System.String)Description;
+                outObj.Description = Description;
             }
             if (_UserSettingsSpecified) {
-                outObj.UserSettings = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeUserSettings)UserSettings;
+                outObj.UserSettings = UserSettings;
             }
             if (_ResourceTypeSpecified) {
-                outObj.ResourceType = (System.String)ResourceType;
+                outObj.ResourceType = ResourceType;
             }
             if (_SelfSpecified) {
-                outObj.Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
+                outObj.Self = Self;
             }
             if (_RevisionSpecified) {
-                outObj.Revision = (System.Nullable<System.Int32>)(new System.Nullable<System.Int32>(Revision));
+                outObj.Revision = new System.Nullable<System.Int32>(Revision);
             }
             if (_FormFactorSpecified) {
-                outObj.FormFactor = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentRequest.FormFactorEnum)FormFactor;
+                outObj.FormFactor = FormFactor;
             }
             if (_DisplayNameSpecified) {
-                outObj.DisplayName = (System.String)DisplayName;
+                outObj.DisplayName = DisplayName;
             }
             if (_SddcManagerSpecified) {
-                outObj.SddcManager = (System.String)SddcManager;
+                outObj.SddcManager = SddcManager;
             }
             if (_IdSpecified) {
-                outObj.Id = (System.String)Id;
+                outObj.Id = Id;
             }
             if (_DeploymentConfigSpecified) {
-                outObj.DeploymentConfig = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentConfig)DeploymentConfig;
+                outObj.DeploymentConfig = DeploymentConfig;
             }
             if (_TagsSpecified) {
-                outObj.Tags = (System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+                outObj.Tags = Tags;
             }
 
             var validationResults = outObj.Validate();

@@ -45,7 +45,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ALBControllerPKIProfileCACert");
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerPKIProfileCACert();
             if (_CertificateSpecified) {
-                outObj.Certificate = (System.String)Certificate;
+                outObj.Certificate = Certificate;
             }
             var validationResults = outObj.Validate();
             // Null and empty validation results both count as success.

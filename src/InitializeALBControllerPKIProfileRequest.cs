@@ -58,12 +58,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // Name is optional, so it is copied only when bound. This leaves the object's own
             // default in place otherwise.
             if (_NameSpecified) {
-                outObj.Name = (System.String)Name;
+                outObj.Name = Name;
             }
             if (_CaCertsSpecified) {
                 // The same list instance is assigned, so later changes to the caller's list may be
                 // visible through the output object.
-                outObj.CaCerts = (System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.ALBControllerPKIProfileCACert>)CaCerts;
+                outObj.CaCerts = CaCerts;
             }
             var validationResults = outObj.Validate();
             // A null result and an empty result are both treated as valid.

@@ -74,14 +74,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerSystemConfiguration();
             if (_NtpServersSpecified) {
                 // The list is assigned by reference and is not copied.
-                outObj.NtpServers = (System.Collections.Generic.List<System.String>)NtpServers;
+                outObj.NtpServers = NtpServers;
             }
             if (_DnsServersSpecified) {
-                outObj.DnsServers = (System.Collections.Generic.List<System.String>)DnsServers;
+                outObj.DnsServers = DnsServers;
             }
             if (_BackupServerConfigSpecified) {
                 // A bound null is still assigned here, replacing the object's default.
-                outObj.BackupServerConfig = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerBackupConfiguration)BackupServerConfig;
+                outObj.BackupServerConfig = BackupServerConfig;
             }
             var validationResults = outObj.Validate();
             // Null and empty results both pass.

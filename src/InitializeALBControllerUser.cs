@@ -97,25 +97,25 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ALBControllerUser");
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerUser();
             if (_UsernameSpecified) {
-                outObj.Username = (System.String)Username;
+                outObj.Username = Username;
             }
             if (_PasswordSpecified) {
-                outObj.Password = (System.String)Password;
+                outObj.Password = Password;
             }
             // The model holds nullable booleans. Wrapping the value only when it was bound leaves
             // the field null when the caller said nothing, rather than setting it to false.
             if (_PasswordExpiresSpecified) {
-                outObj.PasswordExpires = (System.Nullable<System.Boolean>)(new System.Nullable<System.Boolean>(PasswordExpires));
+                outObj.PasswordExpires = new System.Nullable<System.Boolean>(PasswordExpires);
             }
             // Same reasoning as PasswordExpires: an unbound parameter leaves the nullable field
             // unset.
             if (_IsServiceUserSpecified) {
-                outObj.IsServiceUser = (System.Nullable<System.Boolean>)(new System.Nullable<System.Boolean>(IsServiceUser));
+                outObj.IsServiceUser = new System.Nullable<System.Boolean>(IsServiceUser);
             }
             // Role is copied as free text. Any check against the listed role names is left to
             // Validate.
             if (_RoleSpecified) {
-                outObj.Role = (System.String)Role;
+                outObj.Role = Role;
             }
             var validationResults = outObj.Validate();
             // Null and empty validation results both pass.

@@ -84,17 +84,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ALBControllerUserCredential");
             var outObj = new EvteTo.Bindings.Nsx.Policy.Model.ALBControllerUserCredential();
             if (_NameSpecified) {
-                outObj.Name = (System.String)Name;
+                outObj.Name = Name;
             }
             if (_UsernameSpecified) {
-                outObj.Username = (System.String)Username;
+                outObj.Username = Username;
             }
-            // Casts the enum to the model's own enum type unchanged.
             if (_UserCredentialTypeSpecified) {
-                outObj.UserCredentialType = (EvteTo.Bindings.Nsx.Policy.Model.ALBControllerUserCredential.UserCredentialTypeEnum)UserCredentialType;
+                outObj.UserCredentialType = UserCredentialType;
             }
             if (_PasswordSpecified) {
-                outObj.Password = (System.String)Password;
+                outObj.Password = Password;
             }
             var validationResults = outObj.Validate();
             // A null result and an empty result are both treated as valid.

@@ -192,9 +192,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 o.Id = Id;
             }
 
-            // The cast to Resource makes the call run the Validate seen through the Resource type,
-            // not any member of the same name on AbstractSpace.
-            IEnumerable<IValidationResult> validationErrors = ((Resource)o).Validate();
+            IEnumerable<IValidationResult> validationErrors = o.Validate();
             // Validate may return null or an empty sequence; both mean the object is accepted.
             if (validationErrors != null && validationErrors.Any())
             {

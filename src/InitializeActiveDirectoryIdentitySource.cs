@@ -262,8 +262,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 o.Tags = Tags;
             }
 
-            // The cast to Resource selects the Validate seen through the Resource type.
-            IEnumerable<IValidationResult> validationErrors = ((Resource)o).Validate();
+            IEnumerable<IValidationResult> validationErrors = o.Validate();
             if (validationErrors != null && validationErrors.Any())
             {
                 // All errors are written first, so the caller gets the full list in one run.

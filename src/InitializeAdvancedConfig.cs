@@ -9,8 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet that builds an AdvancedConfig, setting its members through the HighPerformanceConfig
-    /// type.
+    /// Cmdlet that builds an AdvancedConfig.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "AdvancedConfig")]
     [OutputType(typeof(AdvancedConfig))]
@@ -67,30 +66,25 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AdvancedConfig");
             var o = new AdvancedConfig();
 
-            // Each assignment goes through a cast to HighPerformanceConfig, so the member set is
-            // the one declared on that type, even if AdvancedConfig hides it with a member of the
-            // same name.
             if (_VersionSpecified)
             {
-                ((HighPerformanceConfig)o).Version = Version;
+                o.Version = Version;
             }
 
             // The params list is assigned by reference, like the other list parameters.
             if (_HighPerformanceConfigParamsSpecified)
             {
-                ((HighPerformanceConfig)o).HighPerformanceConfigParams = HighPerformanceConfigParams;
+                o.HighPerformanceConfigParams = HighPerformanceConfigParams;
             }
 
             // This runs whenever the mandatory parameter is bound, which is every normal
             // invocation.
             if (_HighPerformanceConfigTypeSpecified)
             {
-                ((HighPerformanceConfig)o).HighPerformanceConfigType = HighPerformanceConfigType;
+                o.HighPerformanceConfigType = HighPerformanceConfigType;
             }
 
-            // Validation also runs through the HighPerformanceConfig type, matching the type used
-            // for the assignments above.
-            IEnumerable<IValidationResult> validationErrors = ((HighPerformanceConfig)o).Validate();
+            IEnumerable<IValidationResult> validationErrors = o.Validate();
             if (validationErrors != null && validationErrors.Any())
             {
                 foreach (IValidationResult validationError in validationErrors)

@@ -467,9 +467,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                  localObject.Id = Id;
             }
-            // Validation runs through the Resource base type, so the rules come from
-            // Resource.Validate as that cast resolves it.
-            IEnumerable<IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource) localObject).Validate();
+            IEnumerable<IValidationResult> results = localObject.Validate();
             // A null result and an empty result both count as valid, and the object is written
             // out.
             if (results != null && results.Any()) {

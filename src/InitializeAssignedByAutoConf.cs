@@ -44,14 +44,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AssignedByAutoConf");
             var localObject = new global::EvteTo.Bindings.Nsx.Policy.Model.AssignedByAutoConf();
-            // The value is set through the Ipv6AssignmentSpec cast, so it lands on the base-type
-            // member named ResourceType.
             if (_ResourceTypeSpecified) {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.Ipv6AssignmentSpec) localObject).ResourceType = ResourceType;
+                localObject.ResourceType = ResourceType;
             }
-            // Validation also runs through the base type, so only the Ipv6AssignmentSpec rules are
-            // applied as that cast resolves them.
-            IEnumerable<IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Ipv6AssignmentSpec) localObject).Validate();
+            IEnumerable<IValidationResult> results = localObject.Validate();
             if (results != null && results.Any()) {
                  foreach (IValidationResult result in results) {
                     WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));

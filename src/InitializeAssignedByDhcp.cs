@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Cmdlet that builds an AssignedByDhcp object through its IpAssignmentSpec base, the IPv4
-    /// counterpart of the IPv6 assignment cmdlets.
+    /// Cmdlet that builds an AssignedByDhcp object; it is the IPv4 counterpart of the IPv6
+    /// assignment cmdlets.
     /// </summary>
     [Cmdlet(
         VerbsData.Initialize,
@@ -44,14 +44,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AssignedByDhcp");
             var localObject = new global::EvteTo.Bindings.Nsx.Policy.Model.AssignedByDhcp();
-            // The cast makes the assignment target the IpAssignmentSpec member even if the subtype
-            // declares its own member with the same name.
             if (_ResourceTypeSpecified) {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec) localObject).ResourceType = ResourceType;
+                localObject.ResourceType = ResourceType;
             }
-            // Validation is resolved through IpAssignmentSpec, the same type used to set
-            // ResourceType.
-            IEnumerable<IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec) localObject).Validate();
+            IEnumerable<IValidationResult> results = localObject.Validate();
             if (results != null && results.Any()) {
                  foreach (IValidationResult result in results) {
                     WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));

@@ -6,8 +6,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Cmdlet that builds an AssignedByDhcpv6 object through its Ipv6AssignmentSpec base. Its
-    /// binding matches AssignedByAutoConf.
+    /// Cmdlet that builds an AssignedByDhcpv6 object. Its binding matches AssignedByAutoConf.
     /// </summary>
     [Cmdlet(
         VerbsData.Initialize,
@@ -43,14 +42,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AssignedByDhcpv6");
             var localObject = new global::EvteTo.Bindings.Nsx.Policy.Model.AssignedByDhcpv6();
-            // The value is assigned through the base type so that the shared Ipv6AssignmentSpec
-            // member is the one set.
             if (_ResourceTypeSpecified) {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.Ipv6AssignmentSpec) localObject).ResourceType = ResourceType;
+                localObject.ResourceType = ResourceType;
             }
-            // Validation is resolved through the same base cast, so the rules are those of
-            // Ipv6AssignmentSpec.
-            IEnumerable<IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Ipv6AssignmentSpec) localObject).Validate();
+            IEnumerable<IValidationResult> results = localObject.Validate();
             if (results != null && results.Any()) {
                  foreach (IValidationResult result in results) {
                     WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));

@@ -272,9 +272,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_PollingIntervalSpecified) {
                  localObject.PollingInterval = PollingInterval;
             }
-            // Validation is resolved through the Resource base type, so Resource rules decide
-            // whether the object is emitted.
-            IEnumerable<IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource) localObject).Validate();
+            IEnumerable<IValidationResult> results = localObject.Validate();
             // A null result and an empty result are both treated as success.
             if (results != null && results.Any()) {
                  foreach (IValidationResult result in results) {

@@ -67,7 +67,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
             if (_ConditionSpecified)
             {
-                CreatedObject.Condition = (string)Condition;
+                CreatedObject.Condition = Condition;
             }
             // A null result is treated the same as an empty one, meaning no validation errors.
             var CreatedObjectValidationResults = CreatedObject.Validate();

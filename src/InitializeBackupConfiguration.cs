@@ -117,33 +117,31 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // property.
             if (_AfterInventoryUpdateIntervalSpecified)
             {
-                // Casting to long? wraps the value, for example 15 becomes a non-null 15 on the
-                // model.
-                CreatedObject.AfterInventoryUpdateInterval = (long?)AfterInventoryUpdateInterval;
+                CreatedObject.AfterInventoryUpdateInterval = AfterInventoryUpdateInterval;
             }
             if (_BackupScheduleSpecified)
             {
-                // BackupSchedule and RemoteFileServer are reference types; the cast does not copy
-                // them, so the model holds the same instances the caller passed.
-                CreatedObject.BackupSchedule = (EvteTo.Bindings.Nsx.Policy.Model.BackupSchedule)BackupSchedule;
+                // BackupSchedule and RemoteFileServer are reference types, so the model holds the
+                // same instances the caller passed.
+                CreatedObject.BackupSchedule = BackupSchedule;
             }
             if (_PassphraseSpecified)
             {
                 // The passphrase is assigned as given; this method does no length or character
                 // checks of its own.
-                CreatedObject.Passphrase = (string)Passphrase;
+                CreatedObject.Passphrase = Passphrase;
             }
             if (_BackupEnabledSpecified)
             {
-                CreatedObject.BackupEnabled = (bool?)BackupEnabled;
+                CreatedObject.BackupEnabled = BackupEnabled;
             }
             if (_InventorySummaryIntervalSpecified)
             {
-                CreatedObject.InventorySummaryInterval = (long?)InventorySummaryInterval;
+                CreatedObject.InventorySummaryInterval = InventorySummaryInterval;
             }
             if (_RemoteFileServerSpecified)
             {
-                CreatedObject.RemoteFileServer = (EvteTo.Bindings.Nsx.Policy.Model.RemoteFileServer)RemoteFileServer;
+                CreatedObject.RemoteFileServer = RemoteFileServer;
             }
             // Any failure is reported once per result and then ends the cmdlet, so no partial
             // configuration is emitted.

@@ -46,7 +46,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // invoked normally from PowerShell.
             if (_ResourceTypeSpecified)
             {
-                CreatedObject.ResourceType = (EvteTo.Bindings.Nsx.Policy.Model.BackupSchedule.ResourceTypeEnum)ResourceType;
+                CreatedObject.ResourceType = ResourceType;
             }
             // Validation failures are written as errors and then the cmdlet stops without output.
             var CreatedObjectValidationResults = CreatedObject.Validate();

@@ -63,15 +63,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var CreatedObject = new EvteTo.Bindings.Nsx.Policy.Model.BareMetalServerInterfaceTagList();
             if (_TagsSpecified)
             {
-                // The cast does not copy the list; later changes to the caller's list show up in
-                // the emitted object.
-                CreatedObject.Tags = (List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+                // The list is not copied; later changes to the caller's list show up in the emitted
+                // object.
+                CreatedObject.Tags = Tags;
             }
             if (_BmsInterfaceExternalIdSpecified)
             {
                 // The id string is passed through unchanged; its format is checked, if at all,
                 // only by Validate.
-                CreatedObject.BmsInterfaceExternalId = (string)BmsInterfaceExternalId;
+                CreatedObject.BmsInterfaceExternalId = BmsInterfaceExternalId;
             }
             // Errors from Validate are reported individually before the cmdlet stops.
             var CreatedObjectValidationResults = CreatedObject.Validate();

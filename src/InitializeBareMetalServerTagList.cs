@@ -59,12 +59,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var CreatedObject = new EvteTo.Bindings.Nsx.Policy.Model.BareMetalServerTagList();
             if (_BmsExternalIdSpecified)
             {
-                CreatedObject.BmsExternalId = (string)BmsExternalId;
+                CreatedObject.BmsExternalId = BmsExternalId;
             }
             if (_TagsSpecified)
             {
                 // The model receives the caller's list instance itself, not a copy.
-                CreatedObject.Tags = (List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+                CreatedObject.Tags = Tags;
             }
             // Null and empty validation results both mean the object is accepted.
             var CreatedObjectValidationResults = CreatedObject.Validate();

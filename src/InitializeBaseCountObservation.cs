@@ -57,11 +57,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // ResourceType is mandatory, so this branch always runs when invoked as a cmdlet.
             if (_ResourceTypeSpecified)
             {
-                CreatedObject.ResourceType = (string)ResourceType;
+                CreatedObject.ResourceType = ResourceType;
             }
             if (_CheckpointsSpecified)
             {
-                CreatedObject.Checkpoints = (EvteTo.Bindings.Nsx.Policy.Model.CheckpointCounterResult)Checkpoints;
+                CreatedObject.Checkpoints = Checkpoints;
             }
             // Each validation failure is written separately, and then the cmdlet stops without
             // output.

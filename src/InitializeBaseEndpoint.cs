@@ -154,39 +154,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var CreatedObject = new EvteTo.Bindings.Nsx.Policy.Model.BaseEndpoint();
             if (_DescriptionSpecified)
             {
-                CreatedObject.Description = (string)Description;
+                CreatedObject.Description = Description;
             }
             if (_SelfSpecified)
             {
-                CreatedObject.Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
+                CreatedObject.Self = Self;
             }
             if (_DisplayNameSpecified)
             {
-                CreatedObject.DisplayName = (string)DisplayName;
+                CreatedObject.DisplayName = DisplayName;
             }
             if (_ChildrenSpecified)
             {
-                CreatedObject.Children = (List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource>)Children;
+                CreatedObject.Children = Children;
             }
             if (_TagsSpecified)
             {
-                CreatedObject.Tags = (List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+                CreatedObject.Tags = Tags;
             }
             if (_ResourceTypeSpecified)
             {
-                CreatedObject.ResourceType = (string)ResourceType;
+                CreatedObject.ResourceType = ResourceType;
             }
             if (_TargetIpsSpecified)
             {
-                CreatedObject.TargetIps = (List<EvteTo.Bindings.Nsx.Policy.Model.IPInfo>)TargetIps;
+                CreatedObject.TargetIps = TargetIps;
             }
             if (_RevisionSpecified)
             {
-                CreatedObject.Revision = (int?)Revision;
+                CreatedObject.Revision = Revision;
             }
             if (_IdSpecified)
             {
-                CreatedObject.Id = (string)Id;
+                CreatedObject.Id = Id;
             }
             // Validation runs on the newly constructed object.
             var CreatedObjectValidationResults = CreatedObject.Validate();

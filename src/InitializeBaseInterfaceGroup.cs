@@ -159,39 +159,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var CreatedObject = new EvteTo.Bindings.Nsx.Policy.Model.BaseInterfaceGroup();
             if (_DescriptionSpecified)
             {
-                CreatedObject.Description = (string)Description;
+                CreatedObject.Description = Description;
             }
             if (_SelfSpecified)
             {
-                CreatedObject.Self = (EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink)Self;
+                CreatedObject.Self = Self;
             }
             if (_DisplayNameSpecified)
             {
-                CreatedObject.DisplayName = (string)DisplayName;
+                CreatedObject.DisplayName = DisplayName;
             }
             if (_ChildrenSpecified)
             {
-                CreatedObject.Children = (List<EvteTo.Bindings.Nsx.Policy.Model.ChildPolicyConfigResource>)Children;
+                CreatedObject.Children = Children;
             }
             if (_TagsSpecified)
             {
-                CreatedObject.Tags = (List<EvteTo.Bindings.Nsx.Policy.Model.Tag>)Tags;
+                CreatedObject.Tags = Tags;
             }
             if (_ResourceTypeSpecified)
             {
-                CreatedObject.ResourceType = (string)ResourceType;
+                CreatedObject.ResourceType = ResourceType;
             }
             if (_RevisionSpecified)
             {
-                CreatedObject.Revision = (int?)Revision;
+                CreatedObject.Revision = Revision;
             }
             if (_IdSpecified)
             {
-                CreatedObject.Id = (string)Id;
+                CreatedObject.Id = Id;
             }
             if (_MembersSpecified)
             {
-                CreatedObject.Members = (List<EvteTo.Bindings.Nsx.Policy.Model.GatewayInterfaceReference>)Members;
+                CreatedObject.Members = Members;
             }
             // Validation runs on the newly constructed object.
             var CreatedObjectValidationResults = CreatedObject.Validate();

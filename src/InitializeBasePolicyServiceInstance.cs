@@ -250,10 +250,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		#region Cmdlet Overrides
 
 		/// <summary>
-		/// Builds a new BasePolicyServiceInstance and validates it through the Resource type. Every
-		/// validation problem is written as a separate error record before the command stops, so
-		/// the caller sees all of them at once. The object reaches the pipeline only when
-		/// validation returns null or an empty sequence.
+		/// Builds a new BasePolicyServiceInstance and validates it. Every validation problem is
+		/// written as a separate error record before the command stops, so the caller sees all of
+		/// them at once. The object reaches the pipeline only when validation returns null or an
+		/// empty sequence.
 		/// </summary>
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BasePolicyServiceInstance");
@@ -292,9 +292,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 				_basepolicyserviceinstance.PartnerServiceName = PartnerServiceName;
 			}
 
-			// The cast makes Validate resolve as declared on Resource, not on any member hidden by
-			// the derived type.
-			IEnumerable<IValidationResult> validationResults = ((Resource)_basepolicyserviceinstance).Validate();
+			IEnumerable<IValidationResult> validationResults = _basepolicyserviceinstance.Validate();
 			if (validationResults != null && validationResults.Any()) {
 				foreach (var validationResult in validationResults) {
 					WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));

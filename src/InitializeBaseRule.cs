@@ -492,9 +492,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		#region Cmdlet Overrides
 
 		/// <summary>
-		/// Creates a new BaseRule and validates it through the Resource type. All validation
-		/// messages are written as non-terminating errors first, then the record is aborted with an
-		/// ArgumentException. Nothing is written to the pipeline when any rule fails.
+		/// Creates a new BaseRule and validates it. All validation messages are written as
+		/// non-terminating errors first, then the record is aborted with an ArgumentException.
+		/// Nothing is written to the pipeline when any rule fails.
 		/// </summary>
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BaseRule");
@@ -569,7 +569,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 				_baserule.Tag = Tag;
 			}
 
-			IEnumerable<IValidationResult> validationResults = ((Resource)_baserule).Validate();
+			IEnumerable<IValidationResult> validationResults = _baserule.Validate();
 			if (validationResults != null && validationResults.Any()) {
 				foreach (var validationResult in validationResults) {
 					WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));

@@ -226,10 +226,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 		#region Cmdlet Overrides
 
 		/// <summary>
-		/// Creates a new BaseTier0Interface and validates it through the Resource type. Each
-		/// validation result becomes its own InvalidArgument error record, with the result attached
-		/// as the target object. An ArgumentException then ends the record, and no object is
-		/// emitted when any rule fails.
+		/// Creates a new BaseTier0Interface and validates it. Each validation result becomes its
+		/// own InvalidArgument error record, with the result attached as the target object. An
+		/// ArgumentException then ends the record, and no object is emitted when any rule fails.
 		/// </summary>
 		protected override void ProcessRecord() {
 			WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.BaseTier0Interface");
@@ -267,7 +266,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
 			// Validation may return null; the null check before Any() treats that the same as no
 			// problems.
-			IEnumerable<IValidationResult> validationResults = ((Resource)_basetier0interface).Validate();
+			IEnumerable<IValidationResult> validationResults = _basetier0interface.Validate();
 			if (validationResults != null && validationResults.Any()) {
 				foreach (var validationResult in validationResults) {
 					WriteError(new ErrorRecord(new ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));

@@ -397,9 +397,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 varInitializeBridgeFirewallPolicyResult.SchedulerPath = SchedulerPath;
             }
             
-            // The cast binds the call to the Validate declared on Resource. Validate results come
-            // only from that method.
-            IEnumerable<IValidationResult> allValiations = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)varInitializeBridgeFirewallPolicyResult).Validate();
+            IEnumerable<IValidationResult> allValiations = varInitializeBridgeFirewallPolicyResult.Validate();
 
             // A null result and an empty result both count as passing. Only a non-empty sequence
             // stops the output.

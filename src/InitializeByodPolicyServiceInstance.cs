@@ -266,9 +266,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 varInitializeByodPolicyServiceInstanceResult.PartnerServiceName = PartnerServiceName;
             }
             
-            // The call is cast to Resource, so the Validate declared on Resource is the one
-            // called.
-            IEnumerable<IValidationResult> allValiations = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)varInitializeByodPolicyServiceInstanceResult).Validate();
+            IEnumerable<IValidationResult> allValiations = varInitializeByodPolicyServiceInstanceResult.Validate();
 
             // Both a null and an empty validation result let the object through.
             if (allValiations != null && allValiations.Any())

@@ -218,8 +218,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 varInitializeCaBundleResult.Id = Id;
             }
             
-            // The cast to Resource selects the Validate declared on that type.
-            IEnumerable<IValidationResult> allValiations = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)varInitializeCaBundleResult).Validate();
+            IEnumerable<IValidationResult> allValiations = varInitializeCaBundleResult.Validate();
 
             // Errors are reported only when the result is non-null and non-empty.
             if (allValiations != null && allValiations.Any())

@@ -198,8 +198,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 varInitializeCapacityThresholdListResult.Tags = Tags;
             }
             
-            // The Validate called is the one declared on Resource, because of the cast.
-            IEnumerable<IValidationResult> allValiations = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)varInitializeCapacityThresholdListResult).Validate();
+            IEnumerable<IValidationResult> allValiations = varInitializeCapacityThresholdListResult.Validate();
 
             // Null or empty validation output counts as success.
             if (allValiations != null && allValiations.Any())

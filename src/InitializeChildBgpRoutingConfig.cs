@@ -281,7 +281,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Return Object
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();
+            var validationResult = returnObject.Validate();
             // A null result and an empty result both count as valid, and the object is then
             // emitted unchanged.
             if (validationResult != null && validationResult.Any()) {

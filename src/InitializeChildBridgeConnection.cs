@@ -280,7 +280,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Return Object
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();
+            var validationResult = returnObject.Validate();
             // Both the null and the empty case skip error reporting and fall through to emitting
             // the object.
             if (validationResult != null && validationResult.Any()) {

@@ -275,7 +275,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Return Object
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();
+            var validationResult = returnObject.Validate();
             // Validation passes when the result is null or empty. Any entry at all stops the
             // object from being emitted.
             if (validationResult != null && validationResult.Any()) {

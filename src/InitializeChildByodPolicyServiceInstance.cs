@@ -279,9 +279,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Return Object
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();
-            // The cast selects Resource's Validate. A null or empty result means no problems were
-            // found.
+            var validationResult = returnObject.Validate();
+            // A null or empty result means no problems were found.
             if (validationResult != null && validationResult.Any()) {
                 // All validation problems are reported, each as its own InvalidArgument error
                 // carrying the failing entry.

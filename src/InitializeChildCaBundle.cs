@@ -277,7 +277,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
             // Validate Return Object
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();
+            var validationResult = returnObject.Validate();
             // Both null and empty results are treated as success.
             if (validationResult != null && validationResult.Any()) {
                 // Every problem is written before stopping, so the caller gets the full list in

@@ -249,9 +249,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
               _result.MarkedForDelete = MarkedForDelete;
             }
-            // Validate is called through the Resource base type, so the rules applied are whatever
-            // that type's Validate defines for this instance.
-            var _validationResult = ((VmModels.Resource)_result).Validate();
+            var _validationResult = _result.Validate();
             // Both a null result and an empty sequence count as valid. Validate returning null
             // must not reach the loop below.
             if (_validationResult != null && _validationResult.Any())

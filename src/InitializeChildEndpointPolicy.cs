@@ -250,9 +250,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
               _result.MarkedForDelete = MarkedForDelete;
             }
-            // The cast routes the call to the Resource-level Validate on the newly constructed
-            // wrapper.
-            var _validationResult = ((VmModels.Resource)_result).Validate();
+            var _validationResult = _result.Validate();
             // A null result is treated the same as no errors, and so is an empty one.
             if (_validationResult != null && _validationResult.Any())
             {

@@ -250,8 +250,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
               _result.MarkedForDelete = MarkedForDelete;
             }
-            // Validation runs through the Resource base type on the new instance.
-            var _validationResult = ((VmModels.Resource)_result).Validate();
+            var _validationResult = _result.Validate();
             // The null check must come first, because Any on a null sequence would throw.
             if (_validationResult != null && _validationResult.Any())
             {

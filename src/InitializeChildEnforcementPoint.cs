@@ -247,9 +247,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
               _result.MarkedForDelete = MarkedForDelete;
             }
-            // The cast makes Validate run as defined on Resource for this default-constructed
-            // instance.
-            var _validationResult = ((VmModels.Resource)_result).Validate();
+            var _validationResult = _result.Validate();
             // Null and an empty sequence both mean the object passed.
             if (_validationResult != null && _validationResult.Any())
             {

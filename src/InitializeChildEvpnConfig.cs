@@ -246,8 +246,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
               _result.MarkedForDelete = MarkedForDelete;
             }
-            // Validate is invoked through the Resource base type.
-            var _validationResult = ((VmModels.Resource)_result).Validate();
+            var _validationResult = _result.Validate();
             // This guards against a null result before Any enumerates it. Empty means valid.
             if (_validationResult != null && _validationResult.Any())
             {

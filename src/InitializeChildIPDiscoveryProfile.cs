@@ -171,8 +171,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
         }
 
-        // Creates a new model and checks it through Resource.Validate. It writes the model only
-        // when no problems come back.
+        // Creates a new model and checks it. It writes the model only when no problems come back.
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ChildIPDiscoveryProfile");
             var model = new EvteTo.Bindings.Nsx.Policy.Model.ChildIPDiscoveryProfile();
@@ -209,9 +208,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 model.MarkedForDelete = MarkedForDelete;
             }
-            // The cast decides which Validate is called. A null return is treated the same as an
-            // empty one.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
+            // A null return is treated the same as an empty one.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // All problems are written as non-terminating errors with category
                 // InvalidArgument, so none is hidden by an early stop.

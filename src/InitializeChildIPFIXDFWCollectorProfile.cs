@@ -209,9 +209,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 model.MarkedForDelete = MarkedForDelete;
             }
-            // Validate is reached through the Resource type by the cast. If it returns null, that
-            // counts as no problems.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
+            // If Validate returns null, that counts as no problems.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // Each problem becomes its own error record with an empty error id and the
                 // validation result as the target. All are written before stopping.

@@ -209,8 +209,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 model.MarkedForDelete = MarkedForDelete;
             }
-            // The cast picks Validate as seen through Resource. A null return means no problems.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
+            // A null return means no problems.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // The loop writes every problem as a non-terminating InvalidArgument error, so the
                 // caller gets the full list before the record stops.

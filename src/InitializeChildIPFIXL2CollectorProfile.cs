@@ -209,8 +209,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 model.MarkedForDelete = MarkedForDelete;
             }
-            // The cast decides which Validate runs. A null return is handled as no problems.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
+            // A null return is handled as no problems.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // Each problem is written as a separate error with the validation result as its
                 // target, so no problem is lost by an early stop.

@@ -6,9 +6,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that emits a new ChildIdsPcapFileMetadata after checking it with the Resource
-    /// validator. A failed check writes one error per problem and then stops the command, so
-    /// nothing reaches the pipeline.
+    /// Cmdlet that emits a new ChildIdsPcapFileMetadata after validating it. A failed check writes
+    /// one error per problem and then stops the command, so nothing reaches the pipeline.
     /// </summary>
     [CmdletAttribute(VerbsData.Initialize, "ChildIdsPcapFileMetadata",
         ConfirmImpact = ConfirmImpact.None)]
@@ -245,9 +244,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // The cast to Resource makes the call go through Resource's Validate, whatever the
-            // concrete type declares.
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = result.Validate();
             // A null result counts the same as an empty one: no failures.
             if (validationResult != null && validationResult.Any())
             {

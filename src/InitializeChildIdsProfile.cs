@@ -6,7 +6,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that emits a new ChildIdsProfile. The object goes out only if the Resource validator
+    /// Cmdlet that emits a new ChildIdsProfile. The object goes out only if validation
     /// reports no failures. Otherwise each failure becomes an error record and the command stops.
     /// </summary>
     [CmdletAttribute(VerbsData.Initialize, "ChildIdsProfile",
@@ -245,8 +245,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // Calling through the Resource type selects that type's Validate.
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = result.Validate();
             // Null from the validator is treated as success, like an empty sequence.
             if (validationResult != null && validationResult.Any())
             {

@@ -6,8 +6,8 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that emits a new ChildIdsRule. The object goes out only after it passes the Resource
-    /// validator. Each failure is written as its own error before the command stops.
+    /// Cmdlet that emits a new ChildIdsRule. The object goes out only after it passes
+    /// validation. Each failure is written as its own error before the command stops.
     /// </summary>
     [CmdletAttribute(VerbsData.Initialize, "ChildIdsRule", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ChildIdsRule))]
@@ -241,8 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // The cast routes the call to Resource's Validate.
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = result.Validate();
             // Both null and an empty sequence let the object through.
             if (validationResult != null && validationResult.Any())
             {

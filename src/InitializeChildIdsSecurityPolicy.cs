@@ -6,7 +6,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that emits a new ChildIdsSecurityPolicy checked against the Resource validator. Any
+    /// Cmdlet that emits a new ChildIdsSecurityPolicy checked against its validator. Any
     /// validation failure produces one error per item and ends the command without output.
     /// </summary>
     [CmdletAttribute(VerbsData.Initialize, "ChildIdsSecurityPolicy",
@@ -243,8 +243,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // Goes through Resource so that type's Validate is the one called.
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = result.Validate();
             // A null sequence is treated as no failures.
             if (validationResult != null && validationResult.Any())
             {

@@ -6,7 +6,7 @@ using EvteTo.Bindings.Nsx.Policy.Model;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that emits a new ChildIdsSettings once the Resource validator accepts it. Failures
+    /// Cmdlet that emits a new ChildIdsSettings once its validator accepts it. Failures
     /// are each written as errors and then the command is stopped.
     /// </summary>
     [CmdletAttribute(VerbsData.Initialize, "ChildIdsSettings",
@@ -241,8 +241,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // Resource's Validate is selected by the cast.
-            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            System.Collections.Generic.IEnumerable<IValidationResult> validationResult = result.Validate();
             // Null and empty both mean the object passed.
             if (validationResult != null && validationResult.Any())
             {

@@ -182,9 +182,7 @@ ProcessRecord() {
     {
         ChildIdsSignature.MarkedForDelete = MarkedForDelete;
     }
-                    // The cast makes this call use the Validate of the Resource type, whatever the
-                    // concrete model adds.
-                    var ChildIdsSignatureValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSignature).Validate();
+                    var ChildIdsSignatureValidationResult = ChildIdsSignature.Validate();
             // A null result and an empty result both count as no problems and fall through to
             // output.
             if (ChildIdsSignatureValidationResult != null && ChildIdsSignatureValidationResult.Any())

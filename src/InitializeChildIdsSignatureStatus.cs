@@ -181,8 +181,7 @@ ProcessRecord() {
     {
         ChildIdsSignatureStatus.MarkedForDelete = MarkedForDelete;
     }
-                    // Casting to Resource makes this call use the Resource type's Validate.
-                    var ChildIdsSignatureStatusValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSignatureStatus).Validate();
+                    var ChildIdsSignatureStatusValidationResult = ChildIdsSignatureStatus.Validate();
             // A null result is treated the same as an empty one, which means the object passed.
             if (ChildIdsSignatureStatusValidationResult != null && ChildIdsSignatureStatusValidationResult.Any())
             {

@@ -180,9 +180,7 @@ ProcessRecord() {
     {
         ChildIdsSignatureVersion.MarkedForDelete = MarkedForDelete;
     }
-                    // Validate is called through the Resource type, so the Resource type's checks
-                    // are the ones used.
-                    var ChildIdsSignatureVersionValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSignatureVersion).Validate();
+                    var ChildIdsSignatureVersionValidationResult = ChildIdsSignatureVersion.Validate();
             // Both null and an empty sequence mean there is nothing to report.
             if (ChildIdsSignatureVersionValidationResult != null && ChildIdsSignatureVersionValidationResult.Any())
             {

@@ -181,9 +181,7 @@ ProcessRecord() {
     {
         ChildIdsSiteVersionMapping.MarkedForDelete = MarkedForDelete;
     }
-                    // Validate runs through the Resource type, so the Resource type's checks
-                    // decide the outcome.
-                    var ChildIdsSiteVersionMappingValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsSiteVersionMapping).Validate();
+                    var ChildIdsSiteVersionMappingValidationResult = ChildIdsSiteVersionMapping.Validate();
             // A null result is handled like an empty one, which counts as valid.
             if (ChildIdsSiteVersionMappingValidationResult != null && ChildIdsSiteVersionMappingValidationResult.Any())
             {

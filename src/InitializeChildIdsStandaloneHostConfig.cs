@@ -181,8 +181,7 @@ ProcessRecord() {
     {
         ChildIdsStandaloneHostConfig.MarkedForDelete = MarkedForDelete;
     }
-                    // The cast means the Resource type's Validate is the one that runs.
-                    var ChildIdsStandaloneHostConfigValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ChildIdsStandaloneHostConfig).Validate();
+                    var ChildIdsStandaloneHostConfigValidationResult = ChildIdsStandaloneHostConfig.Validate();
             // A null result and an empty result are both treated as no problems.
             if (ChildIdsStandaloneHostConfigValidationResult != null && ChildIdsStandaloneHostConfigValidationResult.Any())
             {

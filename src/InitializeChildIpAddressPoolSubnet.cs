@@ -209,9 +209,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 model.MarkedForDelete = MarkedForDelete;
             }
-            // The cast selects the Validate reached through the Resource type. A null result
-            // counts as no problems.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
+            // A null result counts as no problems.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // Every problem is reported as its own non-terminating error before stopping, so
                 // the caller sees all of them at once. The validation result is attached as the

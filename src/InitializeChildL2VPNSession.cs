@@ -149,8 +149,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MarkedForDeleteSpecified) {
                 cmdletOutput.MarkedForDelete = MarkedForDelete;
             }
-            // The cast selects the Resource implementation of Validate.
-            var validationResults = ((Resource)cmdletOutput).Validate();
+            var validationResults = cmdletOutput.Validate();
             // A null result and an empty result both count as valid, so either lets the object
             // through.
             if (validationResults != null && validationResults.Any()) {

@@ -251,9 +251,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 oChildLBClientSslProfile.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource makes the call use the Validate defined for Resource, whatever
-            // the derived type declares.
-            var validationResults = ((Bindings.Nsx.Policy.Model.Resource)oChildLBClientSslProfile).Validate();
+            var validationResults = oChildLBClientSslProfile.Validate();
 
             // A null result is treated the same as an empty one: no errors, and the object is
             // written.

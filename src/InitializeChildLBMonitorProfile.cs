@@ -248,9 +248,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 oChildLBMonitorProfile.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource makes the call use the Validate defined for Resource, whatever
-            // the derived type declares.
-            var validationResults = ((Bindings.Nsx.Policy.Model.Resource)oChildLBMonitorProfile).Validate();
+            var validationResults = oChildLBMonitorProfile.Validate();
 
             // A null result is treated the same as an empty one: no errors, and the object is
             // written.

@@ -250,9 +250,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 oChildLBPersistenceProfile.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource makes the call use the Validate defined for Resource, whatever
-            // the derived type declares.
-            var validationResults = ((Bindings.Nsx.Policy.Model.Resource)oChildLBPersistenceProfile).Validate();
+            var validationResults = oChildLBPersistenceProfile.Validate();
 
             // A null result is treated the same as an empty one: no errors, and the object is
             // written.

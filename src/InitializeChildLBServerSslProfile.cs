@@ -247,9 +247,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 oChildLBServerSslProfile.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource makes the call use the Validate defined for Resource, whatever
-            // the derived type declares.
-            var validationResults = ((Bindings.Nsx.Policy.Model.Resource)oChildLBServerSslProfile).Validate();
+            var validationResults = oChildLBServerSslProfile.Validate();
 
             // A null result is treated the same as an empty one: no errors, and the object is
             // written.

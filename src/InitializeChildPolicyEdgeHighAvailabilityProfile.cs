@@ -252,9 +252,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast makes the call use the Validate defined for Resource. It returns zero or
-            // more failures.
-            IEnumerable<IValidationResult> validationResults = ((Resource)newObject).Validate();
+            // Validate returns zero or more failures.
+            IEnumerable<IValidationResult> validationResults = newObject.Validate();
             // A null result is treated the same as an empty one, meaning the object is valid.
             if (validationResults != null && validationResults.Any())
             {

@@ -249,9 +249,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource selects that type's Validate. The result can be null, empty, or
-            // contain several failures.
-            IEnumerable<IValidationResult> validationResults = ((Resource)newObject).Validate();
+            // The result can be null, empty, or contain several failures.
+            IEnumerable<IValidationResult> validationResults = newObject.Validate();
             // Null and empty both count as valid.
             if (validationResults != null && validationResults.Any())
             {

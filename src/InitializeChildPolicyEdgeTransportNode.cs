@@ -249,8 +249,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource selects that type's Validate, which returns a list of failures.
-            IEnumerable<IValidationResult> validationResults = ((Resource)newObject).Validate();
+            // Validate returns a list of failures.
+            IEnumerable<IValidationResult> validationResults = newObject.Validate();
             // A null or empty result means the object is valid and is written.
             if (validationResults != null && validationResults.Any())
             {

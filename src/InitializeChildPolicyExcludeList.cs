@@ -248,9 +248,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource selects that type's Validate, which returns zero or more
-            // failures.
-            IEnumerable<IValidationResult> validationResults = ((Resource)newObject).Validate();
+            // Validate returns zero or more failures.
+            IEnumerable<IValidationResult> validationResults = newObject.Validate();
             // A null result is handled like an empty one, so the object is output.
             if (validationResults != null && validationResults.Any())
             {

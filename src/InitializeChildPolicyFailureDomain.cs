@@ -249,9 +249,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource selects that type's Validate, whose result may hold several
-            // failures.
-            IEnumerable<IValidationResult> validationResults = ((Resource)newObject).Validate();
+            // The result of Validate may hold several failures.
+            IEnumerable<IValidationResult> validationResults = newObject.Validate();
             // A null result is handled like an empty one, and the object passes.
             if (validationResults != null && validationResults.Any())
             {

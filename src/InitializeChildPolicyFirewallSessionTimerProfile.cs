@@ -217,9 +217,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._MarkedForDeleteSpecified) {
                 model.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation is called through the Resource type. Both a null result and an empty one
-            // count as a pass.
-            var validationResults = ((Resource)model).Validate();
+            // Both a null result and an empty one count as a pass.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // Every broken rule is written as a separate non-terminating error before
                 // stopping. The caller sees all the broken rules at once instead of only the

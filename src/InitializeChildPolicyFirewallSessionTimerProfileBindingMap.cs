@@ -220,9 +220,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._MarkedForDeleteSpecified) {
                 model.MarkedForDelete = this.MarkedForDelete;
             }
-            // Rules are checked through the Resource type. A null result or a result with no
-            // entries means the object is valid.
-            var validationResults = ((Resource)model).Validate();
+            // A null result or a result with no entries means the object is valid.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // All failures are reported as non-terminating errors with category
                 // InvalidArgument and an empty error id, so callers filter by category and

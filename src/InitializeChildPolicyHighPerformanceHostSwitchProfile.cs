@@ -219,9 +219,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._MarkedForDeleteSpecified) {
                 model.MarkedForDelete = this.MarkedForDelete;
             }
-            // The check goes through the Resource type's Validate. The code treats null and empty
-            // alike as "no broken rules".
-            var validationResults = ((Resource)model).Validate();
+            // The code treats null and empty alike as "no broken rules".
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // One ErrorRecord is written per broken rule, each with its message wrapped in an
                 // ArgumentException, so every failure is listed before the command stops.

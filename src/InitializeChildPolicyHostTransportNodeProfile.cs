@@ -218,9 +218,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._MarkedForDeleteSpecified) {
                 model.MarkedForDelete = this.MarkedForDelete;
             }
-            // The object is validated as a Resource. A null or empty collection of results lets it
-            // through.
-            var validationResults = ((Resource)model).Validate();
+            // A null or empty collection of results lets the object through.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // Errors are written one by one as non-terminating records. This way the user gets
                 // the full list of broken rules in a single run.

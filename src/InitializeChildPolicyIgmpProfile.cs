@@ -218,9 +218,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._MarkedForDeleteSpecified) {
                 model.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validate is reached through the Resource type. A null or empty result is taken as
-            // success.
-            var validationResults = ((Resource)model).Validate();
+            // A null or empty result is taken as success.
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 // Each broken rule gets its own InvalidArgument record, and all of them are
                 // written before stopping.

@@ -138,9 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 converted.MarkedForDelete = MarkedForDelete;
             }
-            // Validation goes through the Resource view of the object, so only the rules exposed
-            // there are checked.
-            IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();
+            IEnumerable<IValidationResult> valid = converted.Validate();
             // A null result is taken to mean no problems, the same as an empty list.
             if ((valid != null) && valid.Any())
             {

@@ -139,9 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 converted.MarkedForDelete = MarkedForDelete;
             }
-            // The object is checked through its Resource view, so only the rules reachable there
-            // apply.
-            IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();
+            IEnumerable<IValidationResult> valid = converted.Validate();
             // A null result counts as valid, just like an empty one.
             if ((valid != null) && valid.Any())
             {

@@ -137,9 +137,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 converted.MarkedForDelete = MarkedForDelete;
             }
-            // Validation runs through the Resource view of the object, so only the checks exposed
-            // there take part.
-            IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();
+            IEnumerable<IValidationResult> valid = converted.Validate();
             // Null from Validate is treated as no problems.
             if ((valid != null) && valid.Any())
             {

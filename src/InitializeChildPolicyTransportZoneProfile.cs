@@ -139,9 +139,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 converted.MarkedForDelete = MarkedForDelete;
             }
-            // The check is made through the Resource view of the object, so only the rules
-            // available there run.
-            IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();
+            IEnumerable<IValidationResult> valid = converted.Validate();
             // Both a null and an empty result mean the object passed.
             if ((valid != null) && valid.Any())
             {

@@ -137,9 +137,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 converted.MarkedForDelete = MarkedForDelete;
             }
-            // The Resource view of the object does the checking, so only the rules reachable
-            // through it apply.
-            IEnumerable<IValidationResult> valid = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)converted).Validate();
+            IEnumerable<IValidationResult> valid = converted.Validate();
             // A null result is read as valid, the same as an empty one.
             if ((valid != null) && valid.Any())
             {

@@ -187,9 +187,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._MarkedForDeleteSpecified) {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // The record is validated as a Resource. A null or empty result means the record is
-            // accepted.
-            var e = ((Resource)result).Validate();
+            // A null or empty result means the record is accepted.
+            var e = result.Validate();
             if (e != null && e.Any()) {
                 // All problems are written as separate non-terminating errors before stopping, so
                 // the caller sees the full set.

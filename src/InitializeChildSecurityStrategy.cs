@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // backing field holds.
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.ChildSecurityStrategy{
                 Description = _DescriptionSpecified ? Description : default(string),
-                MarkForOverride = _MarkForOverrideSpecified ? MarkForOverride : (bool)false,
+                MarkForOverride = _MarkForOverrideSpecified ? MarkForOverride : false,
                 RequestParameter = _RequestParameterSpecified ? RequestParameter : default(EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter),
                 SecurityStrategy = SecurityStrategy,
                 ResourceType = _ResourceTypeSpecified ? ResourceType : default(string),
@@ -83,7 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 DisplayName = _DisplayNameSpecified ? DisplayName : default(string),
                 Id = _IdSpecified ? Id : default(string),
                 Tags = _TagsSpecified ? Tags : default(System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag>),
-                MarkedForDelete = _MarkedForDeleteSpecified ? MarkedForDelete : (bool)false,
+                MarkedForDelete = _MarkedForDeleteSpecified ? MarkedForDelete : false,
             };
             var validationResult = obj.Validate();
             // Validate may return null; null and an empty result both count as valid.

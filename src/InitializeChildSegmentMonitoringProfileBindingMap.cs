@@ -70,7 +70,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // MarkedForDelete default to false.
             var obj = new EvteTo.Bindings.Nsx.Policy.Model.ChildSegmentMonitoringProfileBindingMap{
                 Description = _DescriptionSpecified ? Description : default(string),
-                MarkForOverride = _MarkForOverrideSpecified ? MarkForOverride : (bool)false,
+                MarkForOverride = _MarkForOverrideSpecified ? MarkForOverride : false,
                 RequestParameter = _RequestParameterSpecified ? RequestParameter : default(EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter),
                 ResourceType = _ResourceTypeSpecified ? ResourceType : default(string),
                 Self = _SelfSpecified ? Self : default(EvteTo.Bindings.Nsx.Policy.Model.SelfResourceLink),
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 DisplayName = _DisplayNameSpecified ? DisplayName : default(string),
                 Id = _IdSpecified ? Id : default(string),
                 Tags = _TagsSpecified ? Tags : default(System.Collections.Generic.List<EvteTo.Bindings.Nsx.Policy.Model.Tag>),
-                MarkedForDelete = _MarkedForDeleteSpecified ? MarkedForDelete : (bool)false,
+                MarkedForDelete = _MarkedForDeleteSpecified ? MarkedForDelete : false,
             };
             var validationResult = obj.Validate();
             // Null or empty validation output both count as valid.

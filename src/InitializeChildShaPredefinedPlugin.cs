@@ -188,9 +188,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._MarkedForDeleteSpecified) {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // The cast selects the Resource-level Validate. A null or empty result counts as
-            // valid.
-            var e = ((Resource)result).Validate();
+            // A null or empty result counts as valid.
+            var e = result.Validate();
             if (e != null && e.Any()) {
                 // Every problem is written as its own non-terminating error before anything stops.
                 // The caller therefore sees the full list, not just the first problem.

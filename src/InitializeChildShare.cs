@@ -187,9 +187,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._MarkedForDeleteSpecified) {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validate is called through the Resource type. A null or empty result means the
-            // record is accepted.
-            var e = ((Resource)result).Validate();
+            // A null or empty result means the record is accepted.
+            var e = result.Validate();
             if (e != null && e.Any()) {
                 // All problems are reported one by one as non-terminating errors, so the caller
                 // gets the complete list.

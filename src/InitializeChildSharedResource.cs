@@ -187,9 +187,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._MarkedForDeleteSpecified) {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation runs through the Resource type. A null or empty result is treated as no
-            // problems.
-            var e = ((Resource)result).Validate();
+            // A null or empty result is treated as no problems.
+            var e = result.Validate();
             if (e != null && e.Any()) {
                 // Each problem becomes a separate non-terminating error, so every one is reported
                 // rather than only the first.

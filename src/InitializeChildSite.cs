@@ -185,9 +185,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._MarkedForDeleteSpecified) {
                 result.MarkedForDelete = this.MarkedForDelete;
             }
-            // Validation goes through the Resource type. A null or empty result is treated as
-            // valid.
-            var e = ((Resource)result).Validate();
+            // A null or empty result is treated as valid.
+            var e = result.Validate();
             if (e != null && e.Any()) {
                 // Each problem is written as its own non-terminating error, so all of them are
                 // reported.

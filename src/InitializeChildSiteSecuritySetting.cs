@@ -188,9 +188,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (this._SiteSecuritySettingSpecified) {
                 result.SiteSecuritySetting = this.SiteSecuritySetting;
             }
-            // Validate is invoked through the Resource type. A null or empty result means the
-            // record is accepted.
-            var e = ((Resource)result).Validate();
+            // A null or empty result means the record is accepted.
+            var e = result.Validate();
             if (e != null && e.Any()) {
                 // Every problem is reported as a separate non-terminating error, so the caller
                 // sees all of them, not just the first.

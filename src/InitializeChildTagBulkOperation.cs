@@ -326,9 +326,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.MarkedForDelete = MarkedForDelete;
             }
-            // Validate is reached through the Resource base type. A null return is treated the
-            // same as an empty one, meaning no errors.
-            var results = ((Resource)result).Validate();
+            // A null return is treated the same as an empty one, meaning no errors.
+            var results = result.Validate();
             if (null != results && results.Any())
             {
                 // Every validation error is written before the command stops, so the user sees the

@@ -148,9 +148,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_TlsCertificateSpecified) {
                 output.TlsCertificate = TlsCertificate;
             }
-            // The cast selects the Resource implementation of Validate. A null or empty result
-            // counts as valid.
-            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((Resource)output).Validate();
+            // A null or empty result counts as valid.
+            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = output.Validate();
             if ((result != null) && result.Any()) {
                 foreach (var error in result) {
                     // Each problem is written as its own non-terminating error, so the caller sees

@@ -147,9 +147,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_MarkedForDeleteSpecified) {
                 output.MarkedForDelete = MarkedForDelete;
             }
-            // The cast calls Validate as declared on Resource. Null and an empty result are both
-            // treated as success.
-            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((Resource)output).Validate();
+            // Null and an empty result are both treated as success.
+            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = output.Validate();
             if ((result != null) && result.Any()) {
                 foreach (var error in result) {
                     // Every validation result becomes a separate non-terminating InvalidArgument

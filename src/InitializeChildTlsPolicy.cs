@@ -146,9 +146,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_TlsPolicySpecified) {
                 output.TlsPolicy = TlsPolicy;
             }
-            // The cast selects the Resource implementation of Validate. A null or empty sequence
-            // means there are no errors.
-            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((Resource)output).Validate();
+            // A null or empty sequence means there are no errors.
+            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = output.Validate();
             if ((result != null) && result.Any()) {
                 foreach (var error in result) {
                     // Errors are written one by one as non-terminating, so a single call shows

@@ -146,9 +146,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_MarkedForDeleteSpecified) {
                 output.MarkedForDelete = MarkedForDelete;
             }
-            // The cast calls Validate through Resource. Both null and an empty result mean the
-            // object passed.
-            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((Resource)output).Validate();
+            // Both null and an empty result mean the object passed.
+            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = output.Validate();
             if ((result != null) && result.Any()) {
                 foreach (var error in result) {
                     // Each validation problem becomes its own non-terminating InvalidArgument

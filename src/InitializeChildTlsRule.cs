@@ -145,9 +145,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_MarkedForDeleteSpecified) {
                 output.MarkedForDelete = MarkedForDelete;
             }
-            // The cast targets the Resource implementation of Validate. A null or empty result is
-            // treated as valid.
-            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((Resource)output).Validate();
+            // A null or empty result is treated as valid.
+            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = output.Validate();
             if ((result != null) && result.Any()) {
                 foreach (var error in result) {
                     // Errors are written separately as non-terminating, so the caller receives

@@ -146,9 +146,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_MarkedForDeleteSpecified) {
                 output.MarkedForDelete = MarkedForDelete;
             }
-            // The cast makes Validate run as declared on Resource. A null or empty result means
-            // the object is valid.
-            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = ((Resource)output).Validate();
+            // A null or empty result means the object is valid.
+            IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> result = output.Validate();
             if ((result != null) && result.Any()) {
                 foreach (var error in result) {
                     // Each problem is written as its own non-terminating InvalidArgument error, so

@@ -279,9 +279,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 i.MarkedForDelete = MarkedForDelete;
             }
             
-            // The cast to Resource selects that type's Validate for the new object. A null result
-            // and an empty result both count as valid.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();
+            // A null result and an empty result both count as valid.
+            var validationResults = i.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var result in validationResults)

@@ -225,7 +225,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
         
         /// <summary>
-        /// Builds a new object for each record, then validates it through Resource.Validate.
+        /// Builds a new object for each record, then validates it.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -276,7 +276,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 i.MarkedForDelete = MarkedForDelete;
             }
             
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();
+            var validationResults = i.Validate();
             // A null result and an empty sequence are both treated as "no errors".
             if (validationResults != null && validationResults.Any())
             {

@@ -276,8 +276,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 i.MarkedForDelete = MarkedForDelete;
             }
             
-            // Validates through the Resource type. A null result and an empty result both pass.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();
+            // A null result and an empty result both pass.
+            var validationResults = i.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var result in validationResults)

@@ -275,7 +275,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 i.MarkedForDelete = MarkedForDelete;
             }
             
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();
+            var validationResults = i.Validate();
             // A null or empty result from Validate counts as success.
             if (validationResults != null && validationResults.Any())
             {

@@ -274,9 +274,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 i.MarkedForDelete = MarkedForDelete;
             }
             
-            // The validation goes through Resource. A null return and an empty return are both
-            // treated as valid.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)i).Validate();
+            // A null return and an empty return are both treated as valid.
+            var validationResults = i.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var result in validationResults)

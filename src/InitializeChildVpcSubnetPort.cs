@@ -229,9 +229,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 				result.MarkedForDelete = MarkedForDelete;
 			}
 
-			// The cast selects Validate as declared on Resource, so the checks that run are those
-			// Resource defines for this object.
-			var __validations = ((Resource)result).Validate();
+			var __validations = result.Validate();
 
 			// A null result and an empty sequence both count as valid and fall through to output.
 			if (__validations != null && __validations.Any())

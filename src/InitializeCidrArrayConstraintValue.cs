@@ -60,16 +60,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 			// overwrites the object's own default.
 			if (_ResourceTypeSpecified)
 			{
-				((ConstraintValue)result).ResourceType = ResourceType;
+                result.ResourceType = ResourceType;
 			}
 			if (_ValuesSpecified)
 			{
 				result.Values = Values;
 			}
 
-			// Validation runs through the ConstraintValue base, after ResourceType has been
-			// assigned.
-			var __validations = ((ConstraintValue)result).Validate();
+			// Validation runs after ResourceType has been assigned.
+			var __validations = result.Validate();
 
 			if (__validations != null && __validations.Any())
 			{

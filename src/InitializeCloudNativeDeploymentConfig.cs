@@ -261,9 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 				result.Id = Id;
 			}
 
-			// The cast selects Validate as declared on Resource, so the checks that run are those
-			// Resource defines.
-			var __validations = ((Resource)result).Validate();
+			var __validations = result.Validate();
 
 			// A null or empty result counts as valid.
 			if (__validations != null && __validations.Any())

@@ -55,18 +55,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
 			var result = new ClusterBasedSpan();
 
-			// Type belongs to BaseSpan, so the assignment goes through the base-class cast.
+			// Type belongs to BaseSpan.
 			if (_TypeSpecified)
 			{
-				((BaseSpan)result).Type = Type;
+                result.Type = Type;
 			}
 			if (_SpanPathSpecified)
 			{
 				result.SpanPath = SpanPath;
 			}
 
-			// Validation uses the BaseSpan checks after Type is set.
-			var __validations = ((BaseSpan)result).Validate();
+			// Validation runs after Type is set.
+			var __validations = result.Validate();
 
 			if (__validations != null && __validations.Any())
 			{

@@ -12,7 +12,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 
     #region ##### InitializeProject
     /// <summary>
-    /// Cmdlet Initialize-Project. It builds a Project, validates it through the Resource base, and
+    /// Cmdlet Initialize-Project. It builds a Project, validates it, and
     /// writes it to the pipeline. ConfirmImpact.None means no confirmation prompt is ever raised.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "Project", ConfirmImpact = ConfirmImpact.None)]
@@ -278,9 +278,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_IdSpecified) { dataValue.Id = Id; }
             if (_ExternalIpv4BlocksSpecified) { dataValue.ExternalIpv4Blocks = ExternalIpv4Blocks; }
          
-            // Validation goes through the Resource base type, so the rules checked are the ones
-            // Resource.Validate applies to this instance.
-            var validationResults = ((Resource)dataValue).Validate();
+            var validationResults = dataValue.Validate();
             // A null result is treated the same as an empty one, so both mean valid.
             if (validationResults != null && validationResults.Any())
             {
@@ -464,8 +462,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_IdSpecified) { dataValue.Id = Id; }
             if (_AllocationSizeSpecified) { dataValue.AllocationSize = AllocationSize; }
          
-            // Validation goes through the Resource base type, the same as for Project.
-            var validationResults = ((Resource)dataValue).Validate();
+            var validationResults = dataValue.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)
@@ -632,9 +629,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_MatchPrefixListSpecified) { dataValue.MatchPrefixList = MatchPrefixList; }
             if (_IdSpecified) { dataValue.Id = Id; }
          
-            // Validation goes through the Resource base type. Any problems lead to the errors and
-            // exception below.
-            var validationResults = ((Resource)dataValue).Validate();
+            // Any problems lead to the errors and exception below.
+            var validationResults = dataValue.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

@@ -254,7 +254,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Tags = Tags;
             }
             // Invoke validate method
-            var validateResult = ((Resource)result).Validate();
+            var validateResult = result.Validate();
             // A null result and an empty result both mean the object passed. Only a non-empty
             // sequence is treated as failure.
             if (validateResult != null && validateResult.Any())

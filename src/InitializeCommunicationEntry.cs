@@ -303,7 +303,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Tag = Tag;
             }
             // Invoke validate method
-            var validateResult = ((Resource)result).Validate();
+            var validateResult = result.Validate();
             // A null or empty validation result counts as success.
             if (validateResult != null && validateResult.Any())
             {

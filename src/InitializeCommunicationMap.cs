@@ -170,7 +170,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Precedence = Precedence;
             }
             // Invoke validate method
-            var validateResult = ((Resource)result).Validate();
+            var validateResult = result.Validate();
             // A null or empty result means the map passed.
             if (validateResult != null && validateResult.Any())
             {

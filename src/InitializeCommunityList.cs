@@ -146,7 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = Id;
             }
             // Invoke validate method
-            var validateResult = ((Resource)result).Validate();
+            var validateResult = result.Validate();
             // Null or empty means valid. Only listed failures stop the record.
             if (validateResult != null && validateResult.Any())
             {

@@ -386,9 +386,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 result.Id = Id;
             }
-            // Validation runs through the Resource base type, so only the rules seen from that
-            // type are checked here.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
 
             // A null result from Validate is treated as "no problems" because of the
             // null-conditional test.

@@ -209,9 +209,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 result.Id = Id;
             }
-            // Validation goes through the Resource base type, so only the checks visible from that
-            // type run here.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
 
             // A null result from Validate means no problems were found.
             if (validationResults?.Any() == true) {

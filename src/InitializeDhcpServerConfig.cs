@@ -225,9 +225,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._LeaseTimeSpecified) {
                 resource.LeaseTime = this.LeaseTime;
             }
-            // Validate is called through the Resource base type, so the checks are those defined
-            // for Resource.
-            var validationOutput = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) resource).Validate();
+            var validationOutput = resource.Validate();
             // Validate the constructed object at initialziation time
             if (validationOutput != null && validationOutput.Any()) {
                 // Every validation error becomes its own non-terminating ErrorRecord before

@@ -132,8 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._IdSpecified) {
                 resource.Id = this.Id;
             }
-            // Validation goes through the Resource base type's Validate.
-            var validationOutput = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) resource).Validate();
+            var validationOutput = resource.Validate();
             // Validate the constructed object at initialziation time
             if (validationOutput != null && validationOutput.Any()) {
                 // All errors are reported before failing, each tagged InvalidArgument with the

@@ -224,8 +224,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._LeaseTimeSpecified) {
                 resource.LeaseTime = this.LeaseTime;
             }
-            // Validation runs through the Resource base type's Validate.
-            var validationOutput = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) resource).Validate();
+            var validationOutput = resource.Validate();
             // Validate the constructed object at initialziation time
             if (validationOutput != null && validationOutput.Any()) {
                 // All errors are emitted as InvalidArgument records before failing.

@@ -356,9 +356,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 obj.LeaseTime = LeaseTime;
             }
 
-            // Validate is reached through the Resource base type. The errors are checked for null
-            // as well as for being empty, so either result counts as valid.
-            var errors = (obj as global::EvteTo.Bindings.Nsx.Policy.Model.Resource).Validate();
+            // The errors are checked for null as well as for being empty, so either result counts
+            // as valid.
+            var errors = obj.Validate();
             if (errors != null && errors.Any())
             {
                 foreach(var error in errors)

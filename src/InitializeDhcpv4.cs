@@ -28,12 +28,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Dhcpv4");
             EvteTo.Bindings.Nsx.Policy.Model.Dhcpv4 resource = new EvteTo.Bindings.Nsx.Policy.Model.Dhcpv4();
-            // The property lives on the PolicyIpAssignmentSpec base type, hence the cast.
+            // The property lives on the PolicyIpAssignmentSpec base type.
             if (_IpAssignmentTypeSpecified) {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec) resource).IpAssignmentType = this.IpAssignmentType;
+                resource.IpAssignmentType = this.IpAssignmentType;
             }
-            // Validation uses the PolicyIpAssignmentSpec view of the object.
-            var validationOutput = (resource as EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec).Validate();
+            var validationOutput = resource.Validate();
             // Validate the constructed object at initialziation time
             if (validationOutput != null && validationOutput.Any()) {
                 foreach (IValidationResult validationError in validationOutput) {

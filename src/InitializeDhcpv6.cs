@@ -27,12 +27,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Dhcpv6");
             EvteTo.Bindings.Nsx.Policy.Model.Dhcpv6 resource = new EvteTo.Bindings.Nsx.Policy.Model.Dhcpv6();
-            // IpAssignmentType is defined on the PolicyIpAssignmentSpec base, hence the cast.
+            // IpAssignmentType is defined on the PolicyIpAssignmentSpec base.
             if (_IpAssignmentTypeSpecified) {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec) resource).IpAssignmentType = this.IpAssignmentType;
+                resource.IpAssignmentType = this.IpAssignmentType;
             }
-            // Validation uses the PolicyIpAssignmentSpec view of the object.
-            var validationOutput = (resource as EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec).Validate();
+            var validationOutput = resource.Validate();
             // Validate the constructed object at initialziation time
             if (validationOutput != null && validationOutput.Any()) {
                 foreach (IValidationResult validationError in validationOutput) {

@@ -333,9 +333,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 obj.EventLogScraperEnabled = EventLogScraperEnabled;
             }
 
-            // Validation runs through the Resource base type. A null or empty result means the
-            // object is written.
-            var errors = (obj as global::EvteTo.Bindings.Nsx.Policy.Model.Resource).Validate();
+            // A null or empty result means the object is written.
+            var errors = obj.Validate();
             if (errors != null && errors.Any())
             {
                 foreach(var error in errors)

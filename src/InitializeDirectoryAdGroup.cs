@@ -326,8 +326,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 obj.SecureId = SecureId;
             }
 
-            // Validated as a Resource. Both a null and an empty error collection count as success.
-            var errors = (obj as global::EvteTo.Bindings.Nsx.Policy.Model.Resource).Validate();
+            // Both a null and an empty error collection count as success.
+            var errors = obj.Validate();
             if (errors != null && errors.Any())
             {
                 foreach(var error in errors)

@@ -219,8 +219,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 obj.Tags = Tags;
             }
 
-            // A null or empty error result from Resource validation lets the object through.
-            var errors = (obj as global::EvteTo.Bindings.Nsx.Policy.Model.Resource).Validate();
+            // A null or empty error result from validation lets the object through.
+            var errors = obj.Validate();
             if (errors != null && errors.Any())
             {
                 foreach(var error in errors)

@@ -282,9 +282,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 obj.Password = Password;
             }
 
-            // Validated through the Resource base type; a null or empty error collection lets the
-            // object be written.
-            var errors = (obj as global::EvteTo.Bindings.Nsx.Policy.Model.Resource).Validate();
+            // A null or empty error collection lets the object be written.
+            var errors = obj.Validate();
             if (errors != null && errors.Any())
             {
                 foreach(var error in errors)

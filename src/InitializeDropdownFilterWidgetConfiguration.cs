@@ -585,9 +585,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 Result.DropdownItem = DropdownItem;
             }
             
-           // Validation goes through the Resource base type, so only the rules defined there are
-           // checked.
-           var ValidationResult = ((Resource)Result).Validate();
+           var ValidationResult = Result.Validate();
            // A null result and an empty result both count as valid.
            if(ValidationResult != null && ValidationResult.Any()) {
                // Every validation error is written before the throw, so the caller sees all

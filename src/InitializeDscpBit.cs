@@ -48,16 +48,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DscpBit");
             var Result = new DscpBit();
             
-            // The cast addresses the base-class IndicatorType property.
             if(_IndicatorTypeSpecified) {
-                ((DscpIndicator)Result).IndicatorType = IndicatorType;
+                Result.IndicatorType = IndicatorType;
             }
             if(_DscpBitSpecified) {
                 Result._DscpBit = DscpBit;
             }
             
-           // Validate is called through DscpIndicator, so the base type's rules are applied.
-           var ValidationResult = ((DscpIndicator)Result).Validate();
+           var ValidationResult = Result.Validate();
            if(ValidationResult != null && ValidationResult.Any()) {
                foreach (var r in ValidationResult) {
                    WriteError(new ErrorRecord(new System.ArgumentException(r.ErrorMessage), "", ErrorCategory.InvalidArgument, r));

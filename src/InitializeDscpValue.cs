@@ -46,16 +46,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.DscpValue");
             var Result = new DscpValue();
             
-            // IndicatorType lives on the DscpIndicator base, hence the cast.
+            // IndicatorType lives on the DscpIndicator base.
             if(_IndicatorTypeSpecified) {
-                ((DscpIndicator)Result).IndicatorType = IndicatorType;
+                Result.IndicatorType = IndicatorType;
             }
             if(_DscpValueSpecified) {
                 Result._DscpValue = DscpValue;
             }
             
-           // Validation goes through the DscpIndicator view of the result.
-           var ValidationResult = ((DscpIndicator)Result).Validate();
+           var ValidationResult = Result.Validate();
            if(ValidationResult != null && ValidationResult.Any()) {
                foreach (var r in ValidationResult) {
                    WriteError(new ErrorRecord(new System.ArgumentException(r.ErrorMessage), "", ErrorCategory.InvalidArgument, r));

@@ -182,8 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 Result.Id = Id;
             }
             
-           // The result is validated as a Resource, so only the rules of that base type apply.
-           var ValidationResult = ((Resource)Result).Validate();
+           var ValidationResult = Result.Validate();
            // A null or empty result means no errors were found.
            if(ValidationResult != null && ValidationResult.Any()) {
                // All errors are reported before the throw so none are lost.

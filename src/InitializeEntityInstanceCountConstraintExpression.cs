@@ -265,9 +265,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 data.Tags = this.Tags;
             }
 
-            // The cast to Resource selects the Validate declared on Resource rather than any
-            // member of the same name on the derived type.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) data).Validate();
+            var validationResult = data.Validate();
             // A null or empty result means the object passed validation.
             if (validationResult != null && validationResult.Any()) {
                 // All violations are reported before the throw, so the caller sees every broken

@@ -239,8 +239,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 data.Id = this.Id;
             }
 
-            // The cast to Resource selects the Validate declared on Resource.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) data).Validate();
+            var validationResult = data.Validate();
             // A null or empty result means the object passed validation.
             if (validationResult != null && validationResult.Any()) {
                 // All violations are written before the throw, so the caller sees every broken

@@ -188,9 +188,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 value.Id = this.Id;
             }
 
-            // Validate is called through the Resource type, so the checks that run are those
-            // Resource exposes for this object.
-            IEnumerable<IValidationResult> results = ((Resource)value).Validate();
+            IEnumerable<IValidationResult> results = value.Validate();
             // A null result and an empty result both count as valid, so the object is written out.
             if (results != null && results.Any())
             {

@@ -170,9 +170,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 value.Id = this.Id;
             }
 
-            // The call goes through Resource, so the checks are the ones Resource defines for this
-            // object.
-            IEnumerable<IValidationResult> results = ((Resource)value).Validate();
+            IEnumerable<IValidationResult> results = value.Validate();
             // A null result is treated the same as no problems.
             if (results != null && results.Any())
             {

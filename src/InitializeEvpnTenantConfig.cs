@@ -182,9 +182,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 value.Id = this.Id;
             }
 
-            // Validation runs through Resource. Any result makes the command fail instead of
-            // emitting the object.
-            IEnumerable<IValidationResult> results = ((Resource)value).Validate();
+            // Any result makes the command fail instead of emitting the object.
+            IEnumerable<IValidationResult> results = value.Validate();
             if (results != null && results.Any())
             {
                 // Each problem becomes a separate InvalidArgument error, with the result attached

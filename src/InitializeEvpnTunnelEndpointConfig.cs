@@ -179,9 +179,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 value.Id = this.Id;
             }
 
-            // Validated through the Resource type. A null or empty result means the object is
-            // emitted.
-            IEnumerable<IValidationResult> results = ((Resource)value).Validate();
+            // A null or empty result means the object is emitted.
+            IEnumerable<IValidationResult> results = value.Validate();
             if (results != null && results.Any())
             {
                 // Every failure is written as its own error so all of them are visible together.

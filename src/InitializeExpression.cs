@@ -141,8 +141,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 value.Id = this.Id;
             }
 
-            // Validate is called through Resource, so the checks are those exposed on that type.
-            IEnumerable<IValidationResult> results = ((Resource)value).Validate();
+            IEnumerable<IValidationResult> results = value.Validate();
             if (results != null && results.Any())
             {
                 // Problems are reported one ErrorRecord each, all before the command fails.

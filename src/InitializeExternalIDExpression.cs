@@ -254,9 +254,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 result.Id = Id;
             }
-            // Calls Validate through the Resource type, so the call is bound against that type's
-            // member.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) result).Validate();
+            var validationResults = result.Validate();
             // Null or an empty sequence both count as valid.
             if (validationResults != null && validationResults.Any()) {
                 foreach (var validationResult in validationResults) {

@@ -195,9 +195,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TagsSpecified) {
                 result.Tags = Tags;
             }
-            // Calls Validate through the Resource type, so the call is bound against that type's
-            // member.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) result).Validate();
+            var validationResults = result.Validate();
             // A null or empty result is taken as success.
             if (validationResults != null && validationResults.Any()) {
                 foreach (var validationResult in validationResults) {

@@ -25,9 +25,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.FederationGatewayConfig");
             var result = new EvteTo.Bindings.Nsx.Policy.Model.FederationGatewayConfig();
-            // Calls Validate through the FederationConnectivityConfig type, so the call is bound
-            // against that type's member, not one declared only on the derived type.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.FederationConnectivityConfig) result).Validate();
+            var validationResults = result.Validate();
             // Null and empty results both count as valid.
             if (validationResults != null && validationResults.Any()) {
                 foreach (var validationResult in validationResults) {

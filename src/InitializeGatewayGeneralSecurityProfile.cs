@@ -205,9 +205,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             {
                 result.Id = Id;
             }
-            // Validate is called through the Resource view of the object, and its result is
-            // treated as a list of problems; an empty list counts as success.
-            if (((Resource)result).Validate() is IEnumerable<IValidationResult> errors && errors.Any())
+            // Validate's result is treated as a list of problems; an empty list counts as success.
+            if (result.Validate() is IEnumerable<IValidationResult> errors && errors.Any())
             {
                 // Every problem is written as its own non-terminating error before stopping, so
                 // the caller sees all of them at once rather than only the first.

@@ -366,9 +366,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             {
                 result.SchedulerPath = SchedulerPath;
             }
-            // Validation runs through the Resource view of the object; a non-empty result means
-            // the object is rejected.
-            if (((Resource)result).Validate() is IEnumerable<IValidationResult> errors && errors.Any())
+            // A non-empty result means the object is rejected.
+            if (result.Validate() is IEnumerable<IValidationResult> errors && errors.Any())
             {
                 // All problems are reported before stopping so the caller can correct them in one
                 // pass.

@@ -263,9 +263,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             {
                 result.Id = Id;
             }
-            // Validation runs through the Resource view of the object; any reported problem blocks
-            // output.
-            if (((Resource)result).Validate() is IEnumerable<IValidationResult> errors && errors.Any())
+            // Any reported problem blocks output.
+            if (result.Validate() is IEnumerable<IValidationResult> errors && errors.Any())
             {
                 // Problems are all written as non-terminating errors first so none is hidden
                 // behind the first.

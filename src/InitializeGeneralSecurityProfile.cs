@@ -177,9 +177,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.Id = Id;
             }
-            // Validate is called through the Resource type. Its result decides whether anything is
-            // written to the pipeline.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // Validate's result decides whether anything is written to the pipeline.
+            var validationResults = output.Validate();
             // A null result and an empty result both count as valid.
             if (validationResults != null && validationResults.Any())
             {

@@ -193,9 +193,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.Id = Id;
             }
-            // Validate is called through the Resource type. A null or empty result means the
-            // object passes.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // A null or empty result means the object passes.
+            var validationResults = output.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 // All errors are written first, so none is hidden by the failure that follows.

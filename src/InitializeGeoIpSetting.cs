@@ -187,9 +187,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.AutoDownload = AutoDownload;
             }
-            // Validate is called through the Resource type. A null or empty result counts as
-            // valid.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // A null or empty result counts as valid.
+            var validationResults = output.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 // Writes every error before failing, so the caller sees the full list.

@@ -225,9 +225,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.Id = Id;
             }
-            // Validate is called through the Resource type. The outcome decides between output and
-            // failure.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // The outcome of Validate decides between output and failure.
+            var validationResults = output.Validate();
             // A null result and an empty result are both treated as passing.
             if (validationResults != null && validationResults.Any())
             {

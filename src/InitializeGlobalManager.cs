@@ -182,9 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.ConnectionInfo = this.ConnectionInfo;
             }
-            // The cast selects the Validate defined on Resource, so the checks that run are the
-            // base resource checks.
-            IEnumerable<IValidationResult> results = ((Resource)result).Validate();
+            IEnumerable<IValidationResult> results = result.Validate();
 
             // A null result and an empty sequence both count as valid, and the object is then
             // written out.

@@ -138,9 +138,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.Id = this.Id;
             }
-            // Validation runs through the Resource base type, so the base resource rules decide
-            // whether the object is emitted.
-            IEnumerable<IValidationResult> results = ((Resource)result).Validate();
+            IEnumerable<IValidationResult> results = result.Validate();
 
             // With no validation results, whether null or empty, the object goes to the pipeline
             // unchanged.

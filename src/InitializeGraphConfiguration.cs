@@ -710,9 +710,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 model.GraphsColors = GraphsColors;
             }
 
-            // The cast makes the call use the Resource-typed Validate, so its checks are the ones
-            // that decide whether the object is written.
-            var vresults = ((Resource) model).Validate();
+            var vresults = model.Validate();
             // The null check comes first because Any() on a null sequence would throw instead of
             // reporting errors.
             if(vresults != null && vresults.Any())

@@ -277,8 +277,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GreTunnel");
-            // A new GreTunnel is built for each input record, and the Resource-typed validation
-            // below decides whether it is written.
+            // A new GreTunnel is built for each input record, and the validation below decides
+            // whether it is written.
             GreTunnel model = new GreTunnel();
             if(_DescriptionSpecified)
             {
@@ -333,9 +333,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 model.Id = Id;
             }
 
-            // The cast to Resource picks the base Validate, so the checks come from Resource's
-            // rules.
-            var vresults = ((Resource) model).Validate();
+            var vresults = model.Validate();
             if(vresults != null && vresults.Any())
             {
                 foreach(var vresult in vresults)

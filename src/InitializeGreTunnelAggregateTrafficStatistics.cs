@@ -65,13 +65,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.GreTunnelAggregateTrafficStatistics");
-            // The ResourceType is assigned through the AggregateTunnelTrafficStatistics cast, so
-            // the value lands on the base class member of that name.
+            // The ResourceType is assigned to the member of that name on the
+            // AggregateTunnelTrafficStatistics base class.
             GreTunnelAggregateTrafficStatistics model = new GreTunnelAggregateTrafficStatistics();
 
             // Construct specified properties
             if (_ResourceTypeSpecified) {
-                ((AggregateTunnelTrafficStatistics) model).ResourceType = this.ResourceType;
+                model.ResourceType = this.ResourceType;
             }
             if (_TunnelPolicyPathSpecified) {
                 model.TunnelPolicyPath = this.TunnelPolicyPath;
@@ -80,9 +80,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 model.TrafficSummary = this.TrafficSummary;
             }
 
-            // Validation goes through the same base cast, so the base class rules decide whether
-            // the model is written.
-            var vresults = ((AggregateTunnelTrafficStatistics) model).Validate();
+            var vresults = model.Validate();
             if(vresults != null && vresults.Any())
             {
                 foreach(var vresult in vresults)

@@ -38,12 +38,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             // Construct specified properties
             if (_ResourceTypeSpecified) {
-                ((TunnelStatus) model).ResourceType = this.ResourceType;
+                model.ResourceType = this.ResourceType;
             }
 
-            // Validation uses the TunnelStatus rules, so the base class checks decide whether the
-            // status object is written.
-            var vresults = ((TunnelStatus) model).Validate();
+            var vresults = model.Validate();
             if(vresults != null && vresults.Any())
             {
                 foreach(var vresult in vresults)

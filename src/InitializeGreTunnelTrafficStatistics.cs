@@ -42,9 +42,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if(_ResourceTypeSpecified) {
                 outValue.ResourceType = @ResourceType;
             }
-            // Validation is called through the TunnelTrafficStatistics base type.
-            var outCastValue = outValue as EvteTo.Bindings.Nsx.Policy.Model.TunnelTrafficStatistics;
-            var valids = outCastValue.Validate();
+            var valids = outValue.Validate();
             // A null or empty result means the object passed validation.
             if (valids != null && valids.Any()) {
                 // Every problem is written as its own error before anything is thrown, so the

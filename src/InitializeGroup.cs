@@ -178,9 +178,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 outValue.Id = Id;
             }
-            // Validation is called through the Resource base type.
-            var outCastValue = outValue as EvteTo.Bindings.Nsx.Policy.Model.Resource;
-            var valids = outCastValue.Validate();
+            var valids = outValue.Validate();
             // A null or empty result means the object passed validation.
             if (valids != null && valids.Any()) {
                 // Writes every problem before stopping, so one run reports all of them.

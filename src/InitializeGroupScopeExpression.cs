@@ -242,9 +242,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.Id = Id;
             }
-            // Validate is called through the Resource base type, so the checks that run are the
-            // ones that type defines for the object.
-            var __results = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var __results = result.Validate();
             // A null result and an empty sequence both count as valid. Only a non-empty result set
             // stops the object from being written.
             if (__results != null && System.Linq.Enumerable.Any(__results))

@@ -269,9 +269,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 HostTransportNode.Id = Id;
             }
 
-            // Validation is called through the Resource base type, so the checks applied are the
-            // ones Resource.Validate defines for this object.
-            var ValidationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)HostTransportNode).Validate();
+            var ValidationResults = HostTransportNode.Validate();
             // A null result and an empty result are both treated as success.
             if (ValidationResults != null && ValidationResults.Any())
             {

@@ -368,9 +368,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 HostTransportNodeCollection.Id = Id;
             }
 
-            // Validation goes through the Resource base type, so the checks applied are those
-            // Resource.Validate defines for this object.
-            var ValidationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)HostTransportNodeCollection).Validate();
+            var ValidationResults = HostTransportNodeCollection.Validate();
             // A null result and an empty result both count as valid.
             if (ValidationResults != null && ValidationResults.Any())
             {

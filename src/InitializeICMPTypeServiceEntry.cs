@@ -255,9 +255,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _ICMPTypeServiceEntry.Id = Id;
             }
 
-            // The cast makes the call go through the Validate method as typed on Resource, not
-            // through any member of the same name declared on ICMPTypeServiceEntry itself.
-            var _validationResult = ((Resource)_ICMPTypeServiceEntry).Validate();
+            var _validationResult = _ICMPTypeServiceEntry.Validate();
 
             // A null result is treated the same as an empty one and counts as valid.
             if (_validationResult != null && _validationResult.Any())

@@ -229,9 +229,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = Id;
             }
             
-            // The cast selects the Validate defined for the Resource base type. A null or empty
-            // sequence both mean nothing to report.
-            IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            // A null or empty sequence both mean nothing to report.
+            IEnumerable<IValidationResult> validationResult = result.Validate();
             
             if (validationResult != null && validationResult.Any()) {
                 // Every problem is written before stopping, so the caller sees all of them at once

@@ -207,9 +207,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = Id;
             }
             
-            // Validation goes through the Resource base type. Null and an empty sequence are both
-            // treated as success.
-            IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            // Null and an empty sequence are both treated as success.
+            IEnumerable<IValidationResult> validationResult = result.Validate();
             
             if (validationResult != null && validationResult.Any()) {
                 // All validation messages are written as non-terminating errors before the command

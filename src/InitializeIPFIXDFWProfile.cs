@@ -270,9 +270,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.ObservationDomainId = ObservationDomainId;
             }
             
-            // The Resource cast picks the base Validate. Null or no entries means the object is
-            // emitted.
-            IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            // Null or no entries means the object is emitted.
+            IEnumerable<IValidationResult> validationResult = result.Validate();
             
             if (validationResult != null && validationResult.Any()) {
                 // All messages are reported before stopping, so several problems show in one run.

@@ -227,9 +227,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = Id;
             }
             
-            // Validation runs through the Resource base type. Null or empty results both count as
-            // success.
-            IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            // Null or empty results both count as success.
+            IEnumerable<IValidationResult> validationResult = result.Validate();
             
             if (validationResult != null && validationResult.Any()) {
                 // Every validation problem is written before the command stops.

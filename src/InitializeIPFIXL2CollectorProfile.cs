@@ -206,9 +206,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = Id;
             }
             
-            // The Resource cast selects the base Validate. Null and empty results both mean no
-            // problems.
-            IEnumerable<IValidationResult> validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            // Null and empty results both mean no problems.
+            IEnumerable<IValidationResult> validationResult = result.Validate();
             
             if (validationResult != null && validationResult.Any()) {
                 // All problems are reported before stopping, not just the first.

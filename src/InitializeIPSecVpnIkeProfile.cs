@@ -369,9 +369,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.SaLifeTime = SaLifeTime;
             }
-            // The cast to Resource makes the call use the Validate defined for Resource rather
-            // than any other Validate overload on the model.
-            var response = ((Resource)obj).Validate();
+            var response = obj.Validate();
             // A null result from Validate counts as no errors, the same as an empty one.
             if (response != null && response.Any())
             {

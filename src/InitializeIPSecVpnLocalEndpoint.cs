@@ -379,8 +379,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.Id = Id;
             }
-            // The cast to Resource makes the call use the Resource definition of Validate.
-            var response = ((Resource)obj).Validate();
+            var response = obj.Validate();
             // A null result counts as success, the same as an empty list.
             if (response != null && response.Any())
             {

@@ -326,9 +326,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = Id;
             }
 
-            // Validate is called through the Resource type, so the rules come from that
-            // declaration.
-            var errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var errors = result.Validate();
             // A null result and an empty result both mean valid.
             if(errors != null && errors.Any())
             {

@@ -542,8 +542,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.PeerId = PeerId;
             }
 
-            // Validation uses the Resource view of the session, so the base type's rules apply.
-            var errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var errors = result.Validate();
             // Both null and empty count as no errors.
             if(errors != null && errors.Any())
             {

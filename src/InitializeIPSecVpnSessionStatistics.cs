@@ -115,7 +115,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // Copied only when bound, so an unbound run keeps the model's own default.
             if (_ResourceTypeSpecified)
             {
-            ((EvteTo.Bindings.Nsx.Policy.Model.L3VpnStatisticsPerEnforcementPoint)result).ResourceType = ResourceType;
+                result.ResourceType = ResourceType;
             }
             if (_IkeTrafficStatisticsSpecified)
             {
@@ -130,9 +130,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             result.AggregateTrafficCounters = AggregateTrafficCounters;
             }
 
-            // Validate is called through L3VpnStatisticsPerEnforcementPoint, the same type
-            // ResourceType was assigned through.
-            var errors = ((EvteTo.Bindings.Nsx.Policy.Model.L3VpnStatisticsPerEnforcementPoint)result).Validate();
+            var errors = result.Validate();
             if(errors != null && errors.Any())
             {
                 foreach (var error in errors)

@@ -150,9 +150,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.AggregateTrafficCounters = AggregateTrafficCounters;
             }
 
-            // Validation goes through PolicyRuntimeInfoPerEP, so only that type's rules are
-            // checked.
-            var errors = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyRuntimeInfoPerEP)result).Validate();
+            var errors = result.Validate();
             // A null list and an empty list both count as valid.
             if(errors != null && errors.Any())
             {

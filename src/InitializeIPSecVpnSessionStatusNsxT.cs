@@ -127,8 +127,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.AggregateTrafficCounters = AggregateTrafficCounters;
             }
 
-            // Validated through PolicyRuntimeInfoPerEP, whose rules apply to this status type.
-            var errors = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyRuntimeInfoPerEP)result).Validate();
+            var errors = result.Validate();
             if(errors != null && errors.Any())
             {
                 foreach (var error in errors)

@@ -331,9 +331,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _IdentityFirewallAdStore.NetbiosName = NetbiosName;
             }
 
-            // The cast to Resource selects the Validate method as declared on Resource, not any
-            // member of the same name on the derived type.
-            var _validationResult = ((Resource)_IdentityFirewallAdStore).Validate();
+            var _validationResult = _IdentityFirewallAdStore.Validate();
 
             // A null result counts as no problems.
             if (_validationResult != null && _validationResult.Any())

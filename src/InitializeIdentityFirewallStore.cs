@@ -231,7 +231,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _IdentityFirewallStore.Id = Id;
             }
 
-            var _validationResult = ((Resource)_IdentityFirewallStore).Validate();
+            var _validationResult = _IdentityFirewallStore.Validate();
 
             // Null and empty validation results are both treated as success.
             if (_validationResult != null && _validationResult.Any())

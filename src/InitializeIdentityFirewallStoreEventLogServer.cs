@@ -288,8 +288,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _IdentityFirewallStoreEventLogServer.Id = Id;
             }
 
-            // The call goes through the Validate method as typed on Resource.
-            var _validationResult = ((Resource)_IdentityFirewallStoreEventLogServer).Validate();
+            var _validationResult = _IdentityFirewallStoreEventLogServer.Validate();
 
             // A null result is accepted the same way as an empty one.
             if (_validationResult != null && _validationResult.Any())

@@ -296,9 +296,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 model.Id = Id;
             }
 
-            // The cast makes this call the Validate declared on Resource rather than any Validate
-            // the model type itself declares.
-            var validationResult = ((Resource)model).Validate();
+            var validationResult = model.Validate();
             // A null result and an empty result both count as valid.
             if (validationResult != null && validationResult.Any()) {
                 // Every problem is written before anything is thrown, so the caller sees the whole

@@ -168,9 +168,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 model.Id = Id;
             }
 
-            // Validate is called through the Resource type, so the checks that run are the ones
-            // Resource declares.
-            var validationResult = ((Resource)model).Validate();
+            var validationResult = model.Validate();
             // A null result is treated the same as an empty one, meaning valid.
             if (validationResult != null && validationResult.Any()) {
                 foreach (var item in validationResult) {

@@ -182,8 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 model.Id = Id;
             }
 
-            // The cast to Resource selects the Validate declared on Resource for this model.
-            var validationResult = ((Resource)model).Validate();
+            var validationResult = model.Validate();
             // Both null and empty validation results count as success.
             if (validationResult != null && validationResult.Any()) {
                 foreach (var item in validationResult) {

@@ -103,9 +103,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                         createdObject.Id = Id;
             }
-            // Validate is called through the Resource base type. Both a null result and an empty
-            // result count as "no failures".
-            var results = ((Resource)createdObject).Validate();
+            // Both a null result and an empty result count as "no failures".
+            var results = createdObject.Validate();
             if (results != null && results.Any()) {
                 // Every failure is reported as its own non-terminating error, so the user sees all
                 // messages, not only the first. The failure object is attached as the record's

@@ -117,9 +117,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                         createdObject.Id = Id;
             }
-            // Validation goes through the Resource base type. A null result and an empty result
-            // both mean success.
-            var results = ((Resource)createdObject).Validate();
+            // A null result and an empty result both mean success.
+            var results = createdObject.Validate();
             if (results != null && results.Any()) {
                 // Writes one non-terminating error per failure before stopping, so all failures
                 // are visible together. The failure object is kept as the error's target.

@@ -111,9 +111,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                         createdObject.Id = Id;
             }
-            // Called through the Resource base type. Both null and an empty sequence are treated
-            // as passing.
-            var results = ((Resource)createdObject).Validate();
+            // Both null and an empty sequence are treated as passing.
+            var results = createdObject.Validate();
             if (results != null && results.Any()) {
                 // Reports each failure as a separate non-terminating InvalidArgument error, with
                 // the failure object as its target.

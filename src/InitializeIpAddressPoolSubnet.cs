@@ -74,8 +74,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                         createdObject.Id = Id;
             }
-            // A null or empty result from Validate on the Resource base type means success.
-            var results = ((Resource)createdObject).Validate();
+            // A null or empty result from Validate means success.
+            var results = createdObject.Validate();
             if (results != null && results.Any()) {
                 // One error record per failure, so the user sees every message before processing
                 // stops.

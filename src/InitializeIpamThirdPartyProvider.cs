@@ -106,9 +106,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                         createdObject.Id = Id;
             }
-            // Validation goes through the Resource base type. A null result and an empty result
-            // both pass.
-            var results = ((Resource)createdObject).Validate();
+            // A null result and an empty result both pass.
+            var results = createdObject.Validate();
             if (results != null && results.Any()) {
                 // Each failure becomes its own non-terminating InvalidArgument error with the
                 // failure object as its target.

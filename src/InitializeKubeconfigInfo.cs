@@ -383,9 +383,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 resultObject.Id = Id;
             }
-            // Validate is called through the Resource type, so the result depends on how Resource
-            // declares its rules.
-            IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
+            IEnumerable<IValidationResult> validateFailureResults = resultObject.Validate();
             // A null result is accepted as "no failures".
             if ((validateFailureResults != null) && (validateFailureResults.Any()))
             {

@@ -256,8 +256,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 resultObject.Id = Id;
             }
-            // The object is validated through its Resource type.
-            IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
+            IEnumerable<IValidationResult> validateFailureResults = resultObject.Validate();
             // A null result from Validate counts as a pass.
             if ((validateFailureResults != null) && (validateFailureResults.Any()))
             {

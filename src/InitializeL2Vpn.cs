@@ -235,8 +235,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 resultObject.Id = Id;
             }
-            // Validation runs through the Resource type of the new L2Vpn.
-            IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
+            IEnumerable<IValidationResult> validateFailureResults = resultObject.Validate();
             // A null result is accepted as a pass.
             if ((validateFailureResults != null) && (validateFailureResults.Any()))
             {

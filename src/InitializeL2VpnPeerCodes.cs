@@ -16,8 +16,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     public class InitializeL2VpnPeerCodes : PSCmdlet
     {
         /// <summary>
-        /// The resource type uses the enum declared on L2VpnPeerConfigPerEnforcementPoint, the type
-        /// through which this cmdlet sets the value.
+        /// The resource type uses the enum declared on L2VpnPeerConfigPerEnforcementPoint.
         /// </summary>
         private global::EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerConfigPerEnforcementPoint.ResourceTypeEnum _ResourceType;
         private bool _ResourceTypeSpecified;
@@ -63,19 +62,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerCodes");
             global::EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerCodes resultObject = new global::EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerCodes();
-            // ResourceType is assigned through the L2VpnPeerConfigPerEnforcementPoint view of the
-            // object, which is the type that declares this enum.
+            // ResourceType and its enum are declared on L2VpnPeerConfigPerEnforcementPoint.
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerConfigPerEnforcementPoint)resultObject).ResourceType = ResourceType;
+                resultObject.ResourceType = ResourceType;
             }
             if (_PeerCodesSpecified)
             {
                 resultObject.PeerCodes = PeerCodes;
             }
-            // Validation is also called through L2VpnPeerConfigPerEnforcementPoint, so the rules
-            // applied are the ones reached through that type.
-            IEnumerable<IValidationResult> validateFailureResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.L2VpnPeerConfigPerEnforcementPoint)resultObject).Validate();
+            IEnumerable<IValidationResult> validateFailureResults = resultObject.Validate();
             // A null result counts as success.
             if ((validateFailureResults != null) && (validateFailureResults.Any()))
             {

@@ -639,9 +639,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
 
-            // Validate is called through the Resource base type, so the checks applied are the
-            // ones Resource defines for this object.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();
+            var validationResults = obj.Validate();
             // Null and empty results both count as valid.
             if (validationResults != null && validationResults.Any())
             {

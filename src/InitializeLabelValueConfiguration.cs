@@ -522,8 +522,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         }
 
         /// <summary>
-        /// Builds a new LabelValueConfiguration, checks it through the Resource view of the object,
-        /// and writes it to the pipeline only if no validation result comes back.
+        /// Builds a new LabelValueConfiguration, checks it, and writes it to the pipeline only if
+        /// no validation result comes back.
         /// </summary>
         protected override void ProcessRecord()
         {            
@@ -618,9 +618,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 resultItem.Id = this.Id;
             }
 
-            // The object is cast to Resource before Validate is called, so the checks that run are
-            // the ones reached through that type.
-            var require = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultItem).Validate();
+            var require = resultItem.Validate();
             // A null result and an empty result both mean the object passed. Only a non-empty
             // sequence counts as failure.
             if (require != null && require.Any()) {

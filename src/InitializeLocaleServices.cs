@@ -278,8 +278,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 item.Id = Id;
             }
-            // The cast makes the call go to the Validate visible through the Resource type.
-            var validationResults = ((Resource)item).Validate();
+            var validationResults = item.Validate();
             // A null result and an empty result are both treated as "no problems".
             if (validationResults != null && validationResults.Any()) {
                 foreach(IValidationResult validationResult in validationResults) {

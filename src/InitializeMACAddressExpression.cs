@@ -191,8 +191,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_MacAddressesSpecified) {
                 item.MacAddresses = MacAddresses;
             }
-            // The cast makes the call go to the Validate visible through the Resource type.
-            var validationResults = ((Resource)item).Validate();
+            var validationResults = item.Validate();
             // Null and empty results both count as "valid".
             if (validationResults != null && validationResults.Any()) {
                 foreach(IValidationResult validationResult in validationResults) {

@@ -33,9 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookPatternParameter");
             
             EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookPatternParameter resultObject = new EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookPatternParameter();
-            // The cast makes the call use the Validate member declared on OdsRunbookParameter.
-            // Changing or removing it can change which checks run.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookParameter)resultObject).Validate();
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = resultObject.Validate();
             if ((errors != null) && errors.Any()) {
                 // Every problem becomes a separate error record with the InvalidArgument category
                 // before the command stops.

@@ -327,9 +327,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_AppliedToAllAppliancesSpecified) {
                 resultObject.AppliedToAllAppliances = this.AppliedToAllAppliances;
             }
-            // The cast makes the call use the Validate member declared on Resource, so only the
-            // checks defined there apply to this object.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = resultObject.Validate();
             // A null or empty error set lets the object through.
             if ((errors != null) && errors.Any()) {
                 foreach (EvteTo.Binding.OpenApi.Model.Validation.IValidationResult error in errors) {

@@ -33,9 +33,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookStringParameter");
             
             EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookStringParameter resultObject = new EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookStringParameter();
-            // The cast makes the call use the Validate member declared on OdsRunbookParameter, the
-            // same as for the pattern parameter.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.OdsRunbookParameter)resultObject).Validate();
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = resultObject.Validate();
             if ((errors != null) && errors.Any()) {
                 // Every problem is written as a separate InvalidArgument error, so the caller sees
                 // the whole list.

@@ -294,9 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_TagsSpecified) {
                 resultObject.Tags = this.Tags;
             }
-            // The cast makes the call use the Validate member declared on Resource, so only the
-            // checks defined there are applied.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = resultObject.Validate();
             // A null or empty error set means the object is written to the pipeline.
             if ((errors != null) && errors.Any()) {
                 foreach (EvteTo.Binding.OpenApi.Model.Validation.IValidationResult error in errors) {

@@ -349,9 +349,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_OperationCollectorsSpecified) {
                 resultObject.OperationCollectors = this.OperationCollectors;
             }
-            // The cast makes the call use the Validate member declared on Resource, so only the
-            // checks defined there run.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)resultObject).Validate();
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> errors = resultObject.Validate();
             // A null or empty error set lets the object through.
             if ((errors != null) && errors.Any()) {
                 foreach (EvteTo.Binding.OpenApi.Model.Validation.IValidationResult error in errors) {

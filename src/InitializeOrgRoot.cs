@@ -294,9 +294,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 returnObject.Id = Id;
             }
-            // The cast makes the call use Validate as declared on Resource, the common base type,
-            // instead of any member the derived model declares under the same name.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();
+            var validationResult = returnObject.Validate();
             // A null result and an empty sequence both mean the object passed and is written out.
             if (validationResult != null && validationResult.Any())
             {

@@ -346,9 +346,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 returnObject.Id = Id;
             }
-            // Validate is called through the Resource base type, so the base declaration is the
-            // one invoked.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)returnObject).Validate();
+            var validationResult = returnObject.Validate();
             // Validate may return null or an empty sequence, and both count as success.
             if (validationResult != null && validationResult.Any())
             {

@@ -298,9 +298,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.Id = Id;
             }
-            // Validation is called through the Resource type, so the rules applied are the ones
-            // that type reaches.
-            IEnumerable<IValidationResult> validationErrorsResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            IEnumerable<IValidationResult> validationErrorsResult = result.Validate();
             if (validationErrorsResult != null && validationErrorsResult.Any())
             {
                 foreach (IValidationResult error in validationErrorsResult)

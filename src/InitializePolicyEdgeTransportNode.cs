@@ -316,8 +316,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private bool _CredentialsSpecified;
 
         /// <summary>
-        /// Builds a new transport node for each record and validates it through the Resource type
-        /// before emitting it.
+        /// Builds a new transport node for each record and validates it before emitting it.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -395,8 +394,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.Credentials = Credentials;
             }
-            // The cast picks which Validate the rules come from for this object.
-            IEnumerable<IValidationResult> validationErrorsResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            IEnumerable<IValidationResult> validationErrorsResult = result.Validate();
             if (validationErrorsResult != null && validationErrorsResult.Any())
             {
                 foreach (IValidationResult error in validationErrorsResult)

@@ -174,10 +174,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 resultValue.Id = Id;
             }
-            // The cast makes the call go through the Resource validation entry point, the same one
-            // every Initialize cmdlet here uses. A null result is treated the same as an empty
-            // list, meaning the object is valid.
-            var resultValidation = ((Model.Resource)resultValue).Validate();
+            // A null result is treated the same as an empty list, meaning the object is valid.
+            var resultValidation = resultValue.Validate();
             if (resultValidation != null && resultValidation.Any()) {
                 foreach (var validation in resultValidation) {
                     // Every failure is written, not just the first, so the user sees all problems

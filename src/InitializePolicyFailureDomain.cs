@@ -7,8 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
     /// <summary>
     /// Cmdlet that emits one PolicyFailureDomain. It constructs the object from the bound values,
-    /// validates it through the Resource contract, and either fails after listing every problem or
-    /// outputs the object.
+    /// validates it, and either fails after listing every problem or outputs the object.
     /// </summary>
     [Cmdlet("Initialize", "PolicyFailureDomain", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.PolicyFailureDomain))]
@@ -173,9 +172,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 resultValue.Id = Id;
             }
-            // Validation is reached through the Resource base type. A null result counts as "no
-            // problems", just like an empty sequence.
-            var resultValidation = ((Model.Resource)resultValue).Validate();
+            // A null result counts as "no problems", just like an empty sequence.
+            var resultValidation = resultValue.Validate();
             if (resultValidation != null && resultValidation.Any()) {
                 foreach (var validation in resultValidation) {
                     // All messages are reported before failing, each as an InvalidArgument error

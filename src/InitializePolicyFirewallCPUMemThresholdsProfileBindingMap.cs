@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Model = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet that emits one PolicyFirewallCPUMemThresholdsProfileBindingMap. It is validated as a
-    /// Resource before output, and nothing is written if any check fails.
+    /// Cmdlet that emits one PolicyFirewallCPUMemThresholdsProfileBindingMap. It is validated
+    /// before output, and nothing is written if any check fails.
     /// </summary>
     [Cmdlet("Initialize", "PolicyFirewallCPUMemThresholdsProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.PolicyFirewallCPUMemThresholdsProfileBindingMap))]
@@ -226,9 +226,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 resultValue.Id = Id;
             }
-            // Validation goes through the Resource base contract. A null result is handled the
-            // same as an empty one.
-            var resultValidation = ((Model.Resource)resultValue).Validate();
+            // A null result is handled the same as an empty one.
+            var resultValidation = resultValue.Validate();
             if (resultValidation != null && resultValidation.Any()) {
                 foreach (var validation in resultValidation) {
                     // Each problem becomes its own error record with

@@ -191,9 +191,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (_IdSpecified) {
                 resultValue.Id = Id;
             }
-            // Goes through the Resource validation entry point. Null and empty results both mean
-            // the object is accepted.
-            var resultValidation = ((Model.Resource)resultValue).Validate();
+            // Null and empty results both mean the object is accepted.
+            var resultValidation = resultValue.Validate();
             if (resultValidation != null && resultValidation.Any()) {
                 foreach (var validation in resultValidation) {
                     // Writes one InvalidArgument error per problem, so a user sees every issue

@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using Model = EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet that emits one PolicyFirewallFloodProtectionProfileBindingMap. It is checked through
-    /// the Resource validation contract before it is output.
+    /// Cmdlet that emits one PolicyFirewallFloodProtectionProfileBindingMap. It is checked before
+    /// it is output.
     /// </summary>
     [Cmdlet("Initialize", "PolicyFirewallFloodProtectionProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(Model.PolicyFirewallFloodProtectionProfileBindingMap))]
@@ -188,7 +188,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 resultValue.Id = Id;
             }
             // Null from Validate is treated as success, the same as an empty result.
-            var resultValidation = ((Model.Resource)resultValue).Validate();
+            var resultValidation = resultValue.Validate();
             if (resultValidation != null && resultValidation.Any()) {
                 foreach (var validation in resultValidation) {
                     // All validation messages are surfaced, each with the validation entry as its

@@ -166,9 +166,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          {
             result.Id = Id;
          }
-         // The cast to Resource selects the Validate defined on that type, even if the model class
-         // declares its own member with the same name.
-         var validationResults = ((Resource)result).Validate();
+         var validationResults = result.Validate();
          // A null result and an empty sequence are both treated as passing validation.
          if (validationResults != null && validationResults.Any())
          {

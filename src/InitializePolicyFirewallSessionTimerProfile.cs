@@ -189,8 +189,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          {
             result.Id = Id;
          }
-         // The call goes through Resource so that validation uses that type's Validate method.
-         var validationResults = ((Resource)result).Validate();
+         var validationResults = result.Validate();
          // A null or empty result counts as valid.
          if (validationResults != null && validationResults.Any())
          {

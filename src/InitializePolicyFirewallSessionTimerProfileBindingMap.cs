@@ -114,8 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          {
             result.Id = Id;
          }
-         // The cast selects Resource's Validate for the check.
-         var validationResults = ((Resource)result).Validate();
+         var validationResults = result.Validate();
          // Validation passes on either a null or an empty result.
          if (validationResults != null && validationResults.Any())
          {

@@ -112,8 +112,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
          {
             result.HighPerformanceConfigs = HighPerformanceConfigs;
          }
-         // Validation goes through the Resource base type.
-         var validationResults = ((Resource)result).Validate();
+         var validationResults = result.Validate();
          // A null or empty result means the object is accepted.
          if (validationResults != null && validationResults.Any())
          {

@@ -245,9 +245,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 created.Id = Id;
             }
 
-            // The cast picks the Validate defined for Model.Resource, so the checks that run are
-            // the ones on that type.
-            var validationResult = ((Model.Resource) created).Validate();
+            var validationResult = created.Validate();
             // A null result and an empty result both count as valid.
             if (validationResult != null && validationResult.Any()) 
             {
@@ -256,7 +254,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // Each failure is reported as its own non-terminating error, so the user sees
                     // every problem, not only the first.
                     WriteError(new ErrorRecord(
-                                    (Exception) new System.ArgumentException(item.ErrorMessage),
+                                     new System.ArgumentException(item.ErrorMessage),
                                     string.Empty,
                                     ErrorCategory.InvalidArgument,
                                     item));

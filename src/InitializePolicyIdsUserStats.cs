@@ -26,7 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 foreach (var item in validationResult) 
                 {
                     WriteError(new ErrorRecord(
-                                    (Exception) new System.ArgumentException(item.ErrorMessage),
+                                     new System.ArgumentException(item.ErrorMessage),
                                     string.Empty,
                                     ErrorCategory.InvalidArgument,
                                     item));

@@ -280,8 +280,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 created.Id = Id;
             }
 
-            // The cast selects the Validate defined for Model.Resource.
-            var validationResult = ((Model.Resource) created).Validate();
+            var validationResult = created.Validate();
             if (validationResult != null && validationResult.Any()) 
             {
                 foreach (var item in validationResult) 
@@ -289,7 +288,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // Every failure is written separately so all messages reach the user before
                     // the cmdlet stops.
                     WriteError(new ErrorRecord(
-                                    (Exception) new System.ArgumentException(item.ErrorMessage),
+                                     new System.ArgumentException(item.ErrorMessage),
                                     string.Empty,
                                     ErrorCategory.InvalidArgument,
                                     item));

@@ -250,9 +250,7 @@ if (_IdSpecified)
 {
     Data.Id = Id;
 }
-// The cast makes Validate resolve through the Resource type, so the checks that run are
-// Resource's.
-var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();
+var ValidationResult = Data.Validate();
 // A null result and an empty result both count as valid, and Any is only reached once the null
 // check has passed.
 if (ValidationResult != null && ValidationResult.Any())
@@ -270,9 +268,7 @@ if (ValidationResult != null && ValidationResult.Any())
     throw new System.ArgumentException();
 }
 
-// The cast matches the declared OutputType, so the pipeline receives a
-// PolicyInterVrfRoutingConfig.
-WriteObject((EvteTo.Bindings.Nsx.Policy.Model.PolicyInterVrfRoutingConfig)Data);
+WriteObject(Data);
 
         }
     }

@@ -57,7 +57,7 @@ if (ValidationResult != null && ValidationResult.Any())
     throw new System.ArgumentException();
 }
 
-WriteObject((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)Data);
+WriteObject(Data);
 
         }
     }

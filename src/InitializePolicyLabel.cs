@@ -228,8 +228,7 @@ if (_IdSpecified)
 {
     Data.Id = Id;
 }
-// The cast routes the call to Resource's Validate.
-var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();
+var ValidationResult = Data.Validate();
 // A null result and an empty result are both treated as success.
 if (ValidationResult != null && ValidationResult.Any())
 {
@@ -245,7 +244,7 @@ if (ValidationResult != null && ValidationResult.Any())
 }
 
 // The object is written only when validation returned nothing.
-WriteObject((EvteTo.Bindings.Nsx.Policy.Model.PolicyLabel)Data);
+WriteObject(Data);
 
         }
     }

@@ -262,8 +262,7 @@ if (_IdSpecified)
 {
     Data.Id = Id;
 }
-// The cast makes Validate resolve through the Resource type.
-var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();
+var ValidationResult = Data.Validate();
 if (ValidationResult != null && ValidationResult.Any())
 {
     foreach (var validationError in ValidationResult)
@@ -276,8 +275,7 @@ if (ValidationResult != null && ValidationResult.Any())
     throw new System.ArgumentException();
 }
 
-// The cast matches the declared OutputType of PolicyLatencyStatProfile.
-WriteObject((EvteTo.Bindings.Nsx.Policy.Model.PolicyLatencyStatProfile)Data);
+WriteObject(Data);
 
         }
     }

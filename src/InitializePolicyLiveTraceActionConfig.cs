@@ -109,7 +109,7 @@ if (ValidationResult != null && ValidationResult.Any())
     throw new System.ArgumentException();
 }
 
-WriteObject((EvteTo.Bindings.Nsx.Policy.Model.PolicyLiveTraceActionConfig)Data);
+WriteObject(Data);
 
         }
     }

@@ -55,7 +55,7 @@ if (ValidationResult != null && ValidationResult.Any())
     throw new System.ArgumentException();
 }
 
-WriteObject((EvteTo.Bindings.Nsx.Policy.Model.PolicyLiveTraceIpsecVpnConfig)Data);
+WriteObject(Data);
 
         }
     }

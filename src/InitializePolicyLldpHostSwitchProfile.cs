@@ -209,8 +209,7 @@ if (_SendEnabledSpecified)
 {
     Data.SendEnabled = SendEnabled;
 }
-// The cast makes Validate resolve through the Resource type.
-var ValidationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)Data).Validate();
+var ValidationResult = Data.Validate();
 // Both null and empty results are treated as valid.
 if (ValidationResult != null && ValidationResult.Any())
 {
@@ -224,8 +223,7 @@ if (ValidationResult != null && ValidationResult.Any())
     throw new System.ArgumentException();
 }
 
-// The cast matches the declared OutputType of PolicyLldpHostSwitchProfile.
-WriteObject((EvteTo.Bindings.Nsx.Policy.Model.PolicyLldpHostSwitchProfile)Data);
+WriteObject(Data);
 
         }
     }

@@ -26,9 +26,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.ResourceType = this.ResourceType;
             }
-            // Validation goes through the BasePktCapResource view of the object, so the rules
-            // checked here are the ones that type's Validate applies.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.BasePktCapResource)result).Validate();
+            var validationResults = result.Validate();
             // A null result and an empty result both mean the object passed, and it is written to
             // the pipeline.
             if (validationResults != null && validationResults.Any())

@@ -51,9 +51,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.Tags = this.Tags;
             }
-            // Validation goes through the Resource view of the object, so the checks are the ones
-            // defined on that type's Validate.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
             // Both a null result and an empty result count as success, and the object is written
             // unchanged.
             if (validationResults != null && validationResults.Any())

@@ -22,21 +22,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.PolicyResourceReference
             {
             };
-            // Both fields are assigned through the ResourceReference view of the object, so these
-            // are that type's members.
+            // Both fields are members of ResourceReference.
             if (_TargetTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ResourceReference)result).TargetType = TargetType;
+                result.TargetType = TargetType;
             }
             // TargetId is copied only when it was bound; when it is left out, the object keeps its
             // default.
             if (_TargetIdSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ResourceReference)result).TargetId = TargetId;
+                result.TargetId = TargetId;
             }
-            // Validation also goes through ResourceReference, so the rules checked are that
-            // type's.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.ResourceReference)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

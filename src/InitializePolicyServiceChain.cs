@@ -75,9 +75,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 result.ForwardPathServiceProfiles = this.ForwardPathServiceProfiles;
             }
-            // Validation goes through the Resource view of the object, so only the checks that
-            // type's Validate applies are run here.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
             // Both a null result and an empty result mean success, and the object is written to
             // the pipeline.
             if (validationResults != null && validationResults.Any())

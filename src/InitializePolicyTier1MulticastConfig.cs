@@ -192,8 +192,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Builds one object per record and validates it through its Resource base type. On any
-        /// broken rule it writes every error and then throws, so nothing is output.
+        /// Builds one object per record and validates it. On any broken rule it writes every error
+        /// and then throws, so nothing is output.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -235,9 +235,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 policyTier1MulticastConfig.Id = this.Id;
             }
-            // Validation goes through the Resource base type, so only the rules reachable through
-            // that type are checked at this point.
-            var validation_result = ((Resource)policyTier1MulticastConfig).Validate();
+            var validation_result = policyTier1MulticastConfig.Validate();
             // A null validation result counts as success.
             if (validation_result != null && validation_result.Any())
             {

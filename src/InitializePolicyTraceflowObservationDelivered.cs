@@ -95,8 +95,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Validation is called through the TraceflowObservation base type. Any broken rule is
-        /// written as its own error before the command stops without output.
+        /// Any broken rule is written as its own error before the command stops without output.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -118,9 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 policyTraceflowObservationDelivered.UplinkName = this.UplinkName;
             }
-            // The cast makes the check run through the TraceflowObservation type, which every
-            // observation command here shares.
-            var validation_result = ((TraceflowObservation)policyTraceflowObservationDelivered).Validate();
+            var validation_result = policyTraceflowObservationDelivered.Validate();
             // A null validation result is treated as success.
             if (validation_result != null && validation_result.Any())
             {

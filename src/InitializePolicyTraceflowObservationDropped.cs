@@ -58,8 +58,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// The object is validated through TraceflowObservation. Each broken rule is written as an
-        /// error and then the command throws, so no object is output.
+        /// Each broken rule is written as an error and then the command throws, so no object is
+        /// output.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -73,8 +73,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 policyTraceflowObservationDropped.ResourceType = this.ResourceType;
             }
-            // Validation runs through the shared TraceflowObservation base type.
-            var validation_result = ((TraceflowObservation)policyTraceflowObservationDropped).Validate();
+            var validation_result = policyTraceflowObservationDropped.Validate();
             if (validation_result != null && validation_result.Any())
             {
                 foreach (var item in validation_result)

@@ -97,9 +97,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// The object is checked through the TraceflowObservation base type. Every broken rule is
-        /// reported as its own InvalidArgument error, then the command throws instead of writing
-        /// output.
+        /// Every broken rule is reported as its own InvalidArgument error, then the command throws
+        /// instead of writing output.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -121,8 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 policyTraceflowObservationDroppedLogical.DstConnectivityPolicy = this.DstConnectivityPolicy;
             }
-            // The cast means the TraceflowObservation validation is what runs here.
-            var validation_result = ((TraceflowObservation)policyTraceflowObservationDroppedLogical).Validate();
+            var validation_result = policyTraceflowObservationDroppedLogical.Validate();
             // A null validation result counts as no error.
             if (validation_result != null && validation_result.Any())
             {

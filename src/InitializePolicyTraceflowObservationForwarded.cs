@@ -134,8 +134,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// The object is validated through TraceflowObservation. On failure, one error per broken
-        /// rule is written and then the command throws, so no object is emitted.
+        /// On failure, one error per broken rule is written and then the command throws, so no
+        /// object is emitted.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -165,9 +165,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 policyTraceflowObservationForwarded.UplinkName = this.UplinkName;
             }
-            // The check runs through the TraceflowObservation base type, like the other
-            // observation commands.
-            var validation_result = ((TraceflowObservation)policyTraceflowObservationForwarded).Validate();
+            var validation_result = policyTraceflowObservationForwarded.Validate();
             // A null result is read as valid.
             if (validation_result != null && validation_result.Any())
             {

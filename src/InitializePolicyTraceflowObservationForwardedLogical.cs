@@ -134,8 +134,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// This runs once per pipeline record. Each object is validated through
-        /// TraceflowObservation, and any broken rule is reported before the command throws.
+        /// This runs once per pipeline record. Each object is validated, and any broken rule is
+        /// reported before the command throws.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -165,8 +165,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 policyTraceflowObservationForwardedLogical.ResourceType = this.ResourceType;
             }
-            // Validation goes through the shared TraceflowObservation base type.
-            var validation_result = ((TraceflowObservation)policyTraceflowObservationForwardedLogical).Validate();
+            var validation_result = policyTraceflowObservationForwardedLogical.Validate();
             // Both a null and an empty result let the object through.
             if (validation_result != null && validation_result.Any())
             {

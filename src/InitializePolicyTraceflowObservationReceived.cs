@@ -5,9 +5,9 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds a received traceflow observation, runs the validation rules of its
-    /// TraceflowObservation base, and writes it to the pipeline. ConfirmImpact None means it never
-    /// asks for confirmation, since it only builds a local object.
+    /// Cmdlet that builds a received traceflow observation, runs its validation rules, and writes
+    /// it to the pipeline. ConfirmImpact None means it never asks for confirmation, since it only
+    /// builds a local object.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationReceived", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceived))]
@@ -145,9 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 spec.UplinkName = this.UplinkName;
             }
 
-            // The cast picks the Validate defined for TraceflowObservation, so the rules checked
-            // are that base type's rules.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)spec).Validate();
+            var validationResults = spec.Validate();
             // A null result and an empty result both mean the object passed, and it goes on to
             // output.
             if (validationResults != null && validationResults.Any())

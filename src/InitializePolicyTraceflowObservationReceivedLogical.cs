@@ -5,8 +5,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds a logical received traceflow observation and validates it against its
-    /// TraceflowObservation base before output.
+    /// Cmdlet that builds a logical received traceflow observation and validates it before output.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyTraceflowObservationReceivedLogical", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTraceflowObservationReceivedLogical))]
@@ -115,9 +114,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 spec.ResourceType = this.ResourceType;
             }
 
-            // Validation goes through the TraceflowObservation base type, as in the other
-            // observation cmdlets.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)spec).Validate();
+            var validationResults = spec.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 // All messages are reported as separate non-terminating errors before the single

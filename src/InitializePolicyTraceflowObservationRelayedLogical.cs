@@ -42,9 +42,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 spec.ResourceType = this.ResourceType;
             }
 
-            // Uses the TraceflowObservation base rules. If any rule fails, every failure is
-            // written and then the command throws.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)spec).Validate();
+            // If any rule fails, every failure is written and then the command throws.
+            var validationResults = spec.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (var validationResult in validationResults)

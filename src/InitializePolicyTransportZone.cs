@@ -6,8 +6,8 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds a policy transport zone, checks it against the Resource base validation,
-    /// and writes it out. ConfirmImpact None, as it changes nothing on a server.
+    /// Cmdlet that builds a policy transport zone, checks it, and writes it out. ConfirmImpact
+    /// None, as it changes nothing on a server.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyTransportZone", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZone))]
@@ -377,9 +377,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 spec.Id = this.Id;
             }
 
-            // The cast selects the Validate defined on the Resource base type, so the checks run
-            // are the Resource-level rules.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)spec).Validate();
+            var validationResults = spec.Validate();
             // Null or empty results both count as success.
             if (validationResults != null && validationResults.Any())
             {

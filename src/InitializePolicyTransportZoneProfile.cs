@@ -6,8 +6,7 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds a policy transport zone profile, validates it as a Resource, and writes
-    /// it out.
+    /// Cmdlet that builds a policy transport zone profile, validates it, and writes it out.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyTransportZoneProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyTransportZoneProfile))]
@@ -252,8 +251,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 spec.Id = this.Id;
             }
 
-            // Resource base validation is what runs here.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)spec).Validate();
+            var validationResults = spec.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 // All failures are written as separate errors first, so a single run lists every

@@ -6,8 +6,8 @@ using System.Management.Automation;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet that builds a policy uplink host switch profile, validates it as a Resource, and
-    /// writes it to the pipeline.
+    /// Cmdlet that builds a policy uplink host switch profile, validates it, and writes it to the
+    /// pipeline.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "PolicyUplinkHostSwitchProfile", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof (EvteTo.Bindings.Nsx.Policy.Model.PolicyUplinkHostSwitchProfile))]
@@ -344,8 +344,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 spec.Id = this.Id;
             }
 
-            // The cast selects the Resource-level Validate.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)spec).Validate();
+            var validationResults = spec.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 // Reports every failed rule as a non-terminating InvalidArgument error before

@@ -135,9 +135,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.Id = Id;
             }
             
-            // Validate is called through the Resource type, so the Resource implementation
-            // performs the checks.
-            IEnumerable<IValidationResult> _validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) output).Validate();
+            IEnumerable<IValidationResult> _validationResult = output.Validate();
             // If there are no results, or the result is null, the object counts as valid and is
             // written to the pipeline.
             if (_validationResult != null && _validationResult.Any())

@@ -144,9 +144,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.DestinationGroup = DestinationGroup;
             }
             
-            // The call goes through the Resource type, so the checks that run are the ones
-            // Resource.Validate defines.
-            IEnumerable<IValidationResult> _validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource) output).Validate();
+            IEnumerable<IValidationResult> _validationResult = output.Validate();
             // A null result and an empty result are both treated as success.
             if (_validationResult != null && _validationResult.Any())
             {

@@ -126,10 +126,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 model.Dscp = Dscp;
             }
 
-            // The cast picks the Validate defined for Resource, so only the rules declared at that
-            // level are checked here.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
-            // If those rules find problems, each is written as a separate error and then the call
+            var validationResults = model.Validate();
+            // If Validate finds problems, each is written as a separate error and then the call
             // throws, so no profile is output.
             if (validationResults != null && validationResults.Any()) {
                 foreach(var result in validationResults) {

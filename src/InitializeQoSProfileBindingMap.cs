@@ -94,8 +94,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 model.Id = Id;
             }
 
-            // Validation goes through the Resource cast, so it runs the Resource-level Validate.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)model).Validate();
+            var validationResults = model.Validate();
             if (validationResults != null && validationResults.Any()) {
                 foreach(var result in validationResults) {
                     // An empty string is passed as the error id; the message of each validation

@@ -286,9 +286,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 OutputObject.Id = this.Id;
             }
 
-            // The cast makes the call go through the Resource type's Validate. A null or empty
-            // result means the object passed.
-            var ValidationResult = ((Resource)OutputObject).Validate();
+            // A null or empty result means the object passed.
+            var ValidationResult = OutputObject.Validate();
             if (ValidationResult != null && ValidationResult.Any())
             {
                 foreach (var result in ValidationResult)

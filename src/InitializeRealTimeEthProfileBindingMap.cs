@@ -215,9 +215,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 OutputObject.Id = this.Id;
             }
 
-            // Validation goes through the Resource type's Validate. Null and empty results are
-            // both treated as success.
-            var ValidationResult = ((Resource)OutputObject).Validate();
+            // Null and empty results are both treated as success.
+            var ValidationResult = OutputObject.Validate();
             if (ValidationResult != null && ValidationResult.Any())
             {
                 foreach (var result in ValidationResult)

@@ -316,9 +316,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.PublishStatusError = PublishStatusError;
             }
 
-            // The cast makes Validate bind to the member declared on Resource, so the rules
-            // applied are the ones Resource provides for this instance.
-            IEnumerable<IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            IEnumerable<IValidationResult> validationResults = result.Validate();
             // A null result is treated like an empty one, so both count as valid and the object is
             // emitted.
             if (validationResults != null && validationResults.Any())

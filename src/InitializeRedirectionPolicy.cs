@@ -452,9 +452,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 OutputObject.SchedulerPath = this.SchedulerPath;
             }
 
-            // The cast routes the call through the Resource type's Validate. A null result counts
-            // as no errors, the same as an empty one.
-            var ValidationResult = ((Resource)OutputObject).Validate();
+            // A null result counts as no errors, the same as an empty one.
+            var ValidationResult = OutputObject.Validate();
             if (ValidationResult != null && ValidationResult.Any())
             {
                 foreach (var result in ValidationResult)

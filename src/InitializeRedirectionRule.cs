@@ -590,9 +590,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 OutputObject.Tag = this.Tag;
             }
 
-            // The Resource cast picks the base validation. A null or empty result lets the rule be
-            // written.
-            var ValidationResult = ((Resource)OutputObject).Validate();
+            // A null or empty result lets the rule be written.
+            var ValidationResult = OutputObject.Validate();
             if (ValidationResult != null && ValidationResult.Any())
             {
                 foreach (var result in ValidationResult)

@@ -204,9 +204,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             request.Tags = Tags;
          }
 
-         // Validation runs through the Resource view of the request, so only the rules that
-         // Resource defines are checked here.
-         var __resourceValidationResults = ((Bindings.Nsx.Policy.Model.Resource)request).Validate();
+         var __resourceValidationResults = request.Validate();
 
          // A null result and an empty result both count as valid.
          if (__resourceValidationResults != null && __resourceValidationResults.Any()) {

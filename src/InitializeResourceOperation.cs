@@ -68,17 +68,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
       private bool _ResourceTypeSpecified;
 
       /// <summary>
-      /// Builds a ResourceOperation and sets ResourceType through its Source view.
+      /// Builds a ResourceOperation and sets ResourceType.
       /// </summary>
       protected override void ProcessRecord() {
          WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ResourceOperation");
          var request = new Bindings.Nsx.Policy.Model.ResourceOperation();
 
 
-         // ResourceType is assigned through a cast to Source, because its enum type belongs to
-         // Source.
+         // ResourceType's enum type belongs to Source.
          if (_ResourceTypeSpecified) {
-            ((Bindings.Nsx.Policy.Model.Source)request).ResourceType = ResourceType;
+                request.ResourceType = ResourceType;
          }
          if (_ResourcePointerSpecified) {
             request.ResourcePointer = ResourcePointer;
@@ -87,15 +86,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             request.OperationTypes = OperationTypes;
          }
 
-         // Validation runs against the Source view, so only the rules that Source defines are
-         // checked here.
-         var __sourceValidationResults = ((Bindings.Nsx.Policy.Model.Source)request).Validate();
+         var __sourceValidationResults = request.Validate();
 
          if (__sourceValidationResults != null && __sourceValidationResults.Any()) {
             foreach (var validationResult in __sourceValidationResults) {
                WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, validationResult));
             }
-            // Terminates after writing each Source validation message. No object is emitted.
+            // Terminates after writing each validation message. No object is emitted.
             throw new System.ArgumentException();
          }
 

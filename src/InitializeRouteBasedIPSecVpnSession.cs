@@ -403,9 +403,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
 
             #pragma warning disable CS0618
-            // The cast selects the Validate defined on Resource, so the checks applied are those
-            // of that type.
-            var validationResults = ((Resource)result).Validate();
+            var validationResults = result.Validate();
             // A null result and an empty result both mean the object is accepted.
             if (validationResults != null && validationResults.Any())
             {

@@ -88,10 +88,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             RouteBasedL3VpnSession result = new RouteBasedL3VpnSession();
 
             #pragma warning disable CS0618
-            // The cast routes the assignment to the ResourceType declared on L3VpnSession, whose
-            // type is the enum bound here.
+            // ResourceType is declared on L3VpnSession; its type is the enum bound here.
             if (_ResourceTypeSpecified) {
-                ((L3VpnSession)result).ResourceType = ResourceType;
+                result.ResourceType = ResourceType;
             }
             if (_ForceWhitelistingSpecified) {
                 result.ForceWhitelisting = ForceWhitelisting;
@@ -106,9 +105,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 result.TunnelSubnets = TunnelSubnets;
             }
 
-            // Validation uses the checks of L3VpnSession because of the cast, after the
-            // assignments above.
-            var validationResults = ((L3VpnSession)result).Validate();
+            // Validation runs after the assignments above.
+            var validationResults = result.Validate();
             // A null result and an empty result both mean the object is accepted.
             if (validationResults != null && validationResults.Any())
             {

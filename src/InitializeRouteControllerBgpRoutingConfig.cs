@@ -298,8 +298,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 item.Id = Id;
             }
 
-            // Validation goes through the Resource base type.
-            var Validator = ((Bindings.Resource)item).Validate();
+            var Validator = item.Validate();
             // A null result and an empty result both mean the object passed and is emitted.
             if (Validator != null && Validator.Any())
             {

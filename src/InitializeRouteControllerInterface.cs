@@ -276,7 +276,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 item.Id = Id;
             }
 
-            var Validator = ((Bindings.Resource)item).Validate();
+            var Validator = item.Validate();
             // Validation errors are all reported before the terminating throw, so a single bad
             // record stops the pipeline.
             if (Validator != null && Validator.Any())

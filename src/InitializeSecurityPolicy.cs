@@ -383,9 +383,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.SchedulerPath = SchedulerPath;
             }
 
-            // The cast routes the call to the Validate defined on Resource. A null or empty result
-            // means the object passed.
-            var results = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // A null or empty result means the object passed.
+            var results = output.Validate();
             if (results != null && results.Any())
             {
                 // Each failure becomes its own non-terminating error record, with the validation

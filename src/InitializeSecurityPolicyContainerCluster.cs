@@ -194,9 +194,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.Id = Id;
             }
 
-            // Validation goes through the Resource base type. Both null and an empty result count
-            // as success.
-            var results = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // Both null and an empty result count as success.
+            var results = output.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

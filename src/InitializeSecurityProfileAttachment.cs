@@ -193,9 +193,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.Id = Id;
             }
 
-            // Validation is called through Resource. A null or empty result lets the object
-            // through.
-            var results = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // A null or empty result lets the object through.
+            var results = output.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

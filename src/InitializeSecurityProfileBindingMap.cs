@@ -158,9 +158,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.Id = Id;
             }
 
-            // A null or empty result from the Resource-level Validate means the object is
-            // accepted.
-            var results = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            // A null or empty result from Validate means the object is accepted.
+            var results = output.Validate();
             if (results != null && results.Any())
             {
                 foreach (var result in results)

@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet for a ServiceInstanceEndpoint; the object is checked through its Resource view and is
-    /// written only if that check finds nothing.
+    /// Cmdlet for a ServiceInstanceEndpoint; the object is checked and is written only if that
+    /// check finds nothing.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ServiceInstanceEndpoint", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceInstanceEndpoint))]
@@ -160,9 +160,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 result.Id = this.Id;
             }
 
-            // The cast makes the call go through Validate as reached from Resource, so the checks
-            // run are those the object exposes as a Resource.
-            var result_validation = ((Resource)result).Validate();
+            var result_validation = result.Validate();
             if (result_validation != null && result_validation.Any())
             {
                 // All problems are reported as separate errors first, then one exception stops the

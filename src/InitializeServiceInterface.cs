@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet for a ServiceInterface; validation runs through the Resource view, and any reported
-    /// problem ends the record with an exception.
+    /// Cmdlet for a ServiceInterface; validation runs, and any reported problem ends the record
+    /// with an exception.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ServiceInterface", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceInterface))]
@@ -155,9 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 result.Id = this.Id;
             }
 
-            // The call goes through the Resource type, so the Validate reached from Resource
-            // decides which checks run.
-            var result_validation = ((Resource)result).Validate();
+            var result_validation = result.Validate();
             // A null result and an empty sequence both mean success.
             if (result_validation != null && result_validation.Any())
             {

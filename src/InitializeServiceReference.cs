@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet for a ServiceReference; it validates through the Resource view and writes the object
-    /// only when no problem is reported.
+    /// Cmdlet for a ServiceReference; it validates and writes the object only when no problem is
+    /// reported.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ServiceReference", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceReference))]
@@ -157,9 +157,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 result.PartnerServiceName = this.PartnerServiceName;
             }
 
-            // Validate is called through the Resource type, which selects the checks the object
-            // offers as a Resource.
-            var result_validation = ((Resource)result).Validate();
+            var result_validation = result.Validate();
             // Success means the result is null or empty.
             if (result_validation != null && result_validation.Any())
             {

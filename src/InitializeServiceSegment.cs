@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet for a ServiceSegment; validation runs through the Resource view, and the segment
-    /// reaches the pipeline only if nothing is reported.
+    /// Cmdlet for a ServiceSegment; validation runs, and the segment reaches the pipeline only if
+    /// nothing is reported.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "ServiceSegment", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(ServiceSegment))]
@@ -158,8 +158,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 result.Id = this.Id;
             }
 
-            // The cast routes the call to Validate as reached from Resource.
-            var result_validation = ((Resource)result).Validate();
+            var result_validation = result.Validate();
             if (result_validation != null && result_validation.Any())
             {
                 foreach (var r in result_validation)

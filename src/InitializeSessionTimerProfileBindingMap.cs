@@ -6,8 +6,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using global::EvteTo.Bindings.Nsx.Policy.Model;
 
     /// <summary>
-    /// Cmdlet for a SessionTimerProfileBindingMap; it validates through the Resource view and
-    /// writes the map only when no problem is reported.
+    /// Cmdlet for a SessionTimerProfileBindingMap; it validates and writes the map only when no
+    /// problem is reported.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SessionTimerProfileBindingMap", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(SessionTimerProfileBindingMap))]
@@ -142,9 +142,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 result.Id = this.Id;
             }
 
-            // Called through the Resource type, so the Validate reached from Resource decides the
-            // checks.
-            var result_validation = ((Resource)result).Validate();
+            var result_validation = result.Validate();
             if (result_validation != null && result_validation.Any())
             {
                 foreach (var r in result_validation)

@@ -213,9 +213,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._ExportedMetricSpecSpecified) {
                 outputObject.ExportedMetricSpec = this.ExportedMetricSpec;
             }
-            // The cast binds this call to the Validate member seen through Resource. A null or
-            // empty result counts as valid.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)outputObject).Validate();
+            // A null or empty result counts as valid.
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = outputObject.Validate();
             if ((validationResults != null) 
                         && validationResults.Any()) {
                 // Every failure is written first as a non-terminating error, so the caller sees

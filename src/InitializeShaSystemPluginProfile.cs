@@ -254,8 +254,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
         }
         
-        // Builds a ShaSystemPluginProfile, checks it with the Resource validation, and writes it
-        // or reports every failure and stops.
+        // Builds a ShaSystemPluginProfile, checks it, and writes it or reports every failure and
+        // stops.
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaSystemPluginProfile");
             EvteTo.Bindings.Nsx.Policy.Model.ShaSystemPluginProfile outputObject = new EvteTo.Bindings.Nsx.Policy.Model.ShaSystemPluginProfile();
@@ -298,9 +298,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._IdSpecified) {
                 outputObject.Id = this.Id;
             }
-            // The cast binds this call to the Validate member seen through Resource. A null or
-            // empty sequence means the object is valid.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)outputObject).Validate();
+            // A null or empty sequence means the object is valid.
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = outputObject.Validate();
             if ((validationResults != null) 
                         && validationResults.Any()) {
                 // Each failure becomes its own InvalidArgument error record, so callers see all of

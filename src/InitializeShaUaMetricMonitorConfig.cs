@@ -51,24 +51,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
         }
         
-        // Sets the bound values through ShaMonitorConfig, validates them, and writes the object or
-        // reports the failures.
+        // Sets the bound values, validates them, and writes the object or reports the failures.
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaUaMetricMonitorConfig");
             EvteTo.Bindings.Nsx.Policy.Model.ShaUaMetricMonitorConfig outputObject = new EvteTo.Bindings.Nsx.Policy.Model.ShaUaMetricMonitorConfig();
-            // The cast binds the assignment to ShaMonitorConfig's ResourceType, whose type is
+            // The assignment goes to ShaMonitorConfig's ResourceType, whose type is
             // ShaMonitorConfig.ResourceTypeEnum, the same type as this parameter.
             if (this._ResourceTypeSpecified) {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorConfig)outputObject).ResourceType = this.ResourceType;
+                outputObject.ResourceType = this.ResourceType;
             }
             // The Specified check copies Enable only when it was bound, including an explicit
             // false.
             if (this._EnableSpecified) {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorConfig)outputObject).Enable = this.Enable;
+                outputObject.Enable = this.Enable;
             }
-            // Validation also runs through the ShaMonitorConfig view, matching the members set
-            // above. A null or empty result means valid.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorConfig)outputObject).Validate();
+            // A null or empty result means valid.
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = outputObject.Validate();
             if ((validationResults != null) 
                         && validationResults.Any()) {
                 foreach (EvteTo.Binding.OpenApi.Model.Validation.IValidationResult vr in validationResults) {

@@ -51,24 +51,22 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
         }
         
-        // Sets the bound values through ShaMonitorConfig, validates them, and writes the object or
-        // reports the failures.
+        // Sets the bound values, validates them, and writes the object or reports the failures.
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ShaVodapAlarmMonitorConfig");
             EvteTo.Bindings.Nsx.Policy.Model.ShaVodapAlarmMonitorConfig outputObject = new EvteTo.Bindings.Nsx.Policy.Model.ShaVodapAlarmMonitorConfig();
-            // The cast binds the assignment to ShaMonitorConfig's ResourceType, which takes
+            // The assignment goes to ShaMonitorConfig's ResourceType, which takes
             // ShaMonitorConfig.ResourceTypeEnum as this parameter does.
             if (this._ResourceTypeSpecified) {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorConfig)outputObject).ResourceType = this.ResourceType;
+                outputObject.ResourceType = this.ResourceType;
             }
             // Enable is copied only when bound, so an explicit false is kept while an unbound
             // value is never copied.
             if (this._EnableSpecified) {
-                ((EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorConfig)outputObject).Enable = this.Enable;
+                outputObject.Enable = this.Enable;
             }
-            // This validates through the same ShaMonitorConfig view used for the assignments. A
-            // null or empty result counts as success.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.ShaMonitorConfig)outputObject).Validate();
+            // A null or empty result counts as success.
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = outputObject.Validate();
             if ((validationResults != null) 
                         && validationResults.Any()) {
                 foreach (EvteTo.Binding.OpenApi.Model.Validation.IValidationResult vr in validationResults) {

@@ -273,8 +273,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             }
         }
         
-        // Builds a Site, checks it with the Resource validation, and writes it or reports every
-        // failure and stops.
+        // Builds a Site, checks it, and writes it or reports every failure and stops.
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Site");
             EvteTo.Bindings.Nsx.Policy.Model.Site outputObject = new EvteTo.Bindings.Nsx.Policy.Model.Site();
@@ -320,9 +319,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             if (this._IdSpecified) {
                 outputObject.Id = this.Id;
             }
-            // The cast binds this call to the Validate member seen through Resource. A null or
-            // empty result means the object is valid.
-            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)outputObject).Validate();
+            // A null or empty result means the object is valid.
+            System.Collections.Generic.IEnumerable<EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> validationResults = outputObject.Validate();
             if ((validationResults != null) 
                         && validationResults.Any()) {
                 // All failures are written before the command stops, each tagged InvalidArgument

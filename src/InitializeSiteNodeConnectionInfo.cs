@@ -122,7 +122,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // Every problem is written as its own non-terminating error, with the
                     // detection as the target object, so the caller sees all of them and not just
                     // the first.
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // Throwing after the loop stops the record, so a partly invalid object never

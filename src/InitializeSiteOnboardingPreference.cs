@@ -7,8 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Emits a SiteOnboardingPreference after checking it against the Resource base validation
-    /// rules.
+    /// Emits a SiteOnboardingPreference after checking it.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SiteOnboardingPreference", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteOnboardingPreference))]
@@ -138,15 +137,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 output.Tags = Tags;
             }
 
-            // The cast selects the Validate defined on Resource, so only the base-class rules are
-            // checked here.
-            var detectsResult = ((Resource) output).Validate();
+            var detectsResult = output.Validate();
             // A null result is treated like an empty list, meaning there is nothing to report.
             if (detectsResult != null && detectsResult.Any()) {
                 foreach (var next in detectsResult) {
                     // Each problem becomes a separate InvalidArgument error record, so the caller
                     // sees every problem at once.
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // A bare ArgumentException ends the record after all errors are written, and

@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 foreach (var next in detectsResult) {
                     // Every problem is written separately, tagged with the detection, before the
                     // record is aborted.
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // Throwing here makes sure an invalid SiteOverride is never written to the

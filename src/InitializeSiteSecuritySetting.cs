@@ -7,7 +7,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Emits a SiteSecuritySetting that has been checked against the Resource base rules.
+    /// Emits a SiteSecuritySetting that has been checked.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SiteSecuritySetting", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteSecuritySetting))]
@@ -172,14 +172,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 output.Id = Id;
             }
 
-            // The Resource cast means Validate applies only the checks declared on the base type.
-            var detectsResult = ((Resource) output).Validate();
+            var detectsResult = output.Validate();
             // A null result and an empty result both count as success.
             if (detectsResult != null && detectsResult.Any()) {
                 foreach (var next in detectsResult) {
                     // Each problem is written as a separate InvalidArgument record whose target is
                     // the detection itself.
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // Ends processing of this record after all problems are reported, so no object is

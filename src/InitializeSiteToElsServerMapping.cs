@@ -7,8 +7,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Emits a SiteToElsServerMapping after base Resource validation. ElsServers and SitePath must
-    /// be bound, or the cmdlet does not run.
+    /// Emits a SiteToElsServerMapping after validation. ElsServers and SitePath must be bound, or
+    /// the cmdlet does not run.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SiteToElsServerMapping", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteToElsServerMapping))]
@@ -194,13 +194,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 output.SitePath = SitePath;
             }
 
-            // The cast restricts validation to the Resource base rules.
-            var detectsResult = ((Resource) output).Validate();
+            var detectsResult = output.Validate();
             if (detectsResult != null && detectsResult.Any()) {
                 // Every problem is written as its own error record before the throw, so the caller
                 // sees them all.
                 foreach (var next in detectsResult) {
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // Aborts the record so that nothing reaches WriteObject once any problem has been

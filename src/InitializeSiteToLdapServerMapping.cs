@@ -7,8 +7,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
     using EvteTo.Binding.OpenApi.Model.Validation;
 
     /// <summary>
-    /// Emits a SiteToLdapServerMapping after base Resource validation. LdapServers and SitePath are
-    /// required at binding time.
+    /// Emits a SiteToLdapServerMapping after validation. LdapServers and SitePath are required at
+    /// binding time.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SiteToLdapServerMapping", ConfirmImpact=ConfirmImpact.None)]
     [OutputType(typeof(SiteToLdapServerMapping))]
@@ -193,13 +193,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 output.SitePath = SitePath;
             }
 
-            // Only the rules declared on Resource are evaluated because of the cast.
-            var detectsResult = ((Resource) output).Validate();
+            var detectsResult = output.Validate();
             if (detectsResult != null && detectsResult.Any()) {
                 // Each problem becomes its own InvalidArgument record that carries the detection
                 // as its target.
                 foreach (var next in detectsResult) {
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // Stops the record after reporting, so invalid objects are never output.

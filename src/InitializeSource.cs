@@ -43,7 +43,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             var detectsResult = output.Validate();
             if (detectsResult != null && detectsResult.Any()) {
                 foreach (var next in detectsResult) {
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // No Source is written once any problem has been reported.

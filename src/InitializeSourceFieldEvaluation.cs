@@ -24,8 +24,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private string _FieldPointer;
         private bool _FieldPointerSpecified;
         /// <summary>
-        /// ResourceType uses the enum from Evaluation, the type the output is cast to when it is
-        /// set and validated.
+        /// ResourceType uses the enum from Evaluation.
         /// </summary>
         private Evaluation.ResourceTypeEnum _ResourceType;
         private bool _ResourceTypeSpecified;
@@ -82,10 +81,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
             SourceFieldEvaluation output = new SourceFieldEvaluation();
 
-            // The Evaluation cast writes the base-class ResourceType property and not any member
-            // that might hide it.
             if (this._ResourceTypeSpecified) {
-                ((Evaluation) output).ResourceType = this.ResourceType;
+                output.ResourceType = this.ResourceType;
             }
             if (this._OperatorSpecified) {
                 output.Operator = this.Operator;
@@ -97,13 +94,12 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 output.FieldPointer = this.FieldPointer;
             }
 
-            // Validation uses the Evaluation rules selected by the cast.
-            var detectsResult = ((Evaluation) output).Validate();
+            var detectsResult = output.Validate();
             if (detectsResult != null && detectsResult.Any()) {
                 foreach (var next in detectsResult) {
                     // Each problem is written as its own error record, so every one of them is
                     // visible.
-                    WriteError(new ErrorRecord((Exception) new System.ArgumentException(next.ErrorMessage), 
+                    WriteError(new ErrorRecord(new System.ArgumentException(next.ErrorMessage), 
                                                string.Empty, ErrorCategory.InvalidArgument, next));
                 }
                 // Throws after reporting, so an invalid object is never emitted.

@@ -388,9 +388,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 _retVal.Id = Id;
             }
-    		// The cast makes the call go through Resource.Validate, so validation follows that
-    		// method as declared on Resource.
-    		var _hasErrors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)_retVal).Validate();
+    		var _hasErrors = _retVal.Validate();
     		// A null result from Validate counts the same as an empty one, and both let the object
     		// through.
     		if (_hasErrors != null && _hasErrors.Any())

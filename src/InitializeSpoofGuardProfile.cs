@@ -7,8 +7,8 @@ using System.Collections.Generic;
 namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
-    /// Cmdlet Initialize-SpoofGuardProfile builds a SpoofGuardProfile, validates it through
-    /// Resource and writes it out.
+    /// Cmdlet Initialize-SpoofGuardProfile builds a SpoofGuardProfile, validates it and writes it
+    /// out.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "SpoofGuardProfile", ConfirmImpact = ConfirmImpact.None, SupportsShouldProcess = false)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.SpoofGuardProfile))]
@@ -185,8 +185,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 _retVal.Id = Id;
             }
-    		// The cast sends validation through Resource.Validate.
-    		var _hasErrors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)_retVal).Validate();
+    		var _hasErrors = _retVal.Validate();
     		// A null error list is treated as no errors.
     		if (_hasErrors != null && _hasErrors.Any())
     		{

@@ -164,8 +164,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 _retVal.Id = Id;
             }
-    		// Validation goes through the Resource base type via the cast.
-    		var _hasErrors = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)_retVal).Validate();
+    		var _hasErrors = _retVal.Validate();
     		// Null and empty error lists both count as valid.
     		if (_hasErrors != null && _hasErrors.Any())
     		{

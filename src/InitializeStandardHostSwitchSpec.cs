@@ -57,16 +57,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 			// The mandatory binding means this flag is always set by the time ProcessRecord runs.
 			if (this._ResourceTypeSpecified)
             {
-                ((HostSwitchSpec)result).ResourceType = this.ResourceType;
+                result.ResourceType = this.ResourceType;
             }
             if (this._HostSwitchesSpecified)
             {
                 result.HostSwitches = this.HostSwitches;
             }
 				
-            // Validation goes through the HostSwitchSpec base, so it checks against the base
-            // type's rules.
-            var validationResults = ((HostSwitchSpec)result).Validate();
+            var validationResults = result.Validate();
             // Any reported problem becomes an error record, and the throw that follows stops the
             // object from being emitted.
             if (validationResults != null && validationResults.Any())

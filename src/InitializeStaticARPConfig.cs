@@ -166,8 +166,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         private string _Id;
         private bool _IdSpecified = false;
         
-        // Creates a StaticARPConfig and validates it through the Resource base type before writing
-        // it out.
+        // Creates a StaticARPConfig and validates it before writing it out.
         protected override void ProcessRecord()
         {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StaticARPConfig");
@@ -214,9 +213,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = this.Id;
             }
 				
-            // Validation goes through the Resource base, so the checks applied are those defined
-            // on Resource.
-            var validationResults = ((Resource)result).Validate();
+            var validationResults = result.Validate();
             // A null result counts as no problems, the same as an empty collection.
             if (validationResults != null && validationResults.Any())
             {

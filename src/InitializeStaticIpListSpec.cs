@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // object keeps whatever default its constructor gives it.
             if (this._ResourceTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpListSpec).ResourceType = ResourceType;
+                InitializedStaticIpListSpec.ResourceType = ResourceType;
             }
             if (this._IpListSpecified)
             {
@@ -146,9 +146,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpListSpec.SubnetMask = SubnetMask;
             }
-            // Validation runs through the IpAssignmentSpec base type, so it checks the rules
-            // declared there for the object as it stands after the copy above.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpListSpec).Validate();
+            // Validation runs on the object as it stands after the copy above.
+            var validationResult = InitializedStaticIpListSpec.Validate();
             // A null result and an empty result both mean no rule failed, and the object is
             // written out.
             if (validationResult != null && validationResult.Any())

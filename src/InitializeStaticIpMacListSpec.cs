@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // in place otherwise.
             if (this._ResourceTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpMacListSpec).ResourceType = ResourceType;
+                InitializedStaticIpMacListSpec.ResourceType = ResourceType;
             }
             if (this._IpMacListSpecified)
             {
@@ -146,9 +146,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpMacListSpec.SubnetMask = SubnetMask;
             }
-            // The cast selects the IpAssignmentSpec validation rules, applied to the object as
-            // filled so far.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpMacListSpec).Validate();
+            // Validation is applied to the object as filled so far.
+            var validationResult = InitializedStaticIpMacListSpec.Validate();
             // Null or empty results both mean the object passed and may be emitted.
             if (validationResult != null && validationResult.Any())
             {

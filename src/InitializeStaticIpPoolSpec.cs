@@ -80,14 +80,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // the constructor default.
             if (this._ResourceTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpPoolSpec).ResourceType = ResourceType;
+                InitializedStaticIpPoolSpec.ResourceType = ResourceType;
             }
             if (this._IpPoolIdSpecified)
             {
                 InitializedStaticIpPoolSpec.IpPoolId = IpPoolId;
             }
-            // The object is checked against the IpAssignmentSpec rules through the base type.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.IpAssignmentSpec)InitializedStaticIpPoolSpec).Validate();
+            var validationResult = InitializedStaticIpPoolSpec.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach(var error in validationResult)

@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // stays.
             if (this._IpAssignmentTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4).IpAssignmentType = IpAssignmentType;
+                InitializedStaticIpv4.IpAssignmentType = IpAssignmentType;
             }
             if (this._DefaultGatewaySpecified)
             {
@@ -117,9 +117,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpv4.ManagementPortSubnets = ManagementPortSubnets;
             }
-            // Validation uses the PolicyIpAssignmentSpec base type, so its rules decide whether
-            // the object is emitted.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4).Validate();
+            var validationResult = InitializedStaticIpv4.Validate();
             // No result and an empty result are both treated as success.
             if (validationResult != null && validationResult.Any())
             {

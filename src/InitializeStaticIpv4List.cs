@@ -131,7 +131,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // otherwise.
             if (this._IpAssignmentTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4List).IpAssignmentType = IpAssignmentType;
+                InitializedStaticIpv4List.IpAssignmentType = IpAssignmentType;
             }
             if (this._IpListSpecified)
             {
@@ -145,9 +145,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpv4List.SubnetMask = SubnetMask;
             }
-            // The object is checked through the PolicyIpAssignmentSpec base type as it stands
-            // after the copy above.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4List).Validate();
+            // The object is checked as it stands after the copy above.
+            var validationResult = InitializedStaticIpv4List.Validate();
             // Null and empty results both count as valid.
             if (validationResult != null && validationResult.Any())
             {

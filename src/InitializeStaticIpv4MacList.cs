@@ -131,7 +131,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // otherwise.
             if (this._IpAssignmentTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4MacList).IpAssignmentType = IpAssignmentType;
+                InitializedStaticIpv4MacList.IpAssignmentType = IpAssignmentType;
             }
             if (this._IpMacListSpecified)
             {
@@ -145,8 +145,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpv4MacList.SubnetMask = SubnetMask;
             }
-            // Validation runs against the PolicyIpAssignmentSpec rules through the base type.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4MacList).Validate();
+            var validationResult = InitializedStaticIpv4MacList.Validate();
             // Null or empty means every rule passed.
             if (validationResult != null && validationResult.Any())
             {

@@ -80,14 +80,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // remains.
             if (this._IpAssignmentTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4Pool).IpAssignmentType = IpAssignmentType;
+                InitializedStaticIpv4Pool.IpAssignmentType = IpAssignmentType;
             }
             if (this._IpPoolSpecified)
             {
                 InitializedStaticIpv4Pool.IpPool = IpPool;
             }
-            // The PolicyIpAssignmentSpec base type supplies the rules checked here.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv4Pool).Validate();
+            var validationResult = InitializedStaticIpv4Pool.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach(var error in validationResult)

@@ -107,7 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // otherwise.
             if (this._IpAssignmentTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv6).IpAssignmentType = IpAssignmentType;
+                InitializedStaticIpv6.IpAssignmentType = IpAssignmentType;
             }
             if (this._DefaultGatewaySpecified)
             {
@@ -117,9 +117,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpv6.ManagementPortSubnets = ManagementPortSubnets;
             }
-            // Validation goes through the PolicyIpAssignmentSpec base type on the object as filled
-            // so far.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv6).Validate();
+            // Validation runs on the object as filled so far.
+            var validationResult = InitializedStaticIpv6.Validate();
             // Both null and empty results mean success.
             if (validationResult != null && validationResult.Any())
             {

@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // otherwise.
             if (this._IpAssignmentTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv6List).IpAssignmentType = IpAssignmentType;
+                InitializedStaticIpv6List.IpAssignmentType = IpAssignmentType;
             }
             if (this._IpListSpecified)
             {
@@ -146,8 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpv6List.PrefixLength = PrefixLength;
             }
-            // The PolicyIpAssignmentSpec rules are applied through the base type.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyIpAssignmentSpec)InitializedStaticIpv6List).Validate();
+            var validationResult = InitializedStaticIpv6List.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach(var error in validationResult)

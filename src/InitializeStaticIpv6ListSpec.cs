@@ -132,7 +132,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // otherwise.
             if (this._ResourceTypeSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.Ipv6AssignmentSpec)InitializedStaticIpv6ListSpec).ResourceType = ResourceType;
+                InitializedStaticIpv6ListSpec.ResourceType = ResourceType;
             }
             if (this._DefaultGatewaySpecified)
             {
@@ -146,9 +146,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 InitializedStaticIpv6ListSpec.Ipv6List = Ipv6List;
             }
-            // This spec validates through Ipv6AssignmentSpec, not the IpAssignmentSpec base used
-            // by the IPv4-style list specs.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Ipv6AssignmentSpec)InitializedStaticIpv6ListSpec).Validate();
+            var validationResult = InitializedStaticIpv6ListSpec.Validate();
             // A null or empty result means the object passed.
             if (validationResult != null && validationResult.Any())
             {

@@ -198,9 +198,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.Id = Id;
             }
             {
-                // Validation goes through the Resource view of the object, so it runs whatever
-                // checks that type defines for the object's current state.
-                var validationError = ((Resource)newObject).Validate();
+                var validationError = newObject.Validate();
 
                 // A null result and an empty result both mean valid.
                 if (validationError != null && validationError.Any())

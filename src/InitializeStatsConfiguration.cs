@@ -471,9 +471,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.Id = Id;
             }
             {
-                // Validation goes through the Resource view of the object, so it runs whatever
-                // checks that type defines.
-                var validationError = ((Resource)newObject).Validate();
+                var validationError = newObject.Validate();
 
                 // A null or empty validation result lets the object through.
                 if (validationError != null && validationError.Any())

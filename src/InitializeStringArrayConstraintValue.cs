@@ -48,14 +48,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.StringArrayConstraintValue");
             var newObject = new StringArrayConstraintValue();
-            // The assignment goes through the ConstraintValue base type, which is where the
-            // ResourceType property is declared for this object.
-            if (_ResourceTypeSpecified) { ((ConstraintValue)newObject).ResourceType = this.ResourceType; }
+            // The ResourceType property is declared on the ConstraintValue base type.
+            if (_ResourceTypeSpecified) { newObject.ResourceType = this.ResourceType; }
             if (_ValuesSpecified) { newObject.Values = this.Values; }
             {
-                // Validation also runs through the base type, so it uses the checks
-                // ConstraintValue defines.
-                var validationError = ((ConstraintValue)newObject).Validate();
+                var validationError = newObject.Validate();
 
                 if (validationError != null && validationError.Any())
                 {

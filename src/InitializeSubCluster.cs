@@ -178,8 +178,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 newObject.Id = Id;
             }
             {
-                // Validation goes through the Resource view of the object.
-                var validationError = ((Resource)newObject).Validate();
+                var validationError = newObject.Validate();
 
                 if (validationError != null && validationError.Any())
                 {

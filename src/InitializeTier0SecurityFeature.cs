@@ -71,15 +71,13 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // default rather than getting false from the unset field.
             if (_EnableSpecified)
             {
-                ((EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase)ret).Enable = Enable;
+                ret.Enable = Enable;
             }
             if (_FeatureSpecified)
             {
                 ret.Feature = Feature;
             }
-            // Validation is called through the SecurityFeatureBase cast, so the rules applied are
-            // the ones that cast resolves to on this object.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.SecurityFeatureBase)ret).Validate();
+            var validationResult = ret.Validate();
             // A null result and an empty result both count as valid. Only a non-empty sequence
             // stops the object from being emitted.
             if (validationResult != null && validationResult.Any())

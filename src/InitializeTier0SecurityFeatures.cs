@@ -167,9 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ret.Id = Id;
             }
-            // Validation goes through the Resource cast, so the rules applied are the ones
-            // reachable through that type on this object.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ret).Validate();
+            var validationResult = ret.Validate();
             // Null and empty both mean the object passed validation.
             if (validationResult != null && validationResult.Any())
             {

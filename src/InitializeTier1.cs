@@ -389,9 +389,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ret.Ipv6ProfilePaths = Ipv6ProfilePaths;
             }
-            // Validation runs through the Resource cast, so the rules applied are the ones that
-            // type exposes on this object.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ret).Validate();
+            var validationResult = ret.Validate();
             // Null or empty validation output lets the object pass.
             if (validationResult != null && validationResult.Any())
             {

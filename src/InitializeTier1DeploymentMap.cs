@@ -165,9 +165,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 ret.Id = Id;
             }
-            // Validation goes through the Resource cast, so the rules applied are the ones that
-            // type exposes on this object.
-            var validationResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)ret).Validate();
+            var validationResult = ret.Validate();
             // Null and empty validation results both count as success.
             if (validationResult != null && validationResult.Any())
             {

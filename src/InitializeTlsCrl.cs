@@ -237,9 +237,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.OneCrl = OneCrl;
             }
-            // Validate is reached through the Resource base type, so the checks applied are
-            // whatever that type's Validate provides for this instance.
-            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();
+            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = obj.Validate();
             // A null result is treated the same as an empty one: the object counts as valid and is
             // written.
             if (null != results && results.Any())

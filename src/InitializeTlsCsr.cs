@@ -255,9 +255,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.KeySize = KeySize;
             }
-            // The call goes through the Resource base type. Any rule the object enforces comes
-            // from that Validate implementation.
-            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();
+            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = obj.Validate();
             // A null or empty result set means the object passed and is written.
             if (null != results && results.Any())
             {

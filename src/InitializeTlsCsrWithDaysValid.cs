@@ -272,8 +272,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.DaysValid = DaysValid;
             }
-            // The object is validated through the Resource base type's Validate.
-            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();
+            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = obj.Validate();
             // A null result set counts as success, the same as an empty one.
             if (null != results && results.Any())
             {

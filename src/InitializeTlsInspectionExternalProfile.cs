@@ -451,9 +451,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 obj.Id = Id;
             }
-            // Validate is called through the Resource base type. The rules checked come from that
-            // type's implementation.
-            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)obj).Validate();
+            IEnumerable<global::EvteTo.Binding.OpenApi.Model.Validation.IValidationResult> results = obj.Validate();
             // A null or empty result set means the profile passed validation.
             if (null != results && results.Any())
             {

@@ -505,9 +505,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 model.Id = Id;
             }
-            // The model is validated through its Resource base type, so the rules applied are
-            // whatever Validate on Resource enforces for this instance.
-            var result = ((Resource)model).Validate();
+            var result = model.Validate();
             // A null result and an empty result both mean success. The error path runs only when
             // at least one validation error comes back.
             if (result != null && result.Any())

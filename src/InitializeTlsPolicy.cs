@@ -367,9 +367,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 model.SchedulerPath = SchedulerPath;
             }
-            // Validation goes through the Resource base type, the same path the other Initialize
-            // cmdlets use.
-            var result = ((Resource)model).Validate();
+            var result = model.Validate();
             // Both null and empty results count as success. Only a non-empty result leads to the
             // error path.
             if (result != null && result.Any())

@@ -238,9 +238,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 model.Id = Id;
             }
-            // The model is validated through its Resource base type before anything reaches the
-            // pipeline.
-            var result = ((Resource)model).Validate();
+            // The model is validated before anything reaches the pipeline.
+            var result = model.Validate();
             // A null result is treated the same as an empty one: both mean the object is valid.
             if (result != null && result.Any())
             {

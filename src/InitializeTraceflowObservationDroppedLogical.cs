@@ -83,9 +83,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _result.ResourceType = ResourceType;
             }
 
-            // Validation runs through the base observation type, so the checks the base type
-            // defines are applied to this subtype.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();
+            var validationResults = _result.Validate();
             // A null result is treated the same as an empty one and the object is emitted.
             if (validationResults != null && validationResults.Any())
             {

@@ -172,7 +172,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             /*Setting Discriminator Value, This was updated from the user specified value*/
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
+                _result.ResourceType = ResourceType;
             }
             if (_ContextSpecified)
             {
@@ -195,9 +195,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _result.UplinkName = UplinkName;
             }
 
-            // The cast makes Validate run the base observation checks, which include the
-            // discriminator set just above.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();
+            var validationResults = _result.Validate();
             // Both a null result and an empty result count as passing.
             if (validationResults != null && validationResults.Any())
             {

@@ -102,7 +102,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             /*Setting Discriminator Value, This was updated from the user specified value*/
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
+                _result.ResourceType = ResourceType;
             }
             if (_IpsecVpnSpecified)
             {
@@ -113,9 +113,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _result.VlanExtensionResultInfo = VlanExtensionResultInfo;
             }
 
-            // Validation goes through the base observation type, after the discriminator has been
-            // assigned.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();
+            // Validation runs after the discriminator has been assigned.
+            var validationResults = _result.Validate();
             // A null result is accepted just like an empty list.
             if (validationResults != null && validationResults.Any())
             {

@@ -75,16 +75,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             /*Setting Discriminator Value, This was updated from the user specified value*/
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
+                _result.ResourceType = ResourceType;
             }
             if (_OriginalTypeSpecified)
             {
                 _result.OriginalType = OriginalType;
             }
 
-            // The base type's Validate runs after the discriminator has been assigned, so the
-            // checks see the bound value.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();
+            // Validate runs after the discriminator has been assigned, so the checks see the bound
+            // value.
+            var validationResults = _result.Validate();
             // A null result is treated as success.
             if (validationResults != null && validationResults.Any())
             {

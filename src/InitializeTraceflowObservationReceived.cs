@@ -147,7 +147,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             /*Setting Discriminator Value, This was updated from the user specified value*/
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
+                _result.ResourceType = ResourceType;
             }
             if (_RemoteIpAddressSpecified)
             {
@@ -166,8 +166,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _result.UplinkName = UplinkName;
             }
 
-            // Runs the base observation checks after the discriminator has been assigned.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();
+            // Runs the checks after the discriminator has been assigned.
+            var validationResults = _result.Validate();
             // Null and empty results both count as passing.
             if (validationResults != null && validationResults.Any())
             {

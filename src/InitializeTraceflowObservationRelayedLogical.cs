@@ -49,11 +49,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             /*Setting Discriminator Value, This was updated from the user specified value*/
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
+                _result.ResourceType = ResourceType;
             }
 
-            // The base observation checks run after the discriminator has been assigned.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();
+            // The checks run after the discriminator has been assigned.
+            var validationResults = _result.Validate();
             // Null and empty results both mean the object passed.
             if (validationResults != null && validationResults.Any())
             {

@@ -50,12 +50,11 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             /*Setting Discriminator Value, This was updated from the user specified value*/
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).ResourceType = ResourceType;
+                _result.ResourceType = ResourceType;
             }
 
-            // The cast applies the base observation type's checks to this subtype, after the
-            // discriminator has been set.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.TraceflowObservation)_result).Validate();
+            // Validation runs after the discriminator has been set.
+            var validationResults = _result.Validate();
             // A null result is accepted in the same way as an empty one.
             if (validationResults != null && validationResults.Any())
             {

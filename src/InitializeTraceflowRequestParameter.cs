@@ -75,16 +75,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             /*Setting Discriminator Value, This was updated from the user specified value*/
             if (_ResourceTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter)_result).ResourceType = ResourceType;
+                _result.ResourceType = ResourceType;
             }
             if (_EnforcementPointPathSpecified)
             {
                 _result.EnforcementPointPath = EnforcementPointPath;
             }
 
-            // Validation runs through PolicyRequestParameter, the type the discriminator was
-            // assigned on.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.PolicyRequestParameter)_result).Validate();
+            var validationResults = _result.Validate();
             // A null result counts as passing.
             if (validationResults != null && validationResults.Any())
             {

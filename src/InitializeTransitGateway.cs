@@ -103,8 +103,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public TransitGateway.ExternalIpSignalingModeEnum ExternalIpSignalingMode { get { return _ExternalIpSignalingMode; } set { _ExternalIpSignalingMode = value; _ExternalIpSignalingModeSpecified = true; } }
 
 
-        // Creates a TransitGateway, validates it through the Resource base type, and outputs it if
-        // no problems are found.
+        // Creates a TransitGateway, validates it, and outputs it if no problems are found.
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransitGateway");
@@ -156,9 +155,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
 
-            // The cast picks the Validate defined on Resource, so only the checks reachable from
-            // that type run.
-            var validationResult = ((Resource)result).Validate();
+            var validationResult = result.Validate();
             // Both a null and an empty validation result let the object through.
             if (validationResult != null && validationResult.Any())
             {

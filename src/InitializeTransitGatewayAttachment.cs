@@ -107,8 +107,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public string Id { get { return _Id; } set { _Id = value; _IdSpecified = true; } }
 
 
-        // Creates an attachment, validates it as a Resource, and writes it only when validation
-        // passes.
+        // Creates an attachment, validates it, and writes it only when validation passes.
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayAttachment");
@@ -160,9 +159,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
 
-            // Validation goes through the Resource base type, so any checks defined only on the
-            // derived type are not part of this call.
-            var validationResult = ((Resource)result).Validate();
+            var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var res in validationResult)

@@ -167,8 +167,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public PolicyVpcNatRule.FirewallMatchEnum FirewallMatch { get { return _FirewallMatch; } set { _FirewallMatch = value; _FirewallMatchSpecified = true; } }
 
 
-        // Creates a NAT rule, validates it through the Resource base type, and outputs it when no
-        // problems are reported.
+        // Creates a NAT rule, validates it, and outputs it when no problems are reported.
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransitGatewayNatRule");
@@ -248,9 +247,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
 
-            // The cast to Resource picks which Validate runs, so only that level's rules apply
-            // here.
-            var validationResult = ((Resource)result).Validate();
+            var validationResult = result.Validate();
             // A null or empty validation result counts as success.
             if (validationResult != null && validationResult.Any())
             {

@@ -30,8 +30,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         public TransitGatewaySecurityFeature.FeatureEnum Feature { get { return _Feature; } set { _Feature = value; _FeatureSpecified = true; } }
 
 
-        // Builds a security feature object, copies Enable through the SecurityFeatureBase base
-        // type, validates, and writes it.
+        // Builds a security feature object, copies Enable, validates, and writes it.
         protected override void ProcessRecord()
         {
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TransitGatewaySecurityFeature");
@@ -39,11 +38,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             var result = new EvteTo.Bindings.Nsx.Policy.Model.TransitGatewaySecurityFeature();
 
 
-            // Enable is assigned through the SecurityFeatureBase cast, so it sets the member
-            // declared on that base type.
+            // Enable is declared on the SecurityFeatureBase base type.
             if (this._EnableSpecified)
             {
-                ((SecurityFeatureBase)result).Enable = this.Enable;
+                result.Enable = this.Enable;
             }
             if (this._FeatureSpecified)
             {
@@ -51,8 +49,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
 
 
-            // Validation also runs through SecurityFeatureBase, so only that type's checks apply.
-            var validationResult = ((SecurityFeatureBase)result).Validate();
+            var validationResult = result.Validate();
             if (validationResult != null && validationResult.Any())
             {
                 foreach (var res in validationResult)

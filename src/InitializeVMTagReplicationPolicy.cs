@@ -286,9 +286,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 response.Id = Id;
             }
-            // Validation is called through the Resource type, so the rules applied are whatever
-            // Resource.Validate declares. A null result and an empty result both count as success.
-            var valResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)response).Validate();
+            // A null result and an empty result both count as success.
+            var valResult = response.Validate();
             if (valResult != null && valResult.Any())
             {
                 // Every validation failure is written as its own non-terminating InvalidArgument

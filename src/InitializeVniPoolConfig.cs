@@ -213,9 +213,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 response.Id = Id;
             }
-            // Validation goes through the Resource type's Validate. A null or empty result means
-            // the object is written out.
-            var valResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)response).Validate();
+            // A null or empty result means the object is written out.
+            var valResult = response.Validate();
             if (valResult != null && valResult.Any())
             {
                 // All failures are reported as separate InvalidArgument errors before anything

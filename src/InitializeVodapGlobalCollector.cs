@@ -9,7 +9,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
 {
     /// <summary>
     /// Cmdlet Initialize-VodapGlobalCollector. It builds a VodapGlobalCollector, copies the bound
-    /// collector settings onto it, validates it as a GlobalCollectorConfig, and writes it out.
+    /// collector settings onto it, validates it, and writes it out.
     /// </summary>
     [Cmdlet(VerbsData.Initialize, "VodapGlobalCollector", ConfirmImpact = ConfirmImpact.None)]
     [OutputType(typeof(EvteTo.Bindings.Nsx.Policy.Model.VodapGlobalCollector))]
@@ -199,10 +199,9 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
               response.RootCertificate = RootCertificate;
             }
-            // Validation runs through GlobalCollectorConfig, after the copies above. Those
-            // assigned values are what get checked; moving the copies after this line would
-            // validate an unset object.
-            var valResult = ((EvteTo.Bindings.Nsx.Policy.Model.GlobalCollectorConfig)response).Validate();
+            // Validation runs after the copies above. Those assigned values are what get checked;
+            // moving the copies after this line would validate an unset object.
+            var valResult = response.Validate();
             if (valResult != null && valResult.Any())
             {
                 // Every failure becomes its own InvalidArgument error before the throw, so all

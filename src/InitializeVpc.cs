@@ -431,9 +431,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 response.Ipv6ProfilePaths = Ipv6ProfilePaths;
             }
-            // Validation goes through the Resource type's Validate. A null result and an empty
-            // result are both treated as success.
-            var valResult = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)response).Validate();
+            // A null result and an empty result are both treated as success.
+            var valResult = response.Validate();
             if (valResult != null && valResult.Any())
             {
                 // Each failure is reported as a separate non-terminating InvalidArgument error,

@@ -238,8 +238,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _result.Id = Id;
             }
 
-            // The cast makes the call go through the Resource type.
-            var validationResult = ((Types.Resource)_result).Validate();
+            var validationResult = _result.Validate();
 
             // Validate may return null or an empty sequence, and both count as valid.
             if (validationResult != null && validationResult.Any() == true)

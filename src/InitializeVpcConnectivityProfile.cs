@@ -277,8 +277,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _result.ExternalIpBlocks = ExternalIpBlocks;
             }
 
-            // The cast makes the call go through the Resource type.
-            var validationResult = ((Types.Resource)_result).Validate();
+            var validationResult = _result.Validate();
 
             // A null result and an empty result are both treated as valid.
             if (validationResult != null && validationResult.Any() == true)

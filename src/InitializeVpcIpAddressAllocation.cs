@@ -314,8 +314,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 _result.AllocationSize = AllocationSize;
             }
 
-            // The cast makes the call go through the Resource type.
-            var validationResult = ((Types.Resource)_result).Validate();
+            var validationResult = _result.Validate();
 
             // The check treats both null and empty as having no problems.
             if (validationResult != null && validationResult.Any() == true)

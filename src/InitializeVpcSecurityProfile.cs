@@ -207,9 +207,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 createdObject.Id = this.Id;
             }
-            // Validate is called through the Resource type, so the validation defined on Resource
-            // is the one used here.
-            var validations = ((Resource)createdObject).Validate();
+            var validations = createdObject.Validate();
             // A null result and an empty result are both treated as valid.
             if (validations != null && validations.Any())
             {

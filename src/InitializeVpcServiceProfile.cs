@@ -292,8 +292,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 createdObject.Id = this.Id;
             }
-            // The cast selects the Validate defined on Resource.
-            var validations = ((Resource)createdObject).Validate();
+            var validations = createdObject.Validate();
             // A null result and an empty result are both treated as valid.
             if (validations != null && validations.Any())
             {

@@ -241,8 +241,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Creates a new VpcSubnet, runs Resource validation, and writes the object only when no
-        /// errors come back.
+        /// Creates a new VpcSubnet, runs validation, and writes the object only when no errors come
+        /// back.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -312,8 +312,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 createdObject.AccessMode = this.AccessMode;
             }
-            // Validation is reached through the Resource cast.
-            var validations = ((Resource)createdObject).Validate();
+            var validations = createdObject.Validate();
             // A null result and an empty result are both treated as valid.
             if (validations != null && validations.Any())
             {

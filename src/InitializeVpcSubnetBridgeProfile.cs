@@ -139,8 +139,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         }
 
         /// <summary>
-        /// Creates a new VpcSubnetBridgeProfile, validates it through Resource, and writes it only
-        /// if there are no errors.
+        /// Creates a new VpcSubnetBridgeProfile, validates it, and writes it only if there are no
+        /// errors.
         /// </summary>
         protected override void ProcessRecord()
         {
@@ -182,8 +182,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 createdObject.Id = this.Id;
             }
-            // The cast selects the Validate defined on Resource.
-            var validations = ((Resource)createdObject).Validate();
+            var validations = createdObject.Validate();
             // A null result and an empty result are both treated as valid.
             if (validations != null && validations.Any())
             {

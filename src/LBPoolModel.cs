@@ -377,9 +377,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 instance.Members = this.Members;
             }
 
-            // The cast makes this call go through the Resource type's Validate rather than any
-            // member that LBPool itself declares.
-            var validationResultList = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)instance).Validate();
+            var validationResultList = instance.Validate();
             // A null result and an empty result both mean the object is valid.
             if (validationResultList != null && validationResultList.Any()) {
                 // Every validation problem is reported as its own non-terminating error before the
@@ -958,9 +956,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 instance.Statistics = this.Statistics;
             }
 
-            // Validation goes through the PolicyRuntimeInfoPerEP view of the object, as in
-            // LBPoolStatus.
-            var validationResultList = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyRuntimeInfoPerEP)instance).Validate();
+            var validationResultList = instance.Validate();
             if (validationResultList != null && validationResultList.Any()) {
                 foreach (var item in validationResultList) {
                     WriteError(new System.Management.Automation.ErrorRecord(
@@ -1039,9 +1035,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 instance.ResourceType = this.ResourceType;
             }
 
-            // Validation goes through the PolicyRuntimeInfoPerEP view of the object, as in
-            // LBPoolStatistics.
-            var validationResultList = ((EvteTo.Bindings.Nsx.Policy.Model.PolicyRuntimeInfoPerEP)instance).Validate();
+            var validationResultList = instance.Validate();
             if (validationResultList != null && validationResultList.Any()) {
                 foreach (var item in validationResultList) {
                     WriteError(new System.Management.Automation.ErrorRecord(

@@ -222,10 +222,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.Id = Id;
             }
-            // The cast to Resource makes the call bind to the Validate that Resource exposes. If a
-            // derived model declares its own Validate with the same signature (hiding, not
-            // overriding), that one is not used here.
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            var validationResults = output.Validate();
             // A null result is treated the same as an empty one, meaning the object passed and is
             // written out.
             if (validationResults != null && validationResults.Any())
@@ -456,7 +453,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.Id = Id;
             }
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            var validationResults = output.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var item in validationResults)
@@ -988,7 +985,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.Tag = Tag;
             }
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            var validationResults = output.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var item in validationResults)
@@ -1348,7 +1345,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 output.SchedulerPath = SchedulerPath;
             }
-            var validationResults = ((EvteTo.Bindings.Nsx.Policy.Model.Resource)output).Validate();
+            var validationResults = output.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var item in validationResults)

@@ -277,7 +277,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 {
                     // The failure item is attached as the ErrorRecord target object, so the caller
                     // can inspect it through $Error. The error id is left empty.
-                    WriteError(new ErrorRecord(new ArgumentException((string)v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
                 }
                 // Throwing after the loop makes the run terminating, so an invalid object never
                 // reaches WriteObject. The exception carries no message because the details are
@@ -314,7 +314,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 foreach (var v in result)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException((string)v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
                 }
                 throw new ArgumentException();
             }
@@ -346,7 +346,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 foreach (var v in result)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException((string)v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
                 }
                 throw new ArgumentException();
             }
@@ -627,7 +627,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 foreach (var v in result)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException((string)v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
                 }
                 throw new ArgumentException();
             }
@@ -904,7 +904,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 foreach (var v in result)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException((string)v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
                 }
                 throw new ArgumentException();
             }
@@ -1181,7 +1181,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 foreach (var v in result)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException((string)v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
                 }
                 throw new ArgumentException();
             }
@@ -1458,7 +1458,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             {
                 foreach (var v in result)
                 {
-                    WriteError(new ErrorRecord(new ArgumentException((string)v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
+                    WriteError(new ErrorRecord(new ArgumentException(v.ErrorMessage), "", ErrorCategory.InvalidArgument, v));
                 }
                 throw new ArgumentException();
             }

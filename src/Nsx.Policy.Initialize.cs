@@ -387,11 +387,10 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AlbControllerVsphereClusterNodeVmDeploymentConfig");
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.AlbControllerVsphereClusterNodeVmDeploymentConfig();
-            // PlacementType is assigned through the ALBControllerNodeVMDeploymentConfig type,
-            // because the parameter's enum is declared on that type.
+            // PlacementType's enum is declared on the ALBControllerNodeVMDeploymentConfig type.
             if (this._PlacementTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentConfig)result).PlacementType = this.PlacementType;
+                result.PlacementType = this.PlacementType;
             }
             if (this._VcIdSpecified)
             {
@@ -446,9 +445,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.StoragePolicyId = this.StoragePolicyId;
             }
 
-            // Validate is called through ALBControllerNodeVMDeploymentConfig, so the Validate
-            // reachable from that type is the one that runs.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.ALBControllerNodeVMDeploymentConfig)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var validationResult in validationResults)
@@ -702,9 +699,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Alg = this.Alg;
             }
 
-            // Validate is called through the Resource type, so the Validate reachable from
-            // Resource is the one that runs on the new entry.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var validationResult in validationResults)
@@ -769,20 +764,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.AllocationBasedOnFailureDomain");
 
             var result = new global::EvteTo.Bindings.Nsx.Policy.Model.AllocationBasedOnFailureDomain();
-            // ActionType is declared on AllocationRuleAction, so it is assigned through that base
-            // type.
+            // ActionType is declared on AllocationRuleAction.
             if (this._ActionTypeSpecified)
             {
-                ((global::EvteTo.Bindings.Nsx.Policy.Model.AllocationRuleAction)result).ActionType = this.ActionType;
+                result.ActionType = this.ActionType;
             }
             if (this._EnabledSpecified)
             {
                 result.Enabled = this.Enabled;
             }
 
-            // Validation runs through the AllocationRuleAction type, so the Validate reachable
-            // from that type is the one that runs.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.AllocationRuleAction)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var validationResult in validationResults)
@@ -1178,9 +1170,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 result.Id = this.Id;
             }
 
-            // Validation goes through the Resource type, so the Validate reachable from Resource
-            // is the one that runs on the new config.
-            var validationResults = ((global::EvteTo.Bindings.Nsx.Policy.Model.Resource)result).Validate();
+            var validationResults = result.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach(var validationResult in validationResults)

@@ -797,9 +797,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             if (_TagsSpecified) instance.Tags = Tags;
             if (_PasswordSpecified) instance.Password = Password;
 
-            // Validation is called through the Resource base type, so it runs the checks reachable
-            // from that type's Validate.
-            IEnumerable<IValidationResult> validationResults = ((Resource)instance).Validate();
+            IEnumerable<IValidationResult> validationResults = instance.Validate();
             if (validationResults != null && validationResults.Any())
             {
                 foreach (IValidationResult validationResult in validationResults)

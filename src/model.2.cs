@@ -235,9 +235,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.MarkedForDelete = MarkedForDelete;
             }
 
-            // The cast to Resource lets the same Validate call serve every model type. A model
-            // that did not derive from Resource would throw InvalidCastException here.
-            IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();
+            IEnumerable<IValidationResult> validationResult = output.Validate();
             // A null result counts the same as an empty one: no problems, and the object is
             // written.
             if (validationResult != null && validationResult.Any()) {
@@ -467,9 +465,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.MarkedForDelete = MarkedForDelete;
             }
 
-            // The Resource cast routes validation through the shared base type. A null result is
-            // treated as valid.
-            IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();
+            // A null result is treated as valid.
+            IEnumerable<IValidationResult> validationResult = output.Validate();
             if (validationResult != null && validationResult.Any()) {
                 foreach (var result in validationResult) {
                     // All messages are reported before terminating, each with the result object as
@@ -695,7 +692,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.MarkedForDelete = MarkedForDelete;
             }
 
-            IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();
+            IEnumerable<IValidationResult> validationResult = output.Validate();
             // Both null and empty results let the object through to WriteObject.
             if (validationResult != null && validationResult.Any()) {
                 foreach (var result in validationResult) {
@@ -920,8 +917,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.MarkedForDelete = MarkedForDelete;
             }
 
-            // Validation goes through the Resource base type. A null result means no problems.
-            IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();
+            // A null result means no problems.
+            IEnumerable<IValidationResult> validationResult = output.Validate();
             if (validationResult != null && validationResult.Any()) {
                 foreach (var result in validationResult) {
                     // One non-terminating error per result, all written before the throw.
@@ -1145,8 +1142,8 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 output.MarkedForDelete = MarkedForDelete;
             }
 
-            // Shared validation entry point on Resource. Null and empty results both pass.
-            IEnumerable<IValidationResult> validationResult = ((Resource) output).Validate();
+            // Null and empty results both pass.
+            IEnumerable<IValidationResult> validationResult = output.Validate();
             if (validationResult != null && validationResult.Any()) {
                 foreach (var result in validationResult) {
                     // Every message is reported before failing, so the caller sees them all at

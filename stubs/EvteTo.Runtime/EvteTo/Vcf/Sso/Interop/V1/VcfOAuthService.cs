@@ -65,7 +65,7 @@ namespace EvteTo.Vcf.Sso.Interop.V1
                     throw new InvalidOperationException($"The token exchange at '{tokenExchangeEndpoint}' gave no access token.");
                 }
                 var expiresIn = (long?)reply["expires_in"];
-                return new OAuth2BearerToken(accessToken, expiresIn.HasValue ? DateTime.UtcNow.AddSeconds(expiresIn.Value) : (DateTime?)null);
+                return new OAuth2BearerToken(accessToken, expiresIn.HasValue ? DateTime.UtcNow.AddSeconds(expiresIn.Value) : null);
             }
         }
 
