@@ -244,46 +244,46 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusterControlPlane");
                 // A fresh model object is built on every call to ProcessRecord, so no state
                 // carries over between pipeline inputs.
-                var var = new ClusterControlPlane();
+                var result = new ClusterControlPlane();
                 if (_DescriptionSpecified) {
-                    var.Description = Description;
+                    result.Description = Description;
                 }
                 if (_SelfSpecified) {
-                    var.Self = Self;
+                    result.Self = Self;
                 }
                 if (_DisplayNameSpecified) {
-                    var.DisplayName = DisplayName;
+                    result.DisplayName = DisplayName;
                 }
                 if (_ChildrenSpecified) {
-                    var.Children = Children;
+                    result.Children = Children;
                 }
                 if (_TagsSpecified) {
-                    var.Tags = Tags;
+                    result.Tags = Tags;
                 }
                 if (_ResourceTypeSpecified) {
-                    var.ResourceType = ResourceType;
+                    result.ResourceType = ResourceType;
                 }
                 if (_RevisionSpecified) {
-                    var.Revision = Revision;
+                    result.Revision = Revision;
                 }
                 if (_NodeTypeSpecified) {
-                    var.NodeType = NodeType;
+                    result.NodeType = NodeType;
                 }
                 if (_NodeIdSpecified) {
-                    var.NodeId = NodeId;
+                    result.NodeId = NodeId;
                 }
                 if (_IdSpecified) {
-                    var.Id = Id;
+                    result.Id = Id;
                 }
                 if (_VhcPathSpecified) {
-                    var.VhcPath = VhcPath;
+                    result.VhcPath = VhcPath;
                 }
                 if (_CertificateSpecified) {
-                    var.Certificate = Certificate;
+                    result.Certificate = Certificate;
                 }
                 // Validate may return null or an empty list when there are no problems; both are
                 // treated as valid.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     // Every problem is written as its own error record before anything is thrown,
@@ -296,7 +296,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     throw new ArgumentException();
                 }
             // The object reaches the pipeline only once validation has produced no errors.
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

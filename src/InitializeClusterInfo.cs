@@ -42,16 +42,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusterInfo");
-                var var = new ClusterInfo();
+                var result = new ClusterInfo();
             // The value is copied only when it was bound, so an unbound parameter leaves the
             // model's own default untouched.
             if (_TargetIdSpecified) {
-                var.TargetId = TargetId;
+                result.TargetId = TargetId;
             }
 
                 // Validation runs after the copy, so it checks the value the caller actually
                 // supplied.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     foreach (var err in errors) {
@@ -61,7 +61,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // invalid input.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

@@ -38,16 +38,16 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentConfig");
-                var var = new ClusterNodeVMDeploymentConfig();
+                var result = new ClusterNodeVMDeploymentConfig();
             // The copy is guarded by the flag so that an unbound value never overwrites the model
             // default.
             if (_PlacementTypeSpecified) {
-                var.PlacementType = PlacementType;
+                result.PlacementType = PlacementType;
             }
 
                 // Errors returned from validation are reported one by one and then end the
                 // command.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     foreach (var err in errors) {
@@ -57,7 +57,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // the pipeline.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

@@ -90,27 +90,27 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusterNodeVMDeploymentRequest");
-                var var = new ClusterNodeVMDeploymentRequest();
+                var result = new ClusterNodeVMDeploymentRequest();
             // Each optional member is copied only when given, so the request carries just what the
             // caller set.
             if (_FormFactorSpecified) {
-                var.FormFactor = FormFactor;
+                result.FormFactor = FormFactor;
             }
             if (_UserSettingsSpecified) {
-                var.UserSettings = UserSettings;
+                result.UserSettings = UserSettings;
             }
             if (_RolesSpecified) {
                 // The list reference is assigned, not copied, so later changes to the caller's
                 // list are visible through the model.
-                var.Roles = Roles;
+                result.Roles = Roles;
             }
             if (_DeploymentConfigSpecified) {
-                var.DeploymentConfig = DeploymentConfig;
+                result.DeploymentConfig = DeploymentConfig;
             }
 
                 // Validation covers the combined request, so problems in required members surface
                 // here as error records.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     foreach (var err in errors) {
@@ -120,7 +120,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // partial request.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

@@ -209,38 +209,38 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
             // The debug message names the model type built by this command.
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusterSecurityConfiguration");
                 // Validation below runs against this newly constructed object.
-                var var = new ClusterSecurityConfiguration();
+                var result = new ClusterSecurityConfiguration();
                 if (_DescriptionSpecified) {
-                    var.Description = Description;
+                    result.Description = Description;
                 }
                 if (_SelfSpecified) {
-                    var.Self = Self;
+                    result.Self = Self;
                 }
                 if (_DisplayNameSpecified) {
-                    var.DisplayName = DisplayName;
+                    result.DisplayName = DisplayName;
                 }
                 if (_FeaturesSpecified) {
-                    var.Features = Features;
+                    result.Features = Features;
                 }
                 if (_ChildrenSpecified) {
-                    var.Children = Children;
+                    result.Children = Children;
                 }
                 if (_TagsSpecified) {
-                    var.Tags = Tags;
+                    result.Tags = Tags;
                 }
                 if (_ClusterSpecified) {
-                    var.Cluster = Cluster;
+                    result.Cluster = Cluster;
                 }
                 if (_ResourceTypeSpecified) {
-                    var.ResourceType = ResourceType;
+                    result.ResourceType = ResourceType;
                 }
                 if (_RevisionSpecified) {
-                    var.Revision = Revision;
+                    result.Revision = Revision;
                 }
                 if (_IdSpecified) {
-                    var.Id = Id;
+                    result.Id = Id;
                 }
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     // All validation messages are written before the throw, so none is hidden by
@@ -251,7 +251,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // Nothing is written to the pipeline on failure.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

@@ -58,17 +58,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusterSecurityFeature");
-                var var = new ClusterSecurityFeature();
+                var result = new ClusterSecurityFeature();
             // Guarding on the flag rather than the value keeps an explicit false.
             if (_EnabledSpecified) {
-                var.Enabled = Enabled;
+                result.Enabled = Enabled;
             }
             if (_FeatureSpecified) {
-                var.Feature = Feature;
+                result.Feature = Feature;
             }
 
                 // The model checks the bound values, and any errors it returns block output.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     foreach (var err in errors) {
@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // The throw follows the error records and ends the command.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

@@ -38,15 +38,15 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ClusteringConfig");
-                var var = new ClusteringConfig();
+                var result = new ClusteringConfig();
             // The enum is copied only when bound; otherwise the model keeps its zero-valued
             // default.
             if (_ClusteringTypeSpecified) {
-                var.ClusteringType = ClusteringType;
+                result.ClusteringType = ClusteringType;
             }
 
                 // Validation sees the copied enum value, and any errors it returns block output.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     foreach (var err in errors) {
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // output.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

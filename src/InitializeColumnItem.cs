@@ -200,49 +200,49 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.ColumnItem");
-                var var = new ColumnItem();
+                var result = new ColumnItem();
             // The copy order does not matter because each member is set independently, and
             // validation runs only after all of them are copied.
             if (_FieldSpecified) {
-                var.Field = Field;
+                result.Field = Field;
             }
             if (_SortKeySpecified) {
-                var.SortKey = SortKey;
+                result.SortKey = SortKey;
             }
             if (_DrilldownIdSpecified) {
-                var.DrilldownId = DrilldownId;
+                result.DrilldownId = DrilldownId;
             }
             if (_TooltipSpecified) {
-                var.Tooltip = Tooltip;
+                result.Tooltip = Tooltip;
             }
             if (_ColumnIdentifierSpecified) {
-                var.ColumnIdentifier = ColumnIdentifier;
+                result.ColumnIdentifier = ColumnIdentifier;
             }
             if (_RenderConfigurationSpecified) {
-                var.RenderConfiguration = RenderConfiguration;
+                result.RenderConfiguration = RenderConfiguration;
             }
             if (_TypeSpecified) {
-                var.Type = Type;
+                result.Type = Type;
             }
             // Without the flag check, an omitted SortAscending would be sent as false, which
             // requests a descending sort.
             if (_SortAscendingSpecified) {
-                var.SortAscending = SortAscending;
+                result.SortAscending = SortAscending;
             }
             if (_LabelSpecified) {
-                var.Label = Label;
+                result.Label = Label;
             }
             if (_NavigationSpecified) {
-                var.Navigation = Navigation;
+                result.Navigation = Navigation;
             }
             // The flag keeps an omitted Hidden from being sent as false.
             if (_HiddenSpecified) {
-                var.Hidden = Hidden;
+                result.Hidden = Hidden;
             }
 
                 // Validation sees every copied member together, so rules involving the mandatory
                 // Field, Type and Label are checked here.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     foreach (var err in errors) {
@@ -251,7 +251,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // No ColumnItem is emitted after any validation error.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

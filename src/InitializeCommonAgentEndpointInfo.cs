@@ -56,18 +56,18 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.CommonAgentEndpointInfo");
-                var var = new CommonAgentEndpointInfo();
+                var result = new CommonAgentEndpointInfo();
             if (_AddressSpecified) {
-                var.Address = Address;
+                result.Address = Address;
             }
             // Port is copied only when given, so an omitted port does not reach the model as 0.
             if (_PortSpecified) {
-                var.Port = Port;
+                result.Port = Port;
             }
 
                 // An out-of-range port is reported only if Validate checks it; any error it
                 // returns is written below.
-                var errors = var.Validate();
+                var errors = result.Validate();
                 if (errors != null && errors.Any()) {
 
                     foreach (var err in errors) {
@@ -77,7 +77,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                     // reported.
                     throw new ArgumentException();
                 }
-            WriteObject(var);
+            WriteObject(result);
         }
     }
 }

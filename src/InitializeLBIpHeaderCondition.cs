@@ -82,35 +82,35 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBIpHeaderCondition");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBIpHeaderCondition();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBIpHeaderCondition();
             // Only set properties whose flag is raised, so unbound parameters leave the model's
             // own defaults in place.
             if (_InverseSpecified) {
-                local1.Inverse = Inverse;
+                result.Inverse = Inverse;
             }
             if (_TypeSpecified) {
-                local1.Type = Type;
+                result.Type = Type;
             }
             if (_SourceAddressSpecified) {
-                local1.SourceAddress = SourceAddress;
+                result.SourceAddress = SourceAddress;
             }
             if (_GroupPathSpecified) {
-                local1.GroupPath = GroupPath;
+                result.GroupPath = GroupPath;
             }
             // Validate may return null or an empty sequence. Both count as success.
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Every problem is written as its own error record before the throw, so the caller
                 // sees all of them, not just the first.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // The throw stops the cmdlet, so an invalid object never reaches WriteObject.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -93,30 +93,30 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBJwtAuthAction");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtAuthAction();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtAuthAction();
             // Assign only when the flag is raised, leaving the model default otherwise.
             if (_TypeSpecified) {
-                local1.Type = Type;
+                result.Type = Type;
             }
             if (_PassJwtToPoolSpecified) {
-                local1.PassJwtToPool = PassJwtToPool;
+                result.PassJwtToPool = PassJwtToPool;
             }
             if (_RealmSpecified) {
-                local1.Realm = Realm;
+                result.Realm = Realm;
             }
             if (_KeySpecified) {
-                local1.Key = Key;
+                result.Key = Key;
             }
             if (_TokensSpecified) {
-                local1.Tokens = Tokens;
+                result.Tokens = Tokens;
             }
             // Both a null result and an empty result from Validate mean the action is accepted.
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Report every validation problem, each as a separate InvalidArgument error
                 // carrying the offending item as its target.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
@@ -124,7 +124,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 // pipeline.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -51,27 +51,27 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBJwtCertificateKey");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtCertificateKey();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtCertificateKey();
             // Always true here because Type is mandatory. The check keeps to the same pattern as
             // the optional parameters.
             if (_TypeSpecified) {
-                local1.Type = Type;
+                result.Type = Type;
             }
             if (_CertificatePathSpecified) {
-                local1.CertificatePath = CertificatePath;
+                result.CertificatePath = CertificatePath;
             }
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // All problems are written before the throw, so none is hidden behind the first.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // Throwing ends the cmdlet, so WriteObject runs only for a valid key.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -39,23 +39,23 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBJwtKey");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtKey();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtKey();
             if (_TypeSpecified) {
                 // Assign under the flag, in the same way as cmdlets with optional parameters.
-                local1.Type = Type;
+                result.Type = Type;
             }
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Each problem becomes its own error record, written before the cmdlet stops.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // The terminating throw keeps an invalid key out of the pipeline.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -52,27 +52,27 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBJwtPublicKey");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtPublicKey();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtPublicKey();
             if (_TypeSpecified) {
                 // Type is always bound here. The flag check follows the shared pattern.
-                local1.Type = Type;
+                result.Type = Type;
             }
             if (_PublicKeyContentSpecified) {
-                local1.PublicKeyContent = PublicKeyContent;
+                result.PublicKeyContent = PublicKeyContent;
             }
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Every validation problem is reported before the exception, not just the first
                 // one.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // Stopping here means WriteObject is reached only by a key that passed validation.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -37,24 +37,24 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBJwtSymmetricKey");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtSymmetricKey();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBJwtSymmetricKey();
             if (_TypeSpecified) {
                 // Assign under the flag, as with the other key cmdlets.
-                local1.Type = Type;
+                result.Type = Type;
             }
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Each problem is written as a separate InvalidArgument error before the cmdlet
                 // stops.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // The throw keeps an invalid key from being written to the pipeline.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -122,53 +122,53 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfile");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfile();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBMonitorProfile();
             if (_DescriptionSpecified)
             {
-                local1.Description = Description;
+                result.Description = Description;
             }
             if (_SelfSpecified)
             {
-                local1.Self = Self;
+                result.Self = Self;
             }
             if (_DisplayNameSpecified)
             {
-                local1.DisplayName = DisplayName;
+                result.DisplayName = DisplayName;
             }
             if (_ChildrenSpecified)
             {
-                local1.Children = Children;
+                result.Children = Children;
             }
             if (_TagsSpecified)
             {
-                local1.Tags = Tags;
+                result.Tags = Tags;
             }
             if (_ResourceTypeSpecified)
             {
-                local1.ResourceType = ResourceType;
+                result.ResourceType = ResourceType;
             }
             if (_RevisionSpecified)
             {
-                local1.Revision = Revision;
+                result.Revision = Revision;
             }
             if (_IdSpecified)
             {
-                local1.Id = Id;
+                result.Id = Id;
             }
             // Both a null and an empty result from Validate count as success.
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // All problems are written before the throw, each with the failing item as its
                 // target object.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // The throw ends the cmdlet, so an invalid profile is never output.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

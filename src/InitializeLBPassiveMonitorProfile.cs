@@ -147,60 +147,60 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBPassiveMonitorProfile");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBPassiveMonitorProfile();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBPassiveMonitorProfile();
             if (_DescriptionSpecified)
             {
-                local1.Description = Description;
+                result.Description = Description;
             }
             if (_SelfSpecified)
             {
-                local1.Self = Self;
+                result.Self = Self;
             }
             if (_DisplayNameSpecified)
             {
-                local1.DisplayName = DisplayName;
+                result.DisplayName = DisplayName;
             }
             if (_ChildrenSpecified)
             {
-                local1.Children = Children;
+                result.Children = Children;
             }
             if (_TagsSpecified)
             {
-                local1.Tags = Tags;
+                result.Tags = Tags;
             }
             if (_TimeoutSpecified)
             {
-                local1.Timeout = Timeout;
+                result.Timeout = Timeout;
             }
             if (_ResourceTypeSpecified)
             {
-                local1.ResourceType = ResourceType;
+                result.ResourceType = ResourceType;
             }
             if (_RevisionSpecified)
             {
-                local1.Revision = Revision;
+                result.Revision = Revision;
             }
             if (_MaxFailsSpecified)
             {
-                local1.MaxFails = MaxFails;
+                result.MaxFails = MaxFails;
             }
             if (_IdSpecified)
             {
-                local1.Id = Id;
+                result.Id = Id;
             }
             // Validate may return null or an empty sequence, and either one passes.
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Every problem is reported as its own error before the cmdlet stops.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // The terminating exception keeps an invalid profile out of the pipeline.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

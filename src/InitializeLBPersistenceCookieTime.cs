@@ -50,26 +50,26 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
 
             WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LBPersistenceCookieTime");
-            var local1 = new EvteTo.Bindings.Nsx.Policy.Model.LBPersistenceCookieTime();
+            var result = new EvteTo.Bindings.Nsx.Policy.Model.LBPersistenceCookieTime();
             if (_TypeSpecified) {
                 // Type is always bound. The flag check follows the shared pattern.
-                local1.Type = Type;
+                result.Type = Type;
             }
             if (_CookieMaxIdleSpecified) {
-                local1.CookieMaxIdle = CookieMaxIdle;
+                result.CookieMaxIdle = CookieMaxIdle;
             }
-            var local2 = local1.Validate();
-            if (local2 != null && local2.Any())
+            var validationResults = result.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // All validation problems are written before the throw, not just the first.
-                foreach (var c in local2)
+                foreach (var c in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(c.ErrorMessage), string.Empty, ErrorCategory.InvalidArgument, c));
                 }
                 // Throwing stops the cmdlet, so only a valid object reaches WriteObject.
                 throw new System.ArgumentException();
             }
-            WriteObject(local1);
+            WriteObject(result);
         }
     }
 } // namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model

@@ -153,60 +153,60 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // The debug line appears only when debug output is enabled, for example with -Debug.
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource");
-            var output1050656188 = new EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource();
+            var output = new EvteTo.Bindings.Nsx.Policy.Model.LdapIdentitySource();
             if (_DescriptionSpecified)
             {
-                output1050656188.Description = Description;
+                output.Description = Description;
             }
             if (_DomainNameSpecified)
             {
-                output1050656188.DomainName = DomainName;
+                output.DomainName = DomainName;
             }
             if (_ResourceTypeSpecified)
             {
-                output1050656188.ResourceType = ResourceType;
+                output.ResourceType = ResourceType;
             }
             if (_LdapServersSpecified)
             {
-                output1050656188.LdapServers = LdapServers;
+                output.LdapServers = LdapServers;
             }
             if (_SelfSpecified)
             {
-                output1050656188.Self = Self;
+                output.Self = Self;
             }
             if (_RevisionSpecified)
             {
-                output1050656188.Revision = Revision;
+                output.Revision = Revision;
             }
             if (_BaseDnSpecified)
             {
-                output1050656188.BaseDn = BaseDn;
+                output.BaseDn = BaseDn;
             }
             if (_DisplayNameSpecified)
             {
-                output1050656188.DisplayName = DisplayName;
+                output.DisplayName = DisplayName;
             }
             if (_IdSpecified)
             {
-                output1050656188.Id = Id;
+                output.Id = Id;
             }
             if (_AlternativeDomainNamesSpecified)
             {
-                output1050656188.AlternativeDomainNames = AlternativeDomainNames;
+                output.AlternativeDomainNames = AlternativeDomainNames;
             }
             if (_TagsSpecified)
             {
-                output1050656188.Tags = Tags;
+                output.Tags = Tags;
             }
         
             // A null result and an empty result both count as valid. Only a non-empty sequence
             // blocks output.
-            var validationResult1050656188 = output1050656188.Validate();
-            if (validationResult1050656188 != null && validationResult1050656188.Any())
+            var validationResults = output.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Every failed rule is reported as its own non-terminating error. The caller sees
                 // all of the problems at once, not just the first.
-                foreach (var validationResult in validationResult1050656188)
+                foreach (var validationResult in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
                 }
@@ -217,7 +217,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 
             // WriteObject is reached only when validation returned nothing, so downstream commands
             // receive only objects that passed Validate.
-            WriteObject(output1050656188);
+            WriteObject(output);
         }
         #endregion
     }

@@ -144,71 +144,71 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             // The debug line names the target model type so that traced output identifies which
             // object was being built.
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Legend");
-            var output1040910299 = new EvteTo.Bindings.Nsx.Policy.Model.Legend();
+            var output = new EvteTo.Bindings.Nsx.Policy.Model.Legend();
         
             // Only parameters the caller actually passed are copied. Every omitted property keeps
             // whatever the model's constructor sets, rather than being overwritten with the C#
             // default value.
             if (_TypeSpecified)
             {
-                output1040910299.Type = Type;
+                output.Type = Type;
             }
             
             
             // A label given as an empty string still counts as specified and is copied as is.
             if (_OtherGroupLegendLabelSpecified)
             {
-                output1040910299.OtherGroupLegendLabel = OtherGroupLegendLabel;
+                output.OtherGroupLegendLabel = OtherGroupLegendLabel;
             }
             
             if (_FilterableSpecified)
             {
-                output1040910299.Filterable = Filterable;
+                output.Filterable = Filterable;
             }
             
             // Unit is copied on its own. Whether it is shown depends on DisplayCount, but this
             // method does not enforce that pairing.
             if (_UnitSpecified)
             {
-                output1040910299.Unit = Unit;
+                output.Unit = Unit;
             }
             
             if (_DisplayCountSpecified)
             {
-                output1040910299.DisplayCount = DisplayCount;
+                output.DisplayCount = DisplayCount;
             }
             
             if (_AlignmentSpecified)
             {
-                output1040910299.Alignment = Alignment;
+                output.Alignment = Alignment;
             }
             
             if (_DisplayModeSpecified)
             {
-                output1040910299.DisplayMode = DisplayMode;
+                output.DisplayMode = DisplayMode;
             }
             
             // Copying happens before validation, so Validate sees the caller's values and its
             // errors can refer to them.
             if (_MinLegendsDisplayCountSpecified)
             {
-                output1040910299.MinLegendsDisplayCount = MinLegendsDisplayCount;
+                output.MinLegendsDisplayCount = MinLegendsDisplayCount;
             }
             
             if (_PositionSpecified)
             {
-                output1040910299.Position = Position;
+                output.Position = Position;
             }
             
         
             // Validation runs on the fully populated object. A null or empty result is treated as
             // success.
-            var validationResult1040910299 = output1040910299.Validate();
-            if (validationResult1040910299 != null && validationResult1040910299.Any())
+            var validationResults = output.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Each failure becomes a separate InvalidArgument error record with the validation
                 // result as its target object. This lets callers inspect the failing rule.
-                foreach (var validationResult in validationResult1040910299)
+                foreach (var validationResult in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
                 }
@@ -218,7 +218,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
                 
             // Reached only when validation reported no problems.
-            WriteObject(output1040910299);
+            WriteObject(output);
         }
         #endregion
     }

@@ -367,123 +367,123 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // The debug line names the model type being created, which helps trace output.
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.LegendWidgetConfiguration");
-            var output1052911234 = new EvteTo.Bindings.Nsx.Policy.Model.LegendWidgetConfiguration();
+            var output = new EvteTo.Bindings.Nsx.Policy.Model.LegendWidgetConfiguration();
             if (_SourceWidgetIdSpecified)
             {
-                output1052911234.SourceWidgetId = SourceWidgetId;
+                output.SourceWidgetId = SourceWidgetId;
             }
             if (_LegendSpecified)
             {
-                output1052911234.Legend = Legend;
+                output.Legend = Legend;
             }
             if (_DescriptionSpecified)
             {
-                output1052911234.Description = Description;
+                output.Description = Description;
             }
             if (_DrilldownIdSpecified)
             {
-                output1052911234.DrilldownId = DrilldownId;
+                output.DrilldownId = DrilldownId;
             }
             if (_IconsSpecified)
             {
-                output1052911234.Icons = Icons;
+                output.Icons = Icons;
             }
             if (_DatasourcesSpecified)
             {
-                output1052911234.Datasources = Datasources;
+                output.Datasources = Datasources;
             }
             if (_SelfSpecified)
             {
-                output1052911234.Self = Self;
+                output.Self = Self;
             }
             if (_SharedSpecified)
             {
-                output1052911234.Shared = Shared;
+                output.Shared = Shared;
             }
             if (_SpanSpecified)
             {
-                output1052911234.Span = Span;
+                output.Span = Span;
             }
             if (_IsDrilldownSpecified)
             {
-                output1052911234.IsDrilldown = IsDrilldown;
+                output.IsDrilldown = IsDrilldown;
             }
             if (_FiltersSpecified)
             {
-                output1052911234.Filters = Filters;
+                output.Filters = Filters;
             }
             if (_ShowHeaderSpecified)
             {
-                output1052911234.ShowHeader = ShowHeader;
+                output.ShowHeader = ShowHeader;
             }
             if (_DisplayNameSpecified)
             {
-                output1052911234.DisplayName = DisplayName;
+                output.DisplayName = DisplayName;
             }
             if (_TagsSpecified)
             {
-                output1052911234.Tags = Tags;
+                output.Tags = Tags;
             }
             if (_ConditionSpecified)
             {
-                output1052911234.Condition = Condition;
+                output.Condition = Condition;
             }
             if (_PlotConfigsSpecified)
             {
-                output1052911234.PlotConfigs = PlotConfigs;
+                output.PlotConfigs = PlotConfigs;
             }
             if (_ResourceTypeSpecified)
             {
-                output1052911234.ResourceType = ResourceType;
+                output.ResourceType = ResourceType;
             }
             if (_WeightSpecified)
             {
-                output1052911234.Weight = Weight;
+                output.Weight = Weight;
             }
             if (_RowspanSpecified)
             {
-                output1052911234.Rowspan = Rowspan;
+                output.Rowspan = Rowspan;
             }
             if (_RevisionSpecified)
             {
-                output1052911234.Revision = Revision;
+                output.Revision = Revision;
             }
             if (_FilterSpecified)
             {
-                output1052911234.VarFilter = VarFilter;
+                output.VarFilter = VarFilter;
             }
             if (_LayoutSpecified)
             {
-                output1052911234.Layout = Layout;
+                output.Layout = Layout;
             }
             if (_FilterValueRequiredSpecified)
             {
-                output1052911234.FilterValueRequired = FilterValueRequired;
+                output.FilterValueRequired = FilterValueRequired;
             }
             if (_FooterSpecified)
             {
-                output1052911234.Footer = Footer;
+                output.Footer = Footer;
             }
             if (_DefaultFilterValueSpecified)
             {
-                output1052911234.DefaultFilterValue = DefaultFilterValue;
+                output.DefaultFilterValue = DefaultFilterValue;
             }
             if (_FeatureSetSpecified)
             {
-                output1052911234.FeatureSet = FeatureSet;
+                output.FeatureSet = FeatureSet;
             }
             if (_IdSpecified)
             {
-                output1052911234.Id = Id;
+                output.Id = Id;
             }
         
             // Validate runs on the newly created object. A null or empty result counts as success.
-            var validationResult1052911234 = output1052911234.Validate();
-            if (validationResult1052911234 != null && validationResult1052911234.Any())
+            var validationResults = output.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // Each problem is written as its own InvalidArgument error, so all of them are
                 // reported rather than only the first.
-                foreach (var validationResult in validationResult1052911234)
+                foreach (var validationResult in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
                 }
@@ -493,7 +493,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
                 
             // Emitted only when validation returned no results.
-            WriteObject(output1052911234);
+            WriteObject(output);
         }
         #endregion
     }

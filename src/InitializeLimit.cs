@@ -135,51 +135,51 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             // The debug line identifies the model type being built.
             WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Limit");
-            var output1033383124 = new EvteTo.Bindings.Nsx.Policy.Model.Limit();
+            var output = new EvteTo.Bindings.Nsx.Policy.Model.Limit();
             if (_DescriptionSpecified)
             {
-                output1033383124.Description = Description;
+                output.Description = Description;
             }
             if (_SelfSpecified)
             {
-                output1033383124.Self = Self;
+                output.Self = Self;
             }
             if (_DisplayNameSpecified)
             {
-                output1033383124.DisplayName = DisplayName;
+                output.DisplayName = DisplayName;
             }
             if (_ChildrenSpecified)
             {
-                output1033383124.Children = Children;
+                output.Children = Children;
             }
             if (_TagsSpecified)
             {
-                output1033383124.Tags = Tags;
+                output.Tags = Tags;
             }
             if (_ResourceTypeSpecified)
             {
-                output1033383124.ResourceType = ResourceType;
+                output.ResourceType = ResourceType;
             }
             if (_RevisionSpecified)
             {
-                output1033383124.Revision = Revision;
+                output.Revision = Revision;
             }
             if (_QuotaSpecified)
             {
-                output1033383124.Quota = Quota;
+                output.Quota = Quota;
             }
             if (_IdSpecified)
             {
-                output1033383124.Id = Id;
+                output.Id = Id;
             }
         
             // A null or empty validation result means the object passed. Any entry blocks output.
-            var validationResult1033383124 = output1033383124.Validate();
-            if (validationResult1033383124 != null && validationResult1033383124.Any())
+            var validationResults = output.Validate();
+            if (validationResults != null && validationResults.Any())
             {
                 // One InvalidArgument error is written per failed rule, with the validation result
                 // attached as the target object.
-                foreach (var validationResult in validationResult1033383124)
+                foreach (var validationResult in validationResults)
                 {
                     WriteError(new ErrorRecord(new System.ArgumentException(validationResult.ErrorMessage), "", ErrorCategory.InvalidArgument, validationResult));
                 }
@@ -189,7 +189,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             }
                 
             // Reached only when Validate returned nothing.
-            WriteObject(output1033383124);
+            WriteObject(output);
         }
         #endregion
     }

@@ -262,80 +262,80 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PktCaptureRequest");
-            var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PktCaptureRequest();
+            var obj = new global::EvteTo.Bindings.Nsx.Policy.Model.PktCaptureRequest();
 
                 // Only parameters the caller actually bound are copied, and the rest keep the
                 // model's own defaults. An explicit 0 is still copied, because the flag is set.
                 if (_CapdurationSpecified) {
-                    item0.Capduration = Capduration;
+                    obj.Capduration = Capduration;
                 }
 
                 if (_CapvalueSpecified) {
-                    item0.Capvalue = Capvalue;
+                    obj.Capvalue = Capvalue;
                 }
 
                 if (_CapfilesizeSpecified) {
-                    item0.Capfilesize = Capfilesize;
+                    obj.Capfilesize = Capfilesize;
                 }
 
                 if (_CapsourceSpecified) {
-                    item0.Capsource = Capsource;
+                    obj.Capsource = Capsource;
                 }
 
                 if (_DirectionSpecified) {
-                    item0.Direction = Direction;
+                    obj.Direction = Direction;
                 }
 
                 if (_NodeSpecified) {
-                    item0.Node = Node;
+                    obj.Node = Node;
                 }
 
                 if (_OptionsSpecified) {
-                    item0.Options = Options;
+                    obj.Options = Options;
                 }
 
                 if (_CapmodeSpecified) {
-                    item0.Capmode = Capmode;
+                    obj.Capmode = Capmode;
                 }
 
                 if (_CapsnaplenSpecified) {
-                    item0.Capsnaplen = Capsnaplen;
+                    obj.Capsnaplen = Capsnaplen;
                 }
 
                 if (_CaprateSpecified) {
-                    item0.Caprate = Caprate;
+                    obj.Caprate = Caprate;
                 }
 
                 if (_CapamountSpecified) {
-                    item0.Capamount = Capamount;
+                    obj.Capamount = Capamount;
                 }
 
                 if (_StreamaddressSpecified) {
-                    item0.Streamaddress = Streamaddress;
+                    obj.Streamaddress = Streamaddress;
                 }
 
                 if (_FiltertypeSpecified) {
-                    item0.Filtertype = Filtertype;
+                    obj.Filtertype = Filtertype;
                 }
 
                 if (_CappointSpecified) {
-                    item0.Cappoint = Cappoint;
+                    obj.Cappoint = Cappoint;
                 }
 
                 if (_NodeIpSpecified) {
-                    item0.NodeIp = NodeIp;
+                    obj.NodeIp = NodeIp;
                 }
 
                 if (_CapcoreSpecified) {
-                    item0.Capcore = Capcore;
+                    obj.Capcore = Capcore;
                 }
 
                 if (_StreamportSpecified) {
-                    item0.Streamport = Streamport;
+                    obj.Streamport = Streamport;
                 }
             // Validation runs on the finished object, so the checks see every copied value
             // together.
-            var validationResults = item0.Validate();
+            var validationResults = obj.Validate();
             // Both a null result and an empty result count as valid.
             if (validationResults != null && validationResults.Any()) {
                 foreach (var result in validationResults) {
@@ -348,7 +348,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 // object ever reaches the pipeline.
                 throw new ArgumentException();
             } else {
-                this.WriteObject(item0);
+                this.WriteObject(obj);
             }
         }
     }

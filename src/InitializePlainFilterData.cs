@@ -65,20 +65,20 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PlainFilterData");
-            var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PlainFilterData();
+            var obj = new global::EvteTo.Bindings.Nsx.Policy.Model.PlainFilterData();
 
                 // Only bound values are copied, so the model's defaults stay in place
                 // otherwise.
                 if (_ResourceTypeSpecified) {
-                    item0.ResourceType = ResourceType;
+                    obj.ResourceType = ResourceType;
                 }
                 if (_ExtendFilterSpecified) {
-                    item0.ExtendFilter = ExtendFilter;
+                    obj.ExtendFilter = ExtendFilter;
                 }
                 if (_BasicFilterSpecified) {
-                    item0.BasicFilter = BasicFilter;
+                    obj.BasicFilter = BasicFilter;
                 }
-            var validationResults = item0.Validate();
+            var validationResults = obj.Validate();
             // Any validation failure is reported and then stops the command, and an object is
             // written only when no results come back.
             if (validationResults != null && validationResults.Any()) {
@@ -87,7 +87,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 }
                 throw new ArgumentException();
             } else {
-                this.WriteObject(item0);
+                this.WriteObject(obj);
             }
         }
     }

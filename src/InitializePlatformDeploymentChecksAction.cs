@@ -50,17 +50,17 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentChecksAction");
-            var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentChecksAction();
+            var obj = new global::EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentChecksAction();
 
                 // The action is copied only when it was bound, keeping the pattern used for
                 // optional fields.
                 if (_ActionSpecified) {
-                    item0.Action = Action;
+                    obj.Action = Action;
                 }
                 if (_DeploymentConfigSpecified) {
-                    item0.DeploymentConfig = DeploymentConfig;
+                    obj.DeploymentConfig = DeploymentConfig;
                 }
-            var validationResults = item0.Validate();
+            var validationResults = obj.Validate();
             // Errors are written one per validation result before the terminating throw, so the
             // caller sees every problem.
             if (validationResults != null && validationResults.Any()) {
@@ -69,7 +69,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 }
                 throw new ArgumentException();
             } else {
-                this.WriteObject(item0);
+                this.WriteObject(obj);
             }
         }
     }

@@ -228,56 +228,56 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         /// </summary>
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentConfig");
-            var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentConfig();
+            var obj = new global::EvteTo.Bindings.Nsx.Policy.Model.PlatformDeploymentConfig();
             if (_DescriptionSpecified) {
-                item0.Description = Description;
+                obj.Description = Description;
             }
             if (_SelfSpecified) {
-                item0.Self = Self;
+                obj.Self = Self;
             }
             if (_DeploymentActionSpecified) {
-                item0.DeploymentAction = DeploymentAction;
+                obj.DeploymentAction = DeploymentAction;
             }
             if (_FormFactorSpecified) {
-                item0.FormFactor = FormFactor;
+                obj.FormFactor = FormFactor;
             }
             if (_VersionSpecified) {
-                item0.Version = Version;
+                obj.Version = Version;
             }
             if (_ServiceConfigSpecified) {
-                item0.ServiceConfig = ServiceConfig;
+                obj.ServiceConfig = ServiceConfig;
             }
             if (_DisplayNameSpecified) {
-                item0.DisplayName = DisplayName;
+                obj.DisplayName = DisplayName;
             }
             if (_ChildrenSpecified) {
-                item0.Children = Children;
+                obj.Children = Children;
             }
             if (_TagsSpecified) {
-                item0.Tags = Tags;
+                obj.Tags = Tags;
             }
             if (_ClusterIdSpecified) {
-                item0.ClusterId = ClusterId;
+                obj.ClusterId = ClusterId;
             }
             if (_StorageClassSpecified) {
-                item0.StorageClass = StorageClass;
+                obj.StorageClass = StorageClass;
             }
             if (_ResourceTypeSpecified) {
-                item0.ResourceType = ResourceType;
+                obj.ResourceType = ResourceType;
             }
             if (_RevisionSpecified) {
-                item0.Revision = Revision;
+                obj.Revision = Revision;
             }
             if (_KubeconfInfoSpecified) {
-                item0.KubeconfInfo = KubeconfInfo;
+                obj.KubeconfInfo = KubeconfInfo;
             }
             if (_IdSpecified) {
-                item0.Id = Id;
+                obj.Id = Id;
             }
 
             // Validation decides what happens next: an object with any validation results never
             // reaches the pipeline.
-            var validationResults = item0.Validate();
+            var validationResults = obj.Validate();
             // Both a null result and an empty result are treated as a pass.
             if (validationResults != null && validationResults.Any()) {
                 foreach (var result in validationResults) {
@@ -288,7 +288,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 // This throw stops the command after all the errors have been reported.
                 throw new ArgumentException();
             } else {
-                this.WriteObject(item0);
+                this.WriteObject(obj);
             }
         }
     }

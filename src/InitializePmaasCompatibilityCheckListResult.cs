@@ -51,24 +51,24 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
 
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckListResult");
-            var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckListResult();
+            var obj = new global::EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckListResult();
             if (_ResultsSpecified) {
-                item0.Results = Results;
+                obj.Results = Results;
             }
             if (_SelfSpecified) {
-                item0.Self = Self;
+                obj.Self = Self;
             }
 
             // Validation runs before output. If it finds any failure, the command writes errors
             // and throws instead of returning the object.
-            var validationResults = item0.Validate();
+            var validationResults = obj.Validate();
             if (validationResults != null && validationResults.Any()) {
                 foreach (var result in validationResults) {
                     this.WriteError(new ErrorRecord(new ArgumentException(result.ErrorMessage), "", ErrorCategory.InvalidArgument, result));
                 }
                 throw new ArgumentException();
             } else {
-                this.WriteObject(item0);
+                this.WriteObject(obj);
             }
         }
     }

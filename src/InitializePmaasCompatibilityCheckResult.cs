@@ -161,39 +161,39 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         protected override void ProcessRecord() {
             this.WriteDebug("Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckResult");
             // A new object is created per pipeline input.
-            var item0 = new global::EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckResult();
+            var obj = new global::EvteTo.Bindings.Nsx.Policy.Model.PmaasCompatibilityCheckResult();
             if (_PmaasCompatibleSpecified) {
-                item0.PmaasCompatible = PmaasCompatible;
+                obj.PmaasCompatible = PmaasCompatible;
             }
             if (_DescriptionSpecified) {
-                item0.Description = Description;
+                obj.Description = Description;
             }
             if (_SelfSpecified) {
-                item0.Self = Self;
+                obj.Self = Self;
             }
             if (_CompatibilityErrorMessageSpecified) {
-                item0.CompatibilityErrorMessage = CompatibilityErrorMessage;
+                obj.CompatibilityErrorMessage = CompatibilityErrorMessage;
             }
             if (_DisplayNameSpecified) {
-                item0.DisplayName = DisplayName;
+                obj.DisplayName = DisplayName;
             }
             if (_ChildrenSpecified) {
-                item0.Children = Children;
+                obj.Children = Children;
             }
             if (_TagsSpecified) {
-                item0.Tags = Tags;
+                obj.Tags = Tags;
             }
             if (_ResourceTypeSpecified) {
-                item0.ResourceType = ResourceType;
+                obj.ResourceType = ResourceType;
             }
             if (_RevisionSpecified) {
-                item0.Revision = Revision;
+                obj.Revision = Revision;
             }
             if (_IdSpecified) {
-                item0.Id = Id;
+                obj.Id = Id;
             }
 
-            var validationResults = item0.Validate();
+            var validationResults = obj.Validate();
             // A null or empty validation result lets the object through. Any failure produces one
             // error per result and then a terminating throw.
             if (validationResults != null && validationResults.Any()) {
@@ -202,7 +202,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
                 }
                 throw new ArgumentException();
             } else {
-                this.WriteObject(item0);
+                this.WriteObject(obj);
             }
         }
     }

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.TunnelSubnet;
+    using TunnelSubnet = EvteTo.Bindings.Nsx.Policy.Model.TunnelSubnet;
 
     /// <summary>
     /// Cmdlet that builds a TunnelSubnet from its parameters, runs the model's own validation, and
     /// writes the object to the pipeline only if validation reports nothing.
     /// </summary>
     [Cmdlet("Initialize", "TunnelSubnet", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(TunnelSubnet))]
     public class InitializeTunnelSubnet : PSCmdlet
     {
         private List<string> _IpAddresses;
@@ -58,7 +58,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.TunnelSubnet");
-            var local = new T();
+            var local = new TunnelSubnet();
             // Copies only bound parameters, so any value the model sets on construction stays in
             // place for unbound ones.
             if (_PrefixLengthSpecified)

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.UAAgentCommonResource;
+    using UAAgentCommonResource = EvteTo.Bindings.Nsx.Policy.Model.UAAgentCommonResource;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using VB = EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// pipeline or reports every validation failure.
     /// </summary>
     [Cmdlet("Initialize", "UAAgentCommonResource", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(UAAgentCommonResource))]
     public class InitializeUAAgentCommonResource : PSCmdlet
     {
         private string _Description;
@@ -261,7 +261,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UAAgentCommonResource");
             // The object is validated exactly as built here, from the bound parameters.
-            var local = new T();
+            var local = new UAAgentCommonResource();
             if (_DescriptionSpecified)
             {
                 local.Description = Description;

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.UdpHeader;
+    using UdpHeader = EvteTo.Bindings.Nsx.Policy.Model.UdpHeader;
 
     /// <summary>
     /// Cmdlet that builds a UdpHeader from optional source and destination ports, validates it, and
     /// writes it out.
     /// </summary>
     [Cmdlet("Initialize", "UdpHeader", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(UdpHeader))]
     public class InitializeUdpHeader : PSCmdlet
     {
         private ulong _SrcPort;
@@ -53,7 +53,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UdpHeader");
-            var local = new T();
+            var local = new UdpHeader();
             // Unbound ports are left as the model's constructor set them, not forced to 0.
             if (_DstPortSpecified)
             {

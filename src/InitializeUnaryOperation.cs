@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.UnaryOperation;
+    using UnaryOperation = EvteTo.Bindings.Nsx.Policy.Model.UnaryOperation;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using VB = EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// writes it out.
     /// </summary>
     [Cmdlet("Initialize", "UnaryOperation", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(UnaryOperation))]
     public class InitializeUnaryOperation : PSCmdlet
     {
         private EvteTo.Bindings.Nsx.Policy.Model.UnaryOperation.OperatorEnum _Operator;
@@ -56,7 +56,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UnaryOperation");
-            var local = new T();
+            var local = new UnaryOperation();
             // Both values are mandatory, so these flags are always true here; the checks keep the
             // same shape as the optional cases.
             if (_OperandSpecified)

@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.UnaryOperationBasedInjectionValue;
+    using UnaryOperationBasedInjectionValue = EvteTo.Bindings.Nsx.Policy.Model.UnaryOperationBasedInjectionValue;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using VB = EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that creates a UnaryOperationBasedInjectionValue, validates it, and writes it out.
     /// </summary>
     [Cmdlet("Initialize", "UnaryOperationBasedInjectionValue", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(UnaryOperationBasedInjectionValue))]
     public class InitializeUnaryOperationBasedInjectionValue : PSCmdlet
     {
         private ResourceFieldPointer _InitialValue;
@@ -74,7 +74,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UnaryOperationBasedInjectionValue");
-            var local = new T();
+            var local = new UnaryOperationBasedInjectionValue();
             // Each bound parameter is copied onto the model here.
             if (_ResourceTypeSpecified)
             {

@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.UnboundedKeyValuePair;
+    using UnboundedKeyValuePair = EvteTo.Bindings.Nsx.Policy.Model.UnboundedKeyValuePair;
 
     /// <summary>
     /// Cmdlet that builds an UnboundedKeyValuePair from a key and a value, validates it, and writes
     /// it out.
     /// </summary>
     [Cmdlet("Initialize", "UnboundedKeyValuePair", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(UnboundedKeyValuePair))]
     public class InitializeUnboundedKeyValuePair : PSCmdlet
     {
         private string _Value;
@@ -54,7 +54,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UnboundedKeyValuePair");
-            var local = new T();
+            var local = new UnboundedKeyValuePair();
             // Value is assigned before Key; the model is not checked until both are set.
             if (_ValueSpecified)
             {

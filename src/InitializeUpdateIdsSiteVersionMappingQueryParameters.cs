@@ -5,14 +5,14 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.UpdateIdsSiteVersionMappingQueryParameters;
+    using UpdateIdsSiteVersionMappingQueryParameters = EvteTo.Bindings.Nsx.Policy.Model.UpdateIdsSiteVersionMappingQueryParameters;
 
     /// <summary>
     /// Cmdlet that builds the query parameters for an IDS site version mapping update. Force is the
     /// only option.
     /// </summary>
     [Cmdlet("Initialize", "UpdateIdsSiteVersionMappingQueryParameters", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(UpdateIdsSiteVersionMappingQueryParameters))]
     public class InitializeUpdateIdsSiteVersionMappingQueryParameters : PSCmdlet
     {
         private bool _Force;
@@ -38,7 +38,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UpdateIdsSiteVersionMappingQueryParameters");
-            var local = new T();
+            var local = new UpdateIdsSiteVersionMappingQueryParameters();
             // When Force is not bound, the model's Force stays as its constructor set it.
             if (_ForceSpecified)
             {

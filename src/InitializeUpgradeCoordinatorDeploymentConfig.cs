@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.UpgradeCoordinatorDeploymentConfig;
+    using UpgradeCoordinatorDeploymentConfig = EvteTo.Bindings.Nsx.Policy.Model.UpgradeCoordinatorDeploymentConfig;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using VB = EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -13,7 +13,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// Cmdlet that creates an UpgradeCoordinatorDeploymentConfig, validates it, and writes it out.
     /// </summary>
     [Cmdlet("Initialize", "UpgradeCoordinatorDeploymentConfig", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(UpgradeCoordinatorDeploymentConfig))]
     public class InitializeUpgradeCoordinatorDeploymentConfig : PSCmdlet
     {
         private string _Description;
@@ -244,7 +244,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.UpgradeCoordinatorDeploymentConfig");
             // Validates the object exactly as built here.
-            var local = new T();
+            var local = new UpgradeCoordinatorDeploymentConfig();
             if (_DescriptionSpecified)
             {
                 local.Description = Description;

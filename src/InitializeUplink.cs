@@ -5,7 +5,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     using System.Linq;
     using System.Management.Automation;
     using EvteTo.Binding.OpenApi.Model.Validation;
-    using T = EvteTo.Bindings.Nsx.Policy.Model.Uplink;
+    using Uplink = EvteTo.Bindings.Nsx.Policy.Model.Uplink;
     using EvteTo.Bindings.Nsx.Policy.Model;
     using VB = EvteTo.Bindings.Nsx.Policy.Model;
 
@@ -14,7 +14,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
     /// it out.
     /// </summary>
     [Cmdlet("Initialize", "Uplink", ConfirmImpact = ConfirmImpact.None)]
-    [OutputType(typeof(T))]
+    [OutputType(typeof(Uplink))]
     public class InitializeUplink : PSCmdlet
     {
         private EvteTo.Bindings.Nsx.Policy.Model.Uplink.UplinkTypeEnum _UplinkType;
@@ -79,7 +79,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
         protected override void ProcessRecord()
         {
             this.WriteDebug($"Creating Object: EvteTo.Sdk.Nsx.Policy.Initialize => EvteTo.Bindings.Nsx.Policy.Model.Uplink");
-            var local = new T();
+            var local = new Uplink();
             // Copy order is type, info, name; the model is validated only once all three are set.
             if (_UplinkTypeSpecified)
             {
