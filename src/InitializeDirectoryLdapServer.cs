@@ -251,7 +251,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
                 model.Id = Id;
             }
 
-            // Validation runs on the object as the model constructor left it.
+            // Validation runs on the object that holds every bound value.
             var results = model.Validate();
             // A null result counts as valid, the same as an empty one.
             if (results != null && results.Any())

@@ -484,8 +484,6 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model
             set { _IncludedFields = value; _IncludedFieldsSpecified = true; }
         }
 
-        // This is the only command here that copies a bound parameter into the new object before
-        // validating it.
         protected override void ProcessRecord()
         {
             #region Input to binding object conversion

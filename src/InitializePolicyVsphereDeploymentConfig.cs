@@ -127,7 +127,7 @@ namespace EvteTo.Sdk.Nsx.Policy.Initialize.Model {
         private bool _ComputeIdSpecified;
 
         /// <summary>
-        /// When HostId is omitted, its flag stays false; nothing in this cmdlet reads that flag.
+        /// When HostId is omitted, its flag stays false and ProcessRecord leaves HostId unset.
         /// </summary>
         private string _HostId;
 
